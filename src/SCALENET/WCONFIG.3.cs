@@ -2,10 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using GLOBALES;
-using Microsoft.VisualBasic.Compatibility.VB6;
-using SCALEX01;
-using BASE;
 
 
 namespace SCALENET

@@ -2,12 +2,8 @@ namespace SCALENET {
     using System;
     using System.Windows.Forms;
     using System.Data.OleDb;
-    using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     using System.ComponentModel;
     using Baseform;
-    using CrystalDecisions.ReportSource;
-    using CrystalDecisions.Windows.Forms;
 
     public partial class WCONFIG : Form {
         private System.Windows.Forms.TabControl tabControl1;
