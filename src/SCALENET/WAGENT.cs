@@ -432,7 +432,7 @@ namespace SCALENET
 			// Index is the item's place in MenuScale, counted from 0 in the order added.
 			switch(t.Index)
 			{
-				case 1://Busqueda codigo
+				case 0://Busqueda codigo
 					Buscar Codig = new Buscar(1,para1,para2);
 					Codig.ShowDialog();
 					this.Focus();
@@ -452,7 +452,7 @@ namespace SCALENET
 						}
 					}
 					break;
-				case 2://Busqueda descripcion-nombre
+				case 1://Busqueda descripcion-nombre
 					Buscar Nomb = new Buscar(2,para1,para2);
 					Nomb.ShowDialog();
 					this.Focus();
