@@ -28,6 +28,41 @@ namespace SCALENET
 		{
 			InitializeComponent();
 		}
+		public WINGRE(int x, int y) : this()
+		{
+			G = new Global();
+			Conec = new ADOutil();
+			Conec.NombreTabla = "Ingredientes";
+			Conec.CadenaSelect = "SELECT ingredientes, desc1, actualizado, pendiente FROM Ingredientes ORDER BY ingredientes";
+			Conec.Conectar(Conec.ArchivoDatos, Conec.CadenaSelect, Conec.NombreTabla);
+			this.Location = new Point(x, y);
+			this.Tag = Global.M_Error[142, Global.idioma].ToString();
+			DataTable tabla = Conec.dbDataSet.Tables[Conec.NombreTabla];
+			tabla.PrimaryKey = new DataColumn[] {tabla.Columns["ingredientes"]};
+			para1 = (Global.idioma == 0) ? "#Ingrediente" : "#Ingredient";
+
+			DataGridTableStyle cabecera = new DataGridTableStyle();
+			cabecera.MappingName = Conec.NombreTabla;
+			DataGridTextBoxColumn style1 = new DataGridTextBoxColumn();
+			style1.MappingName = "ingredientes";
+			style1.HeaderText = para1;
+			style1.Width = 80;
+			DataGridTextBoxColumn style2 = new DataGridTextBoxColumn();
+			style2.MappingName = "desc1";
+			style2.HeaderText = (Global.idioma == 0) ? "Descripción" : "Description";
+			style2.Width = 400;
+			cabecera.GridColumnStyles.Add(style1);
+			cabecera.GridColumnStyles.Add(style2);
+			dtG.TableStyles.Add(cabecera);
+			cmRegister = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
+			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			dtG.Click += new EventHandler(dtG_Click);
+			dtG.CurrentCellChanged += new EventHandler(dtG_CurrentCell);
+			if (cmRegister.Count > 0)
+				Mostrar_Datos(cmRegister.Position, 0);
+			else
+				limpiar();
+		}
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
