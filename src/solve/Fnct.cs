@@ -84,7 +84,7 @@ namespace solve
             // Number syntax follows the current culture, so a formula may not parse under another
             // one.
             p.SetDecSep(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator[0]);
-            p.SetThousandsSep(NumberFormatInfo.CurrentInfo.NumberGroupSeparator[0]);
+            p.SetThousandsSep(NumberFormatInfo.CurrentInfo.NumberGroupSeparator[0] == GetArgSep() ? '\0' : NumberFormatInfo.CurrentInfo.NumberGroupSeparator[0]);
             p.SetArgSep(GetArgSep());
         }
 
