@@ -123,6 +123,7 @@ namespace SCALENET
 			user1.Validating += new CancelEventHandler(this.user1_Validating);
 			user2.Validating += new CancelEventHandler(this.user2_Validating);
 			user3.Validating += new CancelEventHandler(this.user3_Validating);
+			this.Closing += new CancelEventHandler(this.WARTI_Close);
 			#endregion
 
 			#region Menus

@@ -1,0 +1,371 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using SCALENET;
+using Xunit;
+
+namespace SCALENET.Tests
+{
+	/// <summary>
+	/// Master data through their windows: articles, vendors, users, departments, ingredients,
+	/// price change over a range and the lists.
+	/// </summary>
+	public class MaestrosTests
+	{
+		internal static object Campo(object forma, string nombre)
+		{
+			Type t = forma.GetType();
+			while (t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+				t = t.BaseType;
+			return t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(forma);
+		}
+
+		internal static object Llamar(object forma, string metodo, params object[] args)
+		{
+			return forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, args);
+		}
+
+		internal static void Texto(object forma, string control, string texto)
+		{
+			((Control)Campo(forma, control)).Text = texto;
+		}
+
+		/// <summary>A toolbar click on button i, through the form's own handler.</summary>
+		internal static void Boton(Form forma, int i)
+		{
+			ToolBar barra = (ToolBar)Campo(forma, "toolBar1");
+			Llamar(forma, "toolBar1_ButtonClick", barra, new ToolBarButtonClickEventArgs(barra.Buttons[i]));
+		}
+
+		/// <summary>Item i of the drop-down menu of toolbar button b.</summary>
+		internal static void Menu(Form forma, int b, int i, string manejador)
+		{
+			ToolBar barra = (ToolBar)Campo(forma, "toolBar1");
+			Llamar(forma, manejador, barra.Buttons[b].DropDownMenu.MenuItems[i], EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Answers the next modal window whose type name contains nombre (a MessageBox or a
+		/// dialog) once it is open: accion gets the window.
+		/// </summary>
+		internal static void Contestar(string nombre, Action<Form> accion)
+		{
+			Timer t = new Timer();
+			t.Interval = 50;
+			t.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms)
+				{
+					if (f.GetType().Name.IndexOf(nombre) >= 0 && f.Visible)
+					{
+						t.Stop();
+						t.Dispose();
+						accion(f);
+						return;
+					}
+				}
+			};
+			t.Start();
+		}
+
+		/// <summary>
+		/// From now on every MessageBox is answered Yes (an OK box just closes) and its text
+		/// kept in Mensajes.
+		/// </summary>
+		internal static System.Collections.ArrayList Mensajes = new System.Collections.ArrayList();
+		private static Timer cierre;
+		internal static void Si()
+		{
+			Mensajes.Clear();
+			if (cierre != null)
+				return;
+			cierre = new Timer();
+			cierre.Interval = 50;
+			cierre.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms)
+				{
+					if (f.GetType().Name.IndexOf("MessageBox") >= 0 && f.Visible)
+					{
+						FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+						Mensajes.Add(texto == null ? "" : texto.GetValue(f));
+						f.DialogResult = DialogResult.Yes;
+						return;
+					}
+				}
+			};
+			cierre.Start();
+		}
+
+		internal static void Buscar_(string dato)
+		{
+			Contestar("Buscar", delegate(Form f)
+			{
+				Texto(f, "txtDato", dato);
+				((Button)Campo(f, "btnAceptar")).PerformClick();
+			});
+		}
+
+		internal static object Dato(string sql)
+		{
+			IDataReader r = new ADOutil().Obtiene_Dato(sql, Global.Conexion);
+			object v = r.Read() ? r.GetValue(0) : null;
+			r.Close();
+			return v;
+		}
+
+		private static int Cuenta(string tabla)
+		{
+			return Convert.ToInt32(Dato("SELECT COUNT(*) FROM " + tabla));
+		}
+
+		private static void Articulo(WARTI w, string codigo, string nombre, string precio)
+		{
+			Boton(w, 0);
+			Texto(w, "codigo", codigo);
+			Texto(w, "desc1", nombre);
+			Texto(w, "numplu", codigo);
+			Texto(w, "x_precio", precio);
+			Boton(w, 1);
+		}
+
+		[Fact]
+		public void Articulos_alta_cambio_busqueda_movimiento_y_baja()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WARTI w = new WARTI(0, 0, 1);
+			w.Show();
+			Articulo(w, "1", "Jamón", "10.50");
+			Articulo(w, "2", "Queso", "20");
+			Assert.Equal(2, Cuenta("Articulos"));
+			Assert.Equal(20m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
+
+			// Change: the name of article 1, found by code through the search menu.
+			Buscar_("1");
+			Menu(w, 3, 0, "toolBar4_ButtonMenuClick");
+			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
+			Texto(w, "desc1", "Jamón serrano");
+			Boton(w, 1);
+			Assert.Equal("Jamón serrano", Dato("SELECT nombre FROM Articulos WHERE codigo = 1"));
+
+			// Find by name, then move back and forth.
+			Buscar_("Que");
+			Menu(w, 3, 1, "toolBar4_ButtonMenuClick");
+			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
+			Boton(w, 6);
+			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
+			Boton(w, 7);
+			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
+
+			// Delete article 2 (the current one), answering yes.
+			Si();
+			Boton(w, 2);
+			Assert.Equal(1, Cuenta("Articulos"));
+			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 2"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Articulo_sin_descripcion_no_se_guarda()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WARTI w = new WARTI(0, 0, 1);
+			w.Show();
+			Articulo(w, "1", "", "1");
+			Assert.Equal(new object[] {Global.M_Error[88, Global.idioma]}, Mensajes.ToArray());
+			Assert.Equal(0, Cuenta("Articulos"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Cambio_de_precios_por_rango()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WARTI w = new WARTI(0, 0, 1);
+			w.Show();
+			Articulo(w, "1", "Uno", "10");
+			Articulo(w, "2", "Dos", "20");
+			Articulo(w, "3", "Tres", "30");
+			// The range 2..3 with 10 percent, through the Precios dialog of button 9.
+			Contestar("Precios", delegate(Form f)
+			{
+				((RadioButton)Campo(f, "rbPorcentaje")).Checked = true;
+				Texto(f, "txtIncremento", "10");
+				Texto(f, "txtInicio", "2");
+				Texto(f, "txtFinal", "3");
+				((Button)Campo(f, "btnAceptar")).PerformClick();
+			});
+			Menu(w, 9, 1, "toolBar10_ButtonMenuClick");
+			Assert.Equal(10m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 1")));
+			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
+			Assert.Equal(33m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 3")));
+
+			// Cancel changes nothing.
+			Contestar("Precios", delegate(Form f) { ((Button)Campo(f, "btnCancelar")).PerformClick(); });
+			Menu(w, 9, 1, "toolBar10_ButtonMenuClick");
+			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
+			w.Close();
+		}
+
+		[Fact]
+		public void Vendedores_alta_cambio_busqueda_por_nombre_y_baja()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WAGENT w = new WAGENT(10, 10, 1);
+			w.Show();
+			Boton(w, 0);
+			w.nomAge.Text = "Ana";
+			Boton(w, 1);
+			Boton(w, 0);
+			w.nomAge.Text = "Beto";
+			Boton(w, 1);
+			Assert.Equal("Beto", Dato("SELECT nombre FROM vendedor WHERE numero = 2"));
+
+			// Item 1 of the search menu is the search by name.
+			Buscar_("An");
+			Menu(w, 3, 1, "toolBar1_ButtonMenuClick");
+			Assert.Equal("1", ((Control)Campo(w, "numAge")).Text);
+			w.nomAge.Text = "Ana María";
+			Boton(w, 1);
+			Assert.Equal("Ana María", Dato("SELECT nombre FROM vendedor WHERE numero = 1"));
+			Buscar_("2");
+			Menu(w, 3, 0, "toolBar1_ButtonMenuClick");
+			Assert.Equal("Beto", w.nomAge.Text);
+			Boton(w, 5);
+			Assert.Equal("Ana María", w.nomAge.Text);
+
+			Si();
+			Boton(w, 2);
+			Assert.Equal(1, Cuenta("vendedor"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Usuarios_alta_con_privilegios_busqueda_y_baja()
+		{
+			BaseDatos.Copiar();
+			Si();
+			int antes = Cuenta("Usuarios");
+			WUSER w = new WUSER(10, 10);
+			w.Show();
+			Boton(w, 0);
+			Texto(w, "textBox1", "cajero");
+			Texto(w, "textBox2", "123");
+			((CheckBox)Campo(w, "atributo1")).Checked = true;
+			Boton(w, 1);
+			Assert.Equal("010000000000000000000", ((string)Dato("SELECT privilegios FROM Usuarios WHERE [user] = 'cajero'")).Trim());
+
+			Buscar_("cajero");
+			Boton(w, 3);
+			Assert.Equal("cajero", ((Control)Campo(w, "textBox1")).Text);
+			((CheckBox)Campo(w, "atributo3")).Checked = true;
+			Boton(w, 1);
+			Assert.Equal("010100000000000000000", ((string)Dato("SELECT privilegios FROM Usuarios WHERE [user] = 'cajero'")).Trim());
+
+			Si();
+			Boton(w, 2);
+			Assert.Equal(antes, Cuenta("Usuarios"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Departamentos_se_numeran_sin_huecos()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WDEPTO w = new WDEPTO(10, 10);
+			w.Show();
+			Boton(w, 0);
+			Assert.Equal("0", ((Control)Campo(w, "numDepto")).Text);
+			Texto(w, "nomDepto", "Carnes");
+			Boton(w, 1);
+			Boton(w, 0);
+			Texto(w, "nomDepto", "Frutas");
+			Boton(w, 1);
+			Assert.Equal("Frutas", Dato("SELECT Descripcion FROM Depto WHERE depto = 1"));
+
+			// Number 5 would leave a gap: refused.
+			Texto(w, "numDepto", "5");
+			Texto(w, "nomDepto", "Salchichonería");
+			Boton(w, 1);
+			Assert.Equal(2, Cuenta("Depto"));
+
+			// Change, find by description, move, and delete: only the last one goes.
+			Buscar_("Car");
+			Menu(w, 3, 1, "MenuBuscar_Click");
+			Assert.Equal("0", ((Control)Campo(w, "numDepto")).Text);
+			Texto(w, "nomDepto", "Carnes frías");
+			Boton(w, 1);
+			Assert.Equal("Carnes frías", Dato("SELECT Descripcion FROM Depto WHERE depto = 0"));
+			Boton(w, 2);
+			Assert.Equal(2, Cuenta("Depto"));
+			Boton(w, 6);
+			Assert.Equal("1", ((Control)Campo(w, "numDepto")).Text);
+			Si();
+			Boton(w, 2);
+			Assert.Null(Dato("SELECT depto FROM Depto WHERE depto = 1"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Ingredientes_alta_cambio_busqueda_y_baja()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WINGRE w = new WINGRE(10, 10);
+			w.Show();
+			Boton(w, 0);
+			Texto(w, "txtIngrediente", "Harina, sal");
+			Boton(w, 1);
+			Boton(w, 0);
+			Texto(w, "txtIngrediente", "Leche");
+			Boton(w, 1);
+			Assert.Equal("Leche", Dato("SELECT desc1 FROM Ingredientes WHERE ingredientes = 2"));
+
+			Buscar_("1");
+			Boton(w, 3);
+			Assert.Equal("Harina, sal", ((Control)Campo(w, "txtIngrediente")).Text);
+			Texto(w, "txtIngrediente", "Harina, sal, agua");
+			Boton(w, 1);
+			Assert.Equal("Harina, sal, agua", Dato("SELECT desc1 FROM Ingredientes WHERE ingredientes = 1"));
+			Boton(w, 6);
+			Assert.Equal("2", ((Control)Campo(w, "Num_ing")).Text);
+
+			Si();
+			Boton(w, 2);
+			Assert.Equal(1, Cuenta("Ingredientes"));
+			w.Close();
+		}
+
+		[Fact]
+		public void Listas_de_vendedores_y_articulos()
+		{
+			BaseDatos.Copiar();
+			Si();
+			WAGENT a = new WAGENT(10, 10, 1);
+			a.Show();
+			Boton(a, 0);
+			a.nomAge.Text = "Ana";
+			Boton(a, 1);
+			WARTI w = new WARTI(0, 0, 1);
+			w.Show();
+			Articulo(w, "7", "Pan", "3");
+			Articulo(w, "8", "Leche", "4");
+
+			ListaA la = new ListaA(2);
+			DataGrid g = (DataGrid)Campo(la, "dtG");
+			Assert.Equal(1, ((DataSet)g.DataSource).Tables[g.DataMember].Rows.Count);
+			ListaB lb = new ListaB();
+			g = (DataGrid)Campo(lb, "dtG");
+			Assert.Equal(2, ((DataSet)g.DataSource).Tables[g.DataMember].Rows.Count);
+			Assert.Equal(Global.M_Error[138, Global.idioma], lb.Tag);
+			a.Close();
+			w.Close();
+		}
+	}
+}
