@@ -39,7 +39,7 @@ namespace SCALENET.Tests
 		}
 
 		/// <summary>Item i of the drop-down menu of toolbar button b.</summary>
-		internal static void Menu(Form forma, int b, int i, string manejador)
+		internal static void Desplegable(Form forma, int b, int i, string manejador)
 		{
 			ToolBar barra = (ToolBar)Campo(forma, "toolBar1");
 			Llamar(forma, manejador, barra.Buttons[b].DropDownMenu.MenuItems[i], EventArgs.Empty);
@@ -70,16 +70,18 @@ namespace SCALENET.Tests
 		}
 
 		/// <summary>
-		/// From now on every MessageBox is answered Yes (an OK box just closes) and its text
-		/// kept in Mensajes.
+		/// From now on every MessageBox is answered Yes (an OK box just closes: validation
+		/// messages also come from the controls' Validating handlers) and its text is kept in
+		/// Mensajes.
 		/// </summary>
 		internal static System.Collections.ArrayList Mensajes = new System.Collections.ArrayList();
 		private static Timer cierre;
-		internal static void Si()
+		internal static void Cerrar_mensajes()
 		{
 			Mensajes.Clear();
+			// A Forms timer ticks on the thread that made it: one per test.
 			if (cierre != null)
-				return;
+				cierre.Dispose();
 			cierre = new Timer();
 			cierre.Interval = 50;
 			cierre.Tick += delegate
@@ -134,7 +136,7 @@ namespace SCALENET.Tests
 		public void Articulos_alta_cambio_busqueda_movimiento_y_baja()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "Jamón", "10.50");
@@ -144,7 +146,7 @@ namespace SCALENET.Tests
 
 			// Change: the name of article 1, found by code through the search menu.
 			Buscar_("1");
-			Menu(w, 3, 0, "toolBar4_ButtonMenuClick");
+			Desplegable(w, 3, 0, "toolBar4_ButtonMenuClick");
 			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
 			Texto(w, "desc1", "Jamón serrano");
 			Boton(w, 1);
@@ -152,7 +154,7 @@ namespace SCALENET.Tests
 
 			// Find by name, then move back and forth.
 			Buscar_("Que");
-			Menu(w, 3, 1, "toolBar4_ButtonMenuClick");
+			Desplegable(w, 3, 1, "toolBar4_ButtonMenuClick");
 			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
 			Boton(w, 6);
 			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
@@ -160,7 +162,6 @@ namespace SCALENET.Tests
 			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
 
 			// Delete article 2 (the current one), answering yes.
-			Si();
 			Boton(w, 2);
 			Assert.Equal(1, Cuenta("Articulos"));
 			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 2"));
@@ -171,7 +172,7 @@ namespace SCALENET.Tests
 		public void Articulo_sin_descripcion_no_se_guarda()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "", "1");
@@ -184,7 +185,7 @@ namespace SCALENET.Tests
 		public void Cambio_de_precios_por_rango()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "Uno", "10");
@@ -199,14 +200,14 @@ namespace SCALENET.Tests
 				Texto(f, "txtFinal", "3");
 				((Button)Campo(f, "btnAceptar")).PerformClick();
 			});
-			Menu(w, 9, 1, "toolBar10_ButtonMenuClick");
+			Desplegable(w, 9, 1, "toolBar10_ButtonMenuClick");
 			Assert.Equal(10m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 1")));
 			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			Assert.Equal(33m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 3")));
 
 			// Cancel changes nothing.
 			Contestar("Precios", delegate(Form f) { ((Button)Campo(f, "btnCancelar")).PerformClick(); });
-			Menu(w, 9, 1, "toolBar10_ButtonMenuClick");
+			Desplegable(w, 9, 1, "toolBar10_ButtonMenuClick");
 			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			w.Close();
 		}
@@ -215,7 +216,7 @@ namespace SCALENET.Tests
 		public void Vendedores_alta_cambio_busqueda_por_nombre_y_baja()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WAGENT w = new WAGENT(10, 10, 1);
 			w.Show();
 			Boton(w, 0);
@@ -228,18 +229,17 @@ namespace SCALENET.Tests
 
 			// Item 1 of the search menu is the search by name.
 			Buscar_("An");
-			Menu(w, 3, 1, "toolBar1_ButtonMenuClick");
+			Desplegable(w, 3, 1, "toolBar1_ButtonMenuClick");
 			Assert.Equal("1", ((Control)Campo(w, "numAge")).Text);
 			w.nomAge.Text = "Ana María";
 			Boton(w, 1);
 			Assert.Equal("Ana María", Dato("SELECT nombre FROM vendedor WHERE numero = 1"));
 			Buscar_("2");
-			Menu(w, 3, 0, "toolBar1_ButtonMenuClick");
+			Desplegable(w, 3, 0, "toolBar1_ButtonMenuClick");
 			Assert.Equal("Beto", w.nomAge.Text);
 			Boton(w, 5);
 			Assert.Equal("Ana María", w.nomAge.Text);
 
-			Si();
 			Boton(w, 2);
 			Assert.Equal(1, Cuenta("vendedor"));
 			w.Close();
@@ -249,7 +249,7 @@ namespace SCALENET.Tests
 		public void Usuarios_alta_con_privilegios_busqueda_y_baja()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			int antes = Cuenta("Usuarios");
 			WUSER w = new WUSER(10, 10);
 			w.Show();
@@ -267,7 +267,6 @@ namespace SCALENET.Tests
 			Boton(w, 1);
 			Assert.Equal("010100000000000000000", ((string)Dato("SELECT privilegios FROM Usuarios WHERE [user] = 'cajero'")).Trim());
 
-			Si();
 			Boton(w, 2);
 			Assert.Equal(antes, Cuenta("Usuarios"));
 			w.Close();
@@ -277,7 +276,7 @@ namespace SCALENET.Tests
 		public void Departamentos_se_numeran_sin_huecos()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WDEPTO w = new WDEPTO(10, 10);
 			w.Show();
 			Boton(w, 0);
@@ -297,7 +296,7 @@ namespace SCALENET.Tests
 
 			// Change, find by description, move, and delete: only the last one goes.
 			Buscar_("Car");
-			Menu(w, 3, 1, "MenuBuscar_Click");
+			Desplegable(w, 3, 1, "MenuBuscar_Click");
 			Assert.Equal("0", ((Control)Campo(w, "numDepto")).Text);
 			Texto(w, "nomDepto", "Carnes frías");
 			Boton(w, 1);
@@ -306,7 +305,6 @@ namespace SCALENET.Tests
 			Assert.Equal(2, Cuenta("Depto"));
 			Boton(w, 6);
 			Assert.Equal("1", ((Control)Campo(w, "numDepto")).Text);
-			Si();
 			Boton(w, 2);
 			Assert.Null(Dato("SELECT depto FROM Depto WHERE depto = 1"));
 			w.Close();
@@ -316,7 +314,7 @@ namespace SCALENET.Tests
 		public void Ingredientes_alta_cambio_busqueda_y_baja()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WINGRE w = new WINGRE(10, 10);
 			w.Show();
 			Boton(w, 0);
@@ -336,7 +334,6 @@ namespace SCALENET.Tests
 			Boton(w, 6);
 			Assert.Equal("2", ((Control)Campo(w, "Num_ing")).Text);
 
-			Si();
 			Boton(w, 2);
 			Assert.Equal(1, Cuenta("Ingredientes"));
 			w.Close();
@@ -346,7 +343,7 @@ namespace SCALENET.Tests
 		public void Listas_de_vendedores_y_articulos()
 		{
 			BaseDatos.Copiar();
-			Si();
+			Cerrar_mensajes();
 			WAGENT a = new WAGENT(10, 10, 1);
 			a.Show();
 			Boton(a, 0);
