@@ -259,8 +259,8 @@ class Gen:
 	def claves(self):
 		ks = dict(self.f.claves)
 		for n in self.f.aplica:
-			for p in ('Location', 'Size', 'Text') if n != '$this' else ('Text',):
-				ks.setdefault(n + '.' + p, 'Point' if p == 'Location' else 'Size' if p == 'Size' else 'string')
+			for p in ('Location', 'Size', 'Text') if n != '$this' else ('ClientSize', 'Text'):
+				ks.setdefault(n + '.' + p, 'Point' if p == 'Location' else 'Size' if p in ('Size', 'ClientSize') else 'string')
 		return ks
 
 	def escribir(self):

@@ -45,7 +45,7 @@ class Forma:
 		for m in re.finditer(r'(this(?:\.\w+)?)\.(Controls|MenuItems|Buttons|Columns|Panels|GridColumnStyles|TableStyles|TabPages)\.AddRange\(\s*new\s+[\w.]+\s*\[\s*\]\s*\{([^}]*)\}', texto):
 			for h in re.findall(r'this\.(\w+)', m.group(3)):
 				self._hijo(m.group(1), h)
-		for m in re.finditer(r'\(\(\s*([\w.]+)\s*\)\s*\(\s*resources\.GetObject\("([^"]+)"\)\s*\)\s*\)', texto):
+		for m in re.finditer(r'\(\s*([\w.]+)\s*\)\s*\(?\s*resources\.GetObject\("([^"]+)"\)', texto):
 			self.claves[m.group(2)] = m.group(1).split('.')[-1]
 		for m in re.finditer(r'resources\.GetObject\("([^"]+)"\)', texto):
 			self.claves.setdefault(m.group(1), None)
