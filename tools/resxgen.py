@@ -42,6 +42,7 @@ TAMANOS = {
 	'WARTI': {'ListDepto': (300, 140), 'listIngre': (300, 140)},
 	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20)},
 }
+# Preview moves its hidden lists List1-3 onto the format cell they edit (Preview.3.cs).
 # Avance: 384 pixels wide until its ">" button widens it to 880 to show txtMensaje (Avance.cs)
 # the popups AsigPLU and AsigAGENT fill NETWORK's panel1 (620 x 520); the code resizes their lists
 def _asig(l1, l2):
@@ -50,7 +51,8 @@ def _asig(l1, l2):
 		'label5': (8, 74, 296, 20), 'label4': (310, 74, 282, 20), l1: (8, 98, 296, 360), l2: (310, 98, 282, 360),
 		'acceso1': (8, 304, 584, 156), 'txtStatus': (8, 466, 584, 20)}
 ANCHOS = {'NETWORK': 880, 'WCONFIG': 620}
-SITIOS = {'NETWORK': {'resumen': (8, 8, 560, 420), 'button1': (8, 20, 100, 24), 'guardar': (114, 20, 110, 24),
+SITIOS = {'Preview': {'List1': (8, 40, 160, 120), 'List2': (8, 40, 160, 120), 'List3': (8, 40, 160, 120)},
+	'NETWORK': {'resumen': (8, 8, 560, 420), 'button1': (8, 20, 100, 24), 'guardar': (114, 20, 110, 24),
 		'cerrar': (230, 20, 80, 24), 'ListBasc': (8, 50, 540, 360), 'acceso2': (8, 50, 540, 360)},
 	'AsigPLU': _asig('lsVplu', 'lsVart'), 'AsigAGENT': _asig('lsV1', 'lsV2'), 'Avance': {'$this': (376, 202), 'txt': (8, 8, 360, 20), 'groupBox1': (8, 32, 360, 80),
 	'label7': (8, 20, 110, 20), 'label1': (122, 20, 60, 20), 'label9': (190, 20, 110, 20), 'label3': (304, 20, 48, 20),
@@ -145,7 +147,7 @@ class Gen:
 				der = max(der, x - G)
 			x, fila = M, 0
 		puestos = set(h for r in (filas or []) for h in r)
-		hijos = [h for h in self.f.hijos.get(n, []) if h not in puestos and self.tipo(h) not in ('ToolBar', 'StatusBar', 'MenuItem', 'ToolBarButton', 'ColumnHeader', 'StatusBarPanel')]
+		hijos = [h for h in self.f.hijos.get(n, []) if h not in puestos and len(SITIOS.get(self.c, {}).get(h, ())) != 4 and self.tipo(h) not in ('ToolBar', 'StatusBar', 'MenuItem', 'ToolBarButton', 'ColumnHeader', 'StatusBarPanel')]
 		# a label that captions a control goes right before it, on the same row
 		pega = dict((self.junto[h], h) for h in hijos if self.junto.get(h) in hijos)
 		unidades = [[pega[h], h] if h in pega else [h] for h in hijos if self.junto.get(h) not in hijos]
