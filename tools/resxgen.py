@@ -170,7 +170,7 @@ class Gen:
 		arriba = abajo = 0
 		hijos = f.hijos.get('$this', [])
 		barras = [h for h in hijos if self.tipo(h) == 'ToolBar'] + [n for n in ('toolBar1',) if n not in f.tipos and any(k.startswith(n + '.') for k in f.claves) or n in f.aplica and n not in f.tipos]
-		if barras: arriba = 44
+		self.anchos()
 		if any(self.tipo(h) == 'StatusBar' for h in hijos): abajo = 22
 		heredado = 'txtStatus' not in f.tipos and ('txtStatus' in f.aplica or any(k.startswith('txtStatus.') for k in f.claves))
 		if heredado: abajo = 24
@@ -182,6 +182,10 @@ class Gen:
 		w, h = self.caja('$this', ANCHOS.get(self.c, ANCHO), 0)
 		if self.c == 'Menu': w, h = 800, 560
 		w = max(w, 320)
+		if barras:
+			# a toolbar wraps its buttons (ButtonSize each, separators narrow) onto more rows
+			largo = sum(8 if not self.texto(b) else self.boton[0] + 4 for t in barras for b in self.f.hijos.get(t, []))
+			arriba = max(44, -(-largo // w) * 28 + 8)
 		for n in list(self.loc):
 			if f.padre.get(n) == '$this':
 				self.loc[n] = (self.loc[n][0], self.loc[n][1] + arriba)
@@ -196,7 +200,6 @@ class Gen:
 		for n, v in SITIOS.get(self.c, {}).items():
 			if n == '$this': self.cliente = v
 			else: self.loc[n], self.tam[n] = v[:2], v[2:]
-		self.anchos()
 
 	def anchos(self):
 		"""Widths of columns, panels and tool buttons."""
@@ -206,7 +209,7 @@ class Gen:
 				self.tam[n] = (max(tx + 20, 80), 0)
 			if t == 'StatusBarPanel':
 				self.tam[n] = (max(tx + 20, 150), 0)
-			if t == 'ToolBar':
+			if t == 'ToolBar' and n in self.f.tipos:
 				bt = [max(ancho(self.texto(b, 0)), ancho(self.texto(b, 1))) for b in self.f.hijos.get(n, [])]
 				self.boton = (max(bt + [30]) + 14, 24)
 
