@@ -251,8 +251,11 @@ class Gen:
 		if p == 'Width': v = str(self.tam.get(n, (100, 0))[0])
 		if p == 'ButtonSize': v = '%d, %d' % self.boton
 		if p == 'TabIndex':
+			# tab order: the boxes one types in first, by place on the form, then lists and grids
 			pa = self.f.padre.get(n)
-			v = str(self.f.hijos[pa].index(n)) if pa else '0'
+			orden = sorted(self.f.hijos.get(pa, [n]), key=lambda h: (self.tipo(h) in ('DataGrid', 'ListView', 'TreeView', 'Label'),
+				self.loc.get(h, (0, 0))[1], self.loc.get(h, (0, 0))[0]))
+			v = str(orden.index(n))
 		if k in self.fijo: v = self.fijo[k]
 		if cast is None and v is None: return None
 		if v is None: raise Exception('sin valor: %s (%s)' % (k, cast))
@@ -264,8 +267,8 @@ class Gen:
 	def claves(self):
 		ks = dict(self.f.claves)
 		for n in self.f.aplica:
-			for p in ('Location', 'Size', 'Text') if n != '$this' else ('ClientSize', 'Text'):
-				ks.setdefault(n + '.' + p, 'Point' if p == 'Location' else 'Size' if p in ('Size', 'ClientSize') else 'string')
+			for p in ('Location', 'Size', 'TabIndex', 'Text') if n in self.f.tipos else ('Location', 'Size', 'Text') if n != '$this' else ('ClientSize', 'Text'):
+				ks.setdefault(n + '.' + p, {'Location': 'Point', 'Size': 'Size', 'ClientSize': 'Size', 'TabIndex': 'int'}.get(p, 'string'))
 		return ks
 
 	def escribir(self):
