@@ -40,7 +40,8 @@ TAMANOS = {
 	'AsigAGENT': {'lsV1': (300, 380), 'lsV2': (300, 380), 'acceso1': (560, 300)},
 	'Preview': {'List4': (160, 300), 'for': (150, 20), 'label': (30, 20), 'Shape1': (60, 20)},
 	'WARTI': {'ListDepto': (300, 140), 'listIngre': (300, 140)},
-	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20)},
+	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20),
+		'tabControl1': (600, 370)},
 }
 # Preview moves its hidden lists List1-3 onto the format cell they edit (Preview.3.cs).
 # Avance: 384 pixels wide until its ">" button widens it to 880 to show txtMensaje (Avance.cs)
@@ -100,7 +101,7 @@ class Gen:
 		if len(SITIOS.get(self.c, {}).get(n, ())) == 4:
 			return SITIOS[self.c][n][2:]
 		fijo = TAMANOS.get(self.c, {}).get(n) or (not self.texto(n) and TAMANOS.get(self.c, {}).get(n.rstrip('0123456789')))
-		if fijo and not (n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage')):
+		if fijo and not (n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage', 'TabControl')):
 			return fijo
 		txt = max(ancho(self.texto(n, 0)), ancho(self.texto(n, 1)))
 		if n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage'):
@@ -112,6 +113,11 @@ class Gen:
 			for p in self.f.hijos.get(n, []):
 				pw, ph = self.caja(p, lim - 8, 0)
 				w, h = max(w, pw), max(h, ph)
+			if fijo:
+				# a fixed tab control: pages whose content is larger scroll
+				for p in self.f.hijos.get(n, []):
+					if self.caja(p, lim - 8, 0)[1] > fijo[1] - 26: self.fijo[p + '.AutoScroll'] = 'True'
+				w, h = fijo[0] - 8, fijo[1] - 26
 			for p in self.f.hijos.get(n, []):
 				self.loc[p], self.tam[p] = (4, 22), (w, h)
 			return (w + 8, h + 26)
