@@ -1,7 +1,7 @@
 // Stand-in for JRO.JetEngineClass (the Jet Replication Objects COM library), which exists only
 // on Windows. CompactDatabase takes the two Jet connection strings and writes a compacted copy
 // of the source database (a SQLite file, see stubs/OleDb) to the destination's file with
-// SQLite's VACUUM INTO. Like Jet, it fails when the destination file already exists.
+// SQLite's VACUUM INTO. Like Jet, it fails when the destination already holds a database.
 using System;
 using System.Data.OleDb;
 

@@ -88,7 +88,11 @@ namespace System.Data.OleDb
 
 		private DateTime FechaDeTexto(int ordinal)
 		{
-			return DateTime.Parse(lector.GetString(ordinal), CultureInfo.CurrentCulture);
+			string texto = lector.GetString(ordinal);
+			DateTime fecha;
+			if (DateTime.TryParse(texto, CultureInfo.CurrentCulture, DateTimeStyles.None, out fecha))
+				return fecha;
+			return DateTime.Parse(texto, CultureInfo.InvariantCulture);
 		}
 
 		public override int GetValues(object[] values)

@@ -1,7 +1,9 @@
-// Stand-in for System.Data.OleDb.OleDbException: the error a Jet statement raised, with the
-// message and an ErrorCode. A duplicate key gives Jet's number 3022 (Editar.cs tests it), a
-// missing file 3024; other errors give E_FAIL, as the OleDb provider did.
+// Stand-in for System.Data.OleDb.OleDbException, OleDbErrorCollection and OleDbError: the error a
+// Jet statement raised, with its message and an ErrorCode. A duplicate key gives Jet's number
+// 3022 (Editar.cs tests it), a missing file 3024; other errors give E_FAIL, as the OleDb
+// provider did. Errors holds the one error, with the same message and number.
 using System;
+using System.Collections;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -11,10 +13,17 @@ namespace System.Data.OleDb
 	public sealed class OleDbException : DbException
 	{
 		internal const int E_FAIL = unchecked((int)0x80004005);
+		private readonly OleDbErrorCollection errores;
 
 		internal OleDbException(string message, int errorCode, Exception inner) : base(message, inner)
 		{
 			HResult = errorCode;
+			errores = new OleDbErrorCollection(new OleDbError(message, errorCode));
+		}
+
+		public OleDbErrorCollection Errors
+		{
+			get { return errores; }
 		}
 
 		// The OleDbException for an error of SQLite.
@@ -26,6 +35,75 @@ namespace System.Data.OleDb
 			// SQLite's message is its general text, a line break, then the detail: keep the detail.
 			string[] lineas = ex.Message.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 			return new OleDbException(lineas.Length > 0 ? lineas[lineas.Length - 1] : ex.Message, codigo, ex);
+		}
+	}
+
+	[Serializable]
+	public sealed class OleDbErrorCollection : ICollection
+	{
+		private readonly OleDbError[] errores;
+
+		internal OleDbErrorCollection(params OleDbError[] errores)
+		{
+			this.errores = errores;
+		}
+
+		public OleDbError this[int index]
+		{
+			get { return errores[index]; }
+		}
+
+		public int Count
+		{
+			get { return errores.Length; }
+		}
+
+		bool ICollection.IsSynchronized
+		{
+			get { return false; }
+		}
+
+		object ICollection.SyncRoot
+		{
+			get { return this; }
+		}
+
+		public void CopyTo(Array array, int index)
+		{
+			errores.CopyTo(array, index);
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			return errores.GetEnumerator();
+		}
+	}
+
+	[Serializable]
+	public sealed class OleDbError
+	{
+		private readonly string mensaje;
+		private readonly int numero;
+
+		internal OleDbError(string mensaje, int numero)
+		{
+			this.mensaje = mensaje;
+			this.numero = numero;
+		}
+
+		public string Message
+		{
+			get { return mensaje; }
+		}
+
+		public int NativeError
+		{
+			get { return numero; }
+		}
+
+		public override string ToString()
+		{
+			return mensaje;
 		}
 	}
 }
