@@ -1,0 +1,390 @@
+#region Using directives
+using System;
+using System.IO;
+using System.Windows.Forms;
+#endregion
+
+namespace SCALENET
+{
+	/// <summary>
+	/// Datos globales del programa: estado compartido (estatico), mensajes M_Error y la
+	/// configuracion de una bascula (miembros de instancia, usados como G).
+	/// </summary>
+	public class Global
+	{
+		#region Estado estatico
+		// Mensajes: [indice, idioma], columna 0 espanol, 1 ingles.
+		public static string[,] M_Error;
+		public static int idioma = 0;
+		public static string idioma2 = "es-MX";
+		// Carpeta del programa, sin separador final.
+		public static string appPath = Application.StartupPath;
+		public static string syspath = Application.StartupPath;
+		public static string DATABASE = appPath + "\\Database.mdb";
+		public static string Conexion = "Provider=Microsoft.Jet.OLEDB.4.0;Password='';User ID=Admin;Data Source= " + DATABASE + ";Mode =ReadWrite";
+		public static string privilegio = "";
+		// Formatos (Menu_Load los toma de DatosGral)
+		public static char c_decimal = '.';
+		public static short n_decimal = 2;
+		public static string F_Decimal = "{0:##0.#0}";
+		public static string F_Total = "{0:##,###,##0.#0}";
+		public static string F_Fecha = "dd/MM/yyyy";
+		public static string F_Hora = "HH:mm:ss";
+		public static string moneda = "$";
+		public static int year, mes, dia;
+		// Bascula o grupo seleccionado; Nserie null = nada seleccionado.
+		public static string Nserie = null;
+		public static string Bascula = "";
+		public static string P_COMM = "";
+		public static string Buad = "0";
+		public static short nidbas;
+		public static bool envio_dato = false;
+		public static int ncod, nplu, nind;
+		// Datos de una transferencia
+		public static string[] ingred = new string[501];
+		public static plus[] user_plus = new plus[10001];
+		public static formato user_formato2;
+		// Formatos de etiqueta: 60 celdas (20 x 3), '.' = vacia
+		public static string user_formato1_posdef = new string('.', 60);
+		public static string user_formato1_possize = new string('.', 60);
+		public static string user_formato2_posdef = new string('.', 60);
+		public static string user_formato2_possize = new string('.', 60);
+		public static string user_formato3_posdef = new string('.', 60);
+		public static string user_formato3_possize = new string('.', 60);
+		#endregion
+
+		#region Tipos
+		public struct lbasc
+		{
+			public string ip, getway, nserie, idbas, cap, div;
+			public int indice;
+			public short tipo, baud, gpo;
+		}
+		public struct lgrupo
+		{
+			public string ngpo, nombre;
+		}
+		public struct plus
+		{
+			public string indice, codigo, numplu, accesodirecto, idacceso, ingre, tararef, precio, depto, fcad, impu, gpo, tipo, user1, user2, user3;
+		}
+		public struct agente
+		{
+			public string indice, codigo, numplu, accesodirecto, idacceso, depto;
+		}
+		public struct encabezado
+		{
+			// tam: indice del tamano de letra; centrado: "C", "I" o "D"
+			public string texto, tam, centrado;
+		}
+		public struct formato
+		{
+			public string tipoimpresion, numenca, medio_imp, for_papel, for_papel_tipoimpre, for_econt, for_econt_tipoimpre, for_ess, for_ecs, codigo_xprod, codigo_ticket;
+			public string[] ancho_medio, largo_medio, separacion_medio;
+		}
+		#endregion
+
+		#region Estado de instancia
+		public string frame = "";
+		public DateTime MyDateShort = DateTime.Now;
+		public DateTime MyTime = DateTime.Now;
+		public string ConStr
+		{
+			get { return Conexion; }
+		}
+		public agente[] user_age = new agente[21];
+		public encabezado[] user_headers = new encabezado[10];
+		public formato user_formato;
+		public string user_scroll, user_prefijo, user_depto, user_numing, user_numenca, user_contrasteetiqueta, user_contrastepapel,
+			user_vendedores, user_varios, user_llave, user_locked, user_cartucho, user_descuentos, user_devoluciones,
+			user_despass, user_devpass, user_tpeso, user_tprecio, user_ttotal, user_tfecha, user_tfechacad, user_tvendedor,
+			user_tadicional, user_codigoxprod, user_codigoxprodnopesados, user_codigoxticket;
+		public string user_password = "";
+		public string user_supervisor = "";
+		#endregion
+
+		static Global()
+		{
+			user_formato2.ancho_medio = new string[] {"56", "48", "56"};
+			user_formato2.largo_medio = new string[] {"44", "40", "0"};
+			user_formato2.separacion_medio = new string[] {"3", "2", "0"};
+			M_Error = new string[271, 2];
+			for (int i = 0; i < 271; i++)
+			{
+				M_Error[i, 0] = "";
+				M_Error[i, 1] = "";
+			}
+			Cargar_Mensajes();
+		}
+
+		public Global()
+		{
+			init_varios();
+		}
+
+		#region Configuracion de la bascula
+		/// <summary>
+		/// Valores por omision de toda la configuracion de una bascula.
+		/// </summary>
+		public void init_varios()
+		{
+			MyDateShort = DateTime.Now;
+			MyTime = DateTime.Now;
+			user_scroll = "";
+			user_prefijo = "20";
+			user_depto = "0";
+			user_numing = "0";
+			user_numenca = "0";
+			user_contrasteetiqueta = "3";
+			user_contrastepapel = "3";
+			user_vendedores = "0";
+			user_varios = "0";
+			user_llave = "0";
+			user_locked = "0";
+			user_cartucho = "0";
+			user_descuentos = "0";
+			user_devoluciones = "0";
+			user_despass = "0";
+			user_devpass = "0";
+			if (idioma == 0)
+			{
+				user_tpeso = "Peso"; user_tprecio = "Precio"; user_ttotal = "Total"; user_tfecha = "Fecha";
+				user_tfechacad = "Caduca"; user_tvendedor = "Vendedor";
+			}
+			else
+			{
+				user_tpeso = "Weight"; user_tprecio = "Price"; user_ttotal = "Total"; user_tfecha = "Date";
+				user_tfechacad = "Expires"; user_tvendedor = "Seller";
+			}
+			user_tadicional = "";
+			user_codigoxprod = "";
+			user_codigoxprodnopesados = "";
+			user_codigoxticket = "";
+			user_password = "";
+			user_supervisor = "";
+			user_formato.tipoimpresion = "0";
+			user_formato.numenca = "0";
+			user_formato.medio_imp = "0";
+			user_formato.for_papel = "0";
+			user_formato.for_papel_tipoimpre = "0";
+			user_formato.for_econt = "0";
+			user_formato.for_econt_tipoimpre = "0";
+			user_formato.for_ess = "0";
+			user_formato.for_ecs = "0";
+			user_formato.codigo_xprod = "0";
+			user_formato.codigo_ticket = "0";
+			for (int i = 0; i < user_headers.Length; i++)
+			{
+				user_headers[i].texto = "";
+				user_headers[i].tam = "0";
+				user_headers[i].centrado = "C";
+			}
+		}
+
+		/// <summary>
+		/// Lee de appPath\recibe.txt la configuracion que envio la bascula y llena con ella los
+		/// campos de configuracion. Cada linea: cabecera de 12 caracteres (6 digitos, codigo de
+		/// 2 letras, 4 de relleno) y campos terminados en TAB. Los mismos registros, con codigos
+		/// GC, Gt, GH, GF y Gd, son los que WCONFIG.Gravar_Archivo escribe en ejecuta.txt.
+		///   LC  000000LCXXXX  scroll, prefijo, depto, numing, numenca, contrasteetiqueta,
+		///       contrastepapel, vendedores, varios, llave, locked, cartucho, tipoimpresion,
+		///       medio_imp, for_papel_tipoimpre, for_econt_tipoimpre, for_papel, for_econt,
+		///       for_ess, for_ecs, codigo_xprod, codigo_ticket, codigoxprod,
+		///       codigoxprodnopesados, codigoxticket                              (25 campos)
+		///   Lt  000000LtXXXX  tpeso, tprecio, ttotal, tfecha, tfechacad, tvendedor,
+		///       tadicional                                                       (7 campos)
+		///   LH  000000LHXXXX  10 veces: texto, tam, centrado                     (30 campos)
+		///   LF  00000nLFXXXX  n = formato 1..3: ancho, largo, separacion, posdef (60
+		///       caracteres), possize (60 caracteres)                             (5 campos)
+		///   Ld  000000LdXXXX  descuentos, devoluciones, despass, devpass, password,
+		///       supervisor                                                       (6 campos)
+		/// Las lineas de 12 caracteres o menos y las de otros codigos se ignoran; un campo que
+		/// falta deja el valor que ya tenia.
+		/// </summary>
+		public void Cargar_configuracion()
+		{
+			string archivo = appPath + "\\recibe.txt";
+			if (!File.Exists(archivo))
+				return;
+			StreamReader sr = new StreamReader(new FileStream(archivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+			try
+			{
+				string linea;
+				while ((linea = sr.ReadLine()) != null)
+				{
+					if (linea.Length <= 12)
+						continue;
+					string[] c = linea.Substring(12).Split('\t');
+					switch (linea.Substring(6, 2))
+					{
+						case "LC":
+							Campo(c, 0, ref user_scroll);
+							Campo(c, 1, ref user_prefijo);
+							Campo(c, 2, ref user_depto);
+							Campo(c, 3, ref user_numing);
+							Campo(c, 4, ref user_numenca);
+							Campo(c, 4, ref user_formato.numenca);
+							Campo(c, 5, ref user_contrasteetiqueta);
+							Campo(c, 6, ref user_contrastepapel);
+							Campo(c, 7, ref user_vendedores);
+							Campo(c, 8, ref user_varios);
+							Campo(c, 9, ref user_llave);
+							Campo(c, 10, ref user_locked);
+							Campo(c, 11, ref user_cartucho);
+							Campo(c, 12, ref user_formato.tipoimpresion);
+							Campo(c, 13, ref user_formato.medio_imp);
+							Campo(c, 14, ref user_formato.for_papel_tipoimpre);
+							Campo(c, 15, ref user_formato.for_econt_tipoimpre);
+							Campo(c, 16, ref user_formato.for_papel);
+							Campo(c, 17, ref user_formato.for_econt);
+							Campo(c, 18, ref user_formato.for_ess);
+							Campo(c, 19, ref user_formato.for_ecs);
+							Campo(c, 20, ref user_formato.codigo_xprod);
+							Campo(c, 21, ref user_formato.codigo_ticket);
+							Campo(c, 22, ref user_codigoxprod);
+							Campo(c, 23, ref user_codigoxprodnopesados);
+							Campo(c, 24, ref user_codigoxticket);
+							break;
+						case "Lt":
+							Campo(c, 0, ref user_tpeso);
+							Campo(c, 1, ref user_tprecio);
+							Campo(c, 2, ref user_ttotal);
+							Campo(c, 3, ref user_tfecha);
+							Campo(c, 4, ref user_tfechacad);
+							Campo(c, 5, ref user_tvendedor);
+							Campo(c, 6, ref user_tadicional);
+							break;
+						case "LH":
+							for (int j = 0; j < 10; j++)
+							{
+								Campo(c, j * 3, ref user_headers[j].texto);
+								Campo(c, j * 3 + 1, ref user_headers[j].tam);
+								Campo(c, j * 3 + 2, ref user_headers[j].centrado);
+							}
+							break;
+						case "LF":
+							int n = Convert.ToInt32(linea.Substring(0, 6));
+							if (n < 1 || n > 3)
+								break;
+							Campo(c, 0, ref user_formato2.ancho_medio[n - 1]);
+							Campo(c, 1, ref user_formato2.largo_medio[n - 1]);
+							Campo(c, 2, ref user_formato2.separacion_medio[n - 1]);
+							if (n == 1) { Campo(c, 3, ref user_formato1_posdef); Campo(c, 4, ref user_formato1_possize); }
+							if (n == 2) { Campo(c, 3, ref user_formato2_posdef); Campo(c, 4, ref user_formato2_possize); }
+							if (n == 3) { Campo(c, 3, ref user_formato3_posdef); Campo(c, 4, ref user_formato3_possize); }
+							break;
+						case "Ld":
+							Campo(c, 0, ref user_descuentos);
+							Campo(c, 1, ref user_devoluciones);
+							Campo(c, 2, ref user_despass);
+							Campo(c, 3, ref user_devpass);
+							Campo(c, 4, ref user_password);
+							Campo(c, 5, ref user_supervisor);
+							break;
+					}
+				}
+			}
+			finally
+			{
+				sr.Close();
+			}
+		}
+
+		// Copia el campo i si la linea lo trae terminado en TAB.
+		private static void Campo(string[] campos, int i, ref string destino)
+		{
+			if (i < campos.Length - 1)
+				destino = campos[i];
+		}
+
+		/// <summary>
+		/// Toma el numero de serie de la bascula conectada de su respuesta a "O" (el sondeo de
+		/// AvanceSerial), que queda en appPath\recibe.txt. La respuesta es la linea de
+		/// identificacion que tambien abre el corte de caja (NETWORK.Guardar_Corte_Caja):
+		///   "0000N/S " + numero de serie + CR      p. ej. "0000N/S 1234567\r"
+		/// ("S/N" en lugar de "N/S" tambien vale). El numero va del caracter 8 hasta el fin de
+		/// la linea o el primer TAB. Global.Nserie queda con ese numero, o "" si no hay
+		/// respuesta valida, para que NETWORK lo compare con el de la bascula seleccionada.
+		/// </summary>
+		public void Leer_Bascula()
+		{
+			string serie = "";
+			string archivo = appPath + "\\recibe.txt";
+			if (File.Exists(archivo))
+			{
+				StreamReader sr = new StreamReader(new FileStream(archivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+				try
+				{
+					string linea;
+					while ((linea = sr.ReadLine()) != null)
+					{
+						if (linea.Length > 8 && (linea.Substring(4, 3) == "N/S" || linea.Substring(4, 3) == "S/N"))
+						{
+							serie = linea.Substring(8);
+							if (serie.IndexOf('\t') >= 0)
+								serie = serie.Substring(0, serie.IndexOf('\t'));
+							serie = serie.Trim();
+							break;
+						}
+					}
+				}
+				finally
+				{
+					sr.Close();
+				}
+			}
+			Nserie = serie;
+		}
+		#endregion
+
+		#region Validaciones
+		/// <summary>
+		/// Limpia el valor de una celda: tipo 0 entero, tipo 1 precio (con el formato
+		/// F_Decimal), tipo 2 texto. Un numero no valido lanza FormatException.
+		/// </summary>
+		public string validar(string texto, int tipo)
+		{
+			if (texto == null)
+				texto = "";
+			texto = texto.Trim();
+			switch (tipo)
+			{
+				case 0:
+					return Convert.ToInt32(texto).ToString();
+				case 1:
+					return string.Format(F_Decimal, Math.Round(Convert.ToDecimal(texto), n_decimal));
+				default:
+					return Quitar_Separadores(texto);
+			}
+		}
+
+		/// <summary>
+		/// Texto que va dentro de una trama a la bascula: sin TAB, CR ni LF, que separan los
+		/// campos y las lineas.
+		/// </summary>
+		public string validar_salida(string texto, int tipo)
+		{
+			if (texto == null)
+				return "";
+			return Quitar_Separadores(texto).Trim();
+		}
+
+		private static string Quitar_Separadores(string texto)
+		{
+			return texto.Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ');
+		}
+		#endregion
+
+		#region Mensajes
+		private static void M(int n, string es, string en)
+		{
+			M_Error[n, 0] = es;
+			M_Error[n, 1] = en;
+		}
+
+		private static void Cargar_Mensajes()
+		{
+		}
+		#endregion
+	}
+}
