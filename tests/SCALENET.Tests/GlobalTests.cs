@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using SCALENET;
+using Xunit;
+
+namespace SCALENET.Tests
+{
+	public class GlobalTests
+	{
+		// Carpeta src/SCALENET, buscada hacia arriba desde la salida de las pruebas.
+		private static string Fuentes()
+		{
+			DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+			while (d != null && !Directory.Exists(Path.Combine(d.FullName, "src", "SCALENET")))
+				d = d.Parent;
+			Assert.NotNull(d);
+			return Path.Combine(d.FullName, "src", "SCALENET");
+		}
+
+		[Fact]
+		public void M_Error_tiene_texto_en_espanol_e_ingles_para_cada_indice_usado()
+		{
+			SortedDictionary<int, string> usados = new SortedDictionary<int, string>();
+			foreach (string f in Directory.GetFiles(Fuentes(), "*.cs"))
+				foreach (Match m in Regex.Matches(File.ReadAllText(f), @"M_Error\s*\[\s*(\d+)"))
+					usados[int.Parse(m.Groups[1].Value)] = Path.GetFileName(f);
+			Assert.True(usados.Count > 150);
+			List<string> faltan = new List<string>();
+			foreach (int n in usados.Keys)
+				for (int idioma = 0; idioma < 2; idioma++)
+					if (n >= Global.M_Error.GetLength(0) || string.IsNullOrEmpty(Global.M_Error[n, idioma]) || Global.M_Error[n, idioma].Trim() == "")
+						faltan.Add(n + "/" + idioma + " (" + usados[n] + ")");
+			Assert.Empty(faltan);
+		}
+
+		[Fact]
+		public void Leer_Bascula_toma_el_numero_de_serie_de_la_respuesta_a_O()
+		{
+			string dir = BaseDatos.Carpeta();
+			// Lo que AvanceSerial deja en recibe.txt: la respuesta cruda, terminada en CR.
+			File.WriteAllText(Path.Combine(dir, "recibe.txt"), "0000N/S 1234567\r");
+			Global.Nserie = "7654321";
+			new Global().Leer_Bascula();
+			Assert.Equal("1234567", Global.Nserie);
+
+			// Sin respuesta valida el numero no coincide con ninguna bascula seleccionada.
+			File.WriteAllText(Path.Combine(dir, "recibe.txt"), "\r");
+			new Global().Leer_Bascula();
+			Assert.Equal("", Global.Nserie);
+		}
+
+		[Fact]
+		public void Cargar_configuracion_llena_los_campos_con_las_respuestas_de_la_bascula()
+		{
+			string dir = BaseDatos.Carpeta();
+			string[] lineas = {
+				"000000LCXXXX" + "Bienvenidos\t21\t3\t4\t2\t5\t1\t1\t0\t1\t0\t1\t1\t2\t1\t2\t0\t1\t2\t1\t4\t3\tppcccccwwwww\tppccccc\tnnnnnnnnnn\t",
+				"000000LtXXXX" + "Peso\tPrecio\tTotal\tFecha\tCaduca\tVendedor\tGracias\t",
+				"000000LHXXXX" + "Carniceria\t2\tC\tCalle 1\t1\tI\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tD\t",
+				"000002LFXXXX" + "50\t30\t2\t" + new string('N', 60) + "\t" + new string('4', 60) + "\t",
+				"000000LdXXXX" + "2\t1\t1\t0\t1234\t9999\t",
+				"000000EDISCONECTING" };
+			File.WriteAllText(Path.Combine(dir, "recibe.txt"), string.Join("\r", lineas) + "\r");
+			Global G = new Global();
+			G.init_varios();
+			G.Cargar_configuracion();
+
+			Assert.Equal("Bienvenidos", G.user_scroll);
+			Assert.Equal("21", G.user_prefijo);
+			Assert.Equal("2", G.user_numenca);
+			Assert.Equal("2", G.user_formato.numenca);
+			Assert.Equal("5", G.user_contrasteetiqueta);
+			Assert.Equal("1", G.user_formato.tipoimpresion);
+			Assert.Equal("2", G.user_formato.medio_imp);
+			Assert.Equal("3", G.user_formato.codigo_ticket);
+			Assert.Equal("nnnnnnnnnn", G.user_codigoxticket);
+			Assert.Equal("Gracias", G.user_tadicional);
+			Assert.Equal("Carniceria", G.user_headers[0].texto);
+			Assert.Equal("I", G.user_headers[1].centrado);
+			Assert.Equal("D", G.user_headers[9].centrado);
+			Assert.Equal("50", Global.user_formato2.ancho_medio[1]);
+			Assert.Equal(new string('N', 60), Global.user_formato2_posdef);
+			Assert.Equal(new string('4', 60), Global.user_formato2_possize);
+			Assert.Equal("2", G.user_descuentos);
+			Assert.Equal("9999", G.user_supervisor);
+		}
+
+		[Fact]
+		public void validar_limpia_las_celdas_y_rechaza_numeros_no_validos()
+		{
+			Global G = new Global();
+			Assert.Equal("15", G.validar(" 015 ", 0));
+			Assert.Throws<FormatException>(delegate { G.validar("1a", 0); });
+			Assert.Equal(12.5m, Convert.ToDecimal(G.validar("12.5", 1)));
+			Assert.Throws<FormatException>(delegate { G.validar("precio", 1); });
+			Assert.Equal("Queso fresco", G.validar("Queso\tfresco", 2));
+			Assert.Equal("Queso fresco", G.validar_salida("Queso\r\nfresco", 2).Replace("  ", " "));
+		}
+	}
+}
