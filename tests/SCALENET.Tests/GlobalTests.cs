@@ -96,7 +96,7 @@ namespace SCALENET.Tests
 			Assert.Equal(12.5m, Convert.ToDecimal(G.validar("12.5", 1)));
 			Assert.Throws<FormatException>(delegate { G.validar("precio", 1); });
 			Assert.Equal("Queso fresco", G.validar("Queso\tfresco", 2));
-			Assert.Equal("Queso fresco", G.validar_salida("Queso\r\nfresco", 2).Replace("  ", " "));
+			Assert.Equal("Queso fresco", G.validar_salida("Queso\tfresco\r\n", 2));
 		}
 	}
 }
