@@ -1271,8 +1271,8 @@ namespace SCALENET
 				G.frame = G.frame+System.Convert.ToString(tpl)+ '\t';
 				G.frame = G.frame+Global.user_plus[i].codigo+ '\t';		
 			
-				G.frame = G.frame+Global.user_plus[i].gpo+ '\t';
 				G.frame = G.frame+Global.user_plus[i].depto+ '\t';
+				G.frame = G.frame+Global.user_plus[i].gpo+ '\t';
 				G.frame = G.frame+Global.user_plus[i].impu+ '\t';
 				G.frame = G.frame+Global.user_plus[i].fcad+ '\t';
 				G.frame = G.frame+Global.user_plus[i].tararef+ '\t';
