@@ -180,8 +180,8 @@ namespace SCALENET {
         private bool pend;
         private ADOutil Conec;
         private Global G;
-        private MaskedTextBox.MaskedTextBox texto_password;
-        private MaskedTextBox.MaskedTextBox Texto_supervisor;
+        private global::MaskedTextBox.MaskedTextBox texto_password;
+        private global::MaskedTextBox.MaskedTextBox Texto_supervisor;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.CheckBox pfacil;
         private System.Windows.Forms.GroupBox groupBox8;
