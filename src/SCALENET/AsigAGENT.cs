@@ -1092,6 +1092,44 @@ namespace SCALENET
 			Conec.dbDataSet.Tables[Conec.NombreTabla].PrimaryKey = null;
 			pro.Close();
 		}
+		/// <summary>
+		/// Puts seller codigo in slot indi of the scale's (or group's) seller table, in the
+		/// DataSet, the database and G.user_age[nreg]. Sellers get no direct-access key here
+		/// ("0,00"); keys are placed with the Acceso pad. Returns false if the write fails.
+		/// </summary>
+		private bool New_AGE(string codigo, ref int indi, ref int nbas)
+		{
+			string acceso = "0,00";
+			short grupo = Convert.ToInt16(NETWORK.GrupoRemoto);
+			try
+			{
+				WBASC.Ejecutar(Conec.CadenaConexion, "INSERT INTO " + Conec.NombreTabla +
+					" (indice,idbas,ip,numero,accesodirecto,idacceso,actualizado,idgpo) VALUES (?,?,?,?,?,?,?,?)",
+					(short)indi, (short)nbas, NETWORK.txtRemotoIP2, Convert.ToInt16(codigo), acceso, (short)0, G.MyDateShort.Date, (int)grupo);
+				DataRow myRow = Conec.dbDataSet.Tables[Conec.NombreTabla].NewRow();
+				myRow["indice"] = indi;
+				myRow["idbas"] = nbas;
+				myRow["ip"] = NETWORK.txtRemotoIP2;
+				myRow["numero"] = Convert.ToInt16(codigo);
+				myRow["accesodirecto"] = acceso;
+				myRow["idacceso"] = 0;
+				myRow["actualizado"] = G.MyDateShort.Date;
+				myRow["idgpo"] = grupo;
+				Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Add(myRow);
+				G.user_age[nreg].indice = indi.ToString();
+				G.user_age[nreg].codigo = codigo;
+				G.user_age[nreg].numplu = codigo;
+				G.user_age[nreg].accesodirecto = acceso;
+				G.user_age[nreg].idacceso = "0";
+				G.user_age[nreg].depto = grupo.ToString();
+				return true;
+			}
+			catch(Exception e)
+			{
+				MessageBox.Show(e.Message);
+				return false;
+			}
+		}
 		private void CopiarSeleccion_Bascula(string n_ip,string n_idbas, string serie)
 		{
 			bool bRes = false;
