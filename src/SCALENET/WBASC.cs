@@ -92,21 +92,29 @@ namespace SCALENET
 		}
 
 		/// <summary>
-		/// Runs one statement whose values are given as ? parameters, in order.
+		/// A command on an open connection whose ? parameters take valores, in order.
+		/// </summary>
+		public static OleDbCommand Comando(OleDbConnection cn, string sql, params object[] valores)
+		{
+			OleDbCommand cmd = new OleDbCommand(sql, cn);
+			for (int i = 0; i < valores.Length; i++)
+			{
+				OleDbParameter p = new OleDbParameter("p" + i, OleDbType.Variant);
+				p.Value = valores[i];
+				cmd.Parameters.Add(p);
+			}
+			return cmd;
+		}
+
+		/// <summary>
+		/// Runs one statement with ? parameters; returns the number of rows it touched.
 		/// </summary>
 		public static int Ejecutar(string conexion, string sql, params object[] valores)
 		{
 			using (OleDbConnection cn = new OleDbConnection(conexion))
 			{
 				cn.Open();
-				OleDbCommand cmd = new OleDbCommand(sql, cn);
-				for (int i = 0; i < valores.Length; i++)
-				{
-					OleDbParameter p = new OleDbParameter("p" + i, OleDbType.Variant);
-					p.Value = valores[i];
-					cmd.Parameters.Add(p);
-				}
-				return cmd.ExecuteNonQuery();
+				return Comando(cn, sql, valores).ExecuteNonQuery();
 			}
 		}
 
