@@ -44,6 +44,38 @@ namespace SCALENET
         public TextBoxConFormato.FormattedTextBox ningre;
         private Global G;
 
+        /// <summary>
+        /// Edits PLU slot Global.nind of the table AsigPLU shows: Grupo_PLUs for a group,
+        /// otherwise the PLUs of scale Global.nidbas. AsigPLU keeps no reference, so the window
+        /// shows itself, modal over padre.
+        /// </summary>
+        public WPLUs(int x, int y, int ventana, AsigPLU padre)
+        {
+            G = new Global();
+            Conec = new ADOutil();
+            if (Convert.ToInt16(NETWORK.GrupoRemoto) != 0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
+            {
+                Conec.NombreTabla = "Grupo_PLUs";
+                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idgpo = " + Convert.ToInt16(NETWORK.GrupoRemoto) + ") ORDER BY indice";
+            }
+            else
+            {
+                Conec.NombreTabla = "PLUs";
+                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idbas = " + Convert.ToInt16(Global.nidbas) + ") ORDER BY indice";
+            }
+            Conec.Conectar(Conec.ArchivoDatos, Conec.CadenaSelect, Conec.NombreTabla);
+            InitializeComponent();
+            this.Location = new Point(x, y);
+            this.TransparencyKey = Color.Empty;
+            this.txtIP.Text = NETWORK.txtRemotoIP2;
+            this.idg.Text = NETWORK.GrupoRemoto;
+            this.numplu.KeyDown += new KeyEventHandler(this.numplu_KeyDown);
+            this.Closing += new CancelEventHandler(this.WPLUS_Close);
+            cmRegister = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
+            cmRegister.Position = Conec.buscar_posicion(Global.nind, "indice");
+            Mostrar_Datos(cmRegister.Position);
+            this.ShowDialog(padre);
+        }
 
         protected override void Dispose(bool disposing)
         {
