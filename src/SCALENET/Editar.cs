@@ -12,7 +12,7 @@ namespace SCALENET {
 	/// Product catalogue editor. A grid over the Producto table of DataSet1 is filled by pasting
 	/// tab-separated rows, checked cell by cell, stored into Articulos and exported to text.
 	/// </summary>
-	public class Editar : System.Windows.Forms.Form {
+	public partial class Editar : System.Windows.Forms.Form {
 		/// <summary>
 		/// Every handler that uses cmRegister.Position sets it from the grid, or to a loop index,
 		/// before reading rows through it.
@@ -46,6 +46,7 @@ namespace SCALENET {
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			Iniciar();
 		}
 
 		/// <summary> 
@@ -711,6 +712,8 @@ namespace SCALENET {
 				// Answering No keeps them, and only codes not found in Conec.dbDataSet are added.
 				if (MessageBox.Show(Global.M_Error[60, Global.idioma].ToString(), "", MessageBoxButtons.YesNo,MessageBoxIcon.Question) ==DialogResult.Yes ){
 					Conec.EliminarReader(Global.Conexion,"DELETE * FROM Articulos", "Articulos");
+					// The codes looked up below are gone now, so every grid row is stored.
+					Conec.dbDataSet.Tables[Conec.NombreTabla].Clear();
 				}
 			}
 			for(int j = 0;j < dtG.VisibleRowCount ;j++  ){

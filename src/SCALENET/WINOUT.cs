@@ -12,7 +12,7 @@ namespace SCALENET
     /// exporting. The import methods handle one line at a time from renglon and reuse the
     /// connection and command that the constructor created.
     /// </summary>
-    public class WINOUT
+    public partial class WINOUT
     {
         //Varianbles locales
         private string renglon;
