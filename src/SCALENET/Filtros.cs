@@ -267,8 +267,25 @@ namespace SCALENET
 			comando.CommandText = "SELECT " + campos + " FROM " + origen + " WHERE " + campoFecha + " >= ? AND " +
 				campoFecha + " < ?" + filtro + (grupo != "" ? " GROUP BY " + grupo : "") + " ORDER BY " + orden;
 			tabla = new DataTable("Reporte");
+			// Money columns hold Decimal (Currency), whatever type the first sum comes in.
+			tabla.Columns.Add("Importe", typeof(decimal));
+			if (campos.IndexOf("AS Descuentos") > 0)
+			{
+				tabla.Columns.Add("Descuentos", typeof(decimal));
+			}
 			OleDbDataAdapter adaptador = new OleDbDataAdapter(comando);
 			adaptador.Fill(tabla);
+			// The grid shows the columns in the order of the query.
+			string[] lista = campos.Split(',');
+			for (int i = 0; i < lista.Length; i++)
+			{
+				string nombre = lista[i].Trim();
+				if (nombre.IndexOf(" AS ") > 0)
+				{
+					nombre = nombre.Substring(nombre.IndexOf(" AS ") + 4);
+				}
+				tabla.Columns[nombre].SetOrdinal(i);
+			}
 			dtG.DataSource = tabla;
 			decimal total = 0;
 			foreach (DataRow fila in tabla.Rows)

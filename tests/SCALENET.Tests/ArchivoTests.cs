@@ -1,0 +1,256 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using SCALENET;
+using Xunit;
+
+namespace SCALENET.Tests
+{
+	/// <summary>
+	/// Answers the modal windows (message boxes, the save dialog) a form opens while a test
+	/// drives it, and keeps their texts.
+	/// </summary>
+	public class Avisos : IDisposable
+	{
+		public ArrayList textos = new ArrayList();
+		private Timer reloj = new Timer();
+		private DialogResult respuesta;
+		private string archivo;
+
+		public Avisos(DialogResult respuesta, string archivo)
+		{
+			this.respuesta = respuesta;
+			this.archivo = archivo;
+			reloj.Interval = 50;
+			reloj.Tick += new EventHandler(Revisar);
+			reloj.Start();
+		}
+
+		private void Revisar(object sender, EventArgs e)
+		{
+			ArrayList abiertas = new ArrayList();
+			foreach (Form f in Application.OpenForms)
+			{
+				abiertas.Add(f);
+			}
+			foreach (Form f in abiertas)
+			{
+				if (!f.Modal)
+				{
+					continue;
+				}
+				// Mono's message box draws its text from a private field.
+				FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				if (texto != null)
+				{
+					textos.Add(texto.GetValue(f));
+					f.DialogResult = respuesta;
+					continue;
+				}
+				// A file dialog: type the file name and press its accept button.
+				foreach (Control c in Todos(f))
+				{
+					if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+					{
+						c.Text = archivo;
+					}
+				}
+				foreach (Control c in Todos(f))
+				{
+					if (c is Button && f.AcceptButton == c)
+					{
+						((Button)c).PerformClick();
+					}
+				}
+			}
+		}
+
+		private static ArrayList Todos(Control padre)
+		{
+			ArrayList lista = new ArrayList();
+			foreach (Control c in padre.Controls)
+			{
+				lista.Add(c);
+				lista.AddRange(Todos(c));
+			}
+			return lista;
+		}
+
+		public void Dispose()
+		{
+			reloj.Stop();
+			reloj.Dispose();
+		}
+	}
+
+	/// <summary>Archivo menu: export, import and purge, and the article editor.</summary>
+	public class ArchivoTests
+	{
+		static void Ejecutar(string sql)
+		{
+			InformesTests.Ejecutar(sql);
+		}
+
+		static string Filas(string sql)
+		{
+			IDataReader lector = new ADOutil().Obtiene_Dato(sql, Global.Conexion);
+			string filas = "";
+			while (lector.Read())
+			{
+				for (int i = 0; i < lector.FieldCount; i++)
+				{
+					filas += lector.GetValue(i).ToString() + "|";
+				}
+				filas += "\n";
+			}
+			lector.Close();
+			return filas;
+		}
+
+		static string Carpeta()
+		{
+			string dir = BaseDatos.Copiar();
+			Environment.CurrentDirectory = dir;
+			return dir;
+		}
+
+		// WINOUT's numbering: 1 articles, 2 vendors, 3 ingredients.
+		static string[] tablas = new string[] { "", "Articulos", "vendedor", "Ingredientes" };
+		static string[] consultas = new string[] { "",
+			"SELECT codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes FROM Articulos ORDER BY codigo",
+			"SELECT numero, nombre FROM vendedor ORDER BY numero",
+			"SELECT ingredientes, desc1 FROM Ingredientes ORDER BY ingredientes" };
+
+		static void Datos()
+		{
+			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (501, 'Manzana', 12.50, 1, 16, 2, 1, 5, '1', 3)");
+			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (502, 'Pera', 8.00, 2, 0, 2, 1, 7, '1', 0)");
+			Ejecutar("INSERT INTO vendedor (numero, nombre) VALUES (1, 'Ana Ruiz')");
+			Ejecutar("INSERT INTO vendedor (numero, nombre) VALUES (2, 'Luis Gil')");
+			Ejecutar("INSERT INTO Ingredientes (ingredientes, desc1) VALUES (1, 'Harina de trigo')");
+			Ejecutar("INSERT INTO Ingredientes (ingredientes, desc1) VALUES (2, 'Sal y azucar')");
+		}
+
+		[Theory]
+		[InlineData(1)]
+		[InlineData(2)]
+		[InlineData(3)]
+		public void Exportar_e_importar_devuelve_las_mismas_filas(int tipo)
+		{
+			string dir = Carpeta();
+			Datos();
+			string antes = Filas(consultas[tipo]);
+			StatusBar barra = new StatusBar();
+			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			{
+				new WINOUT(tipo, 2).exportar(tipo, barra);
+			}
+			Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "p_out.txt")).Length);
+			Assert.StartsWith("2 ", barra.Text);
+			Ejecutar("DELETE * FROM " + tablas[tipo]);
+			new WINOUT(tipo, 1).importar(tipo, barra);
+			Assert.Equal(antes, Filas(consultas[tipo]));
+			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], barra.Text);
+		}
+
+		[Fact]
+		public void Exportar_ventas_escribe_el_historial()
+		{
+			string dir = Carpeta();
+			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (1250, 'Frutas', 1)");
+			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (800, 'Frutas', 2)");
+			StatusBar barra = new StatusBar();
+			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			{
+				new WINOUT(4, 2).exportar(4, barra);
+			}
+			string[] archivos = Directory.GetFiles(dir, "*_fv.txt");
+			Assert.Single(archivos);
+			Assert.Equal(new string[] { "1250\tFrutas\t", "800\tFrutas\t" }, File.ReadAllLines(archivos[0]));
+			Assert.Equal("2 " + Global.M_Error[107, Global.idioma], barra.Text);
+		}
+
+		[Fact]
+		public void Exportar_no_sobrescribe_un_archivo_existente()
+		{
+			string dir = Carpeta();
+			Datos();
+			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "previo\n");
+			StatusBar barra = new StatusBar();
+			Avisos avisos = new Avisos(DialogResult.OK, "");
+			new WINOUT(2, 2).exportar(2, barra);
+			avisos.Dispose();
+			Assert.Equal("previo\n", File.ReadAllText(Path.Combine(dir, "p_out.txt")));
+			Assert.Contains(@".\p_out.txt " + Global.M_Error[105, Global.idioma], avisos.textos.ToArray());
+		}
+
+		[Fact]
+		public void Importar_salta_un_codigo_que_ya_existe()
+		{
+			string dir = Carpeta();
+			Datos();
+			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "2\tOtro nombre\t\n3\tEva Sanz\t\n");
+			StatusBar barra = new StatusBar();
+			Avisos avisos = new Avisos(DialogResult.OK, "");
+			new WINOUT(2, 1).importar(2, barra);
+			avisos.Dispose();
+			Assert.Equal("1|Ana Ruiz|\n2|Luis Gil|\n3|Eva Sanz|\n", Filas(consultas[2]));
+			Assert.Contains("2," + Global.M_Error[111, Global.idioma], avisos.textos.ToArray());
+			Assert.Equal("1 " + Global.M_Error[264, Global.idioma], barra.Text);
+		}
+
+		[Theory]
+		[InlineData(1, "SELECT numero FROM vendedor", "1|\n")]
+		[InlineData(2, "SELECT codigo FROM Articulos", "501|\n")]
+		[InlineData(3, "SELECT ingredientes FROM Ingredientes", "1|\n")]
+		public void Depurar_borra_el_rango_de_codigos(int tipo, string consulta, string quedan)
+		{
+			Carpeta();
+			Datos();
+			depurar d = new depurar(tipo);
+			d.Show();
+			d.codigo1.Text = (tipo == 2) ? "502" : "2";
+			d.codigo2.Text = (tipo == 2) ? "600" : "9";
+			Avisos avisos = new Avisos(DialogResult.Yes, "");
+			d.btnBorrar.PerformClick();
+			avisos.Dispose();
+			Assert.Equal(quedan, Filas(consulta + " ORDER BY 1"));
+			Assert.Equal(Global.M_Error[261, Global.idioma], avisos.textos[0]);
+			Assert.Equal("1 " + Global.M_Error[262, Global.idioma], d.txtStatus.Text);
+		}
+
+		[Fact]
+		public void Depurar_ventas_borra_las_del_rango_de_fechas()
+		{
+			InformesTests.Ventas();
+			depurar d = new depurar(4);
+			d.Show();
+			d.fecha1.Value = InformesTests.dia1;
+			d.fecha2.Value = InformesTests.dia1;
+			Avisos avisos = new Avisos(DialogResult.Yes, "");
+			d.btnBorrar.PerformClick();
+			avisos.Dispose();
+			Assert.Equal("6 " + Global.M_Error[262, Global.idioma], d.txtStatus.Text);
+			Assert.Equal(2, InformesTests.Contar("SELECT COUNT(*) FROM Ventas WHERE FechaCorte = #2026-03-02#"));
+			Assert.Equal(2, InformesTests.Contar("SELECT COUNT(*) FROM VentasVen"));
+			Assert.Equal(2, InformesTests.Contar("SELECT COUNT(*) FROM VentaReal"));
+		}
+
+		[Fact]
+		public void Depurar_con_el_rango_al_reves_no_borra()
+		{
+			Carpeta();
+			Datos();
+			depurar d = new depurar(1);
+			d.Show();
+			d.codigo1.Text = "2";
+			d.codigo2.Text = "1";
+			d.btnBorrar.PerformClick();
+			Assert.Equal(Global.M_Error[260, Global.idioma], d.txtStatus.Text);
+			Assert.Equal(2, InformesTests.Contar("SELECT COUNT(*) FROM vendedor"));
+		}
+	}
+}
