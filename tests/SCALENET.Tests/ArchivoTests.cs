@@ -252,5 +252,35 @@ namespace SCALENET.Tests
 			Assert.Equal(Global.M_Error[260, Global.idioma], d.txtStatus.Text);
 			Assert.Equal(2, InformesTests.Contar("SELECT COUNT(*) FROM vendedor"));
 		}
+			static void Menu(Editar e, string nombre)
+		{
+			((MenuItem)typeof(Editar).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(e)).PerformClick();
+		}
+
+		[Fact]
+		public void Editar_pega_corrige_guarda_y_exporta_articulos()
+		{
+			string dir = Carpeta();
+			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (900, 'Viejo', 1.00, 9, 0, 0, 0, 0, '1', 0)");
+			Editar e = new Editar();
+			e.Show();
+			Clipboard.SetText("1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\r\n2\tPera\t8.00\t1\t900\t1\t2\t0\t7\t0\r\n");
+			Menu(e, "menuItem3");
+			DataGrid dtG = (DataGrid)e.Controls[0];
+			Assert.Equal("Pera", dtG[1, 1].ToString());
+			// Correct the name, then leave the cell as a user would.
+			Menu(e, "menuItem1");
+			dtG[1, 1] = "Pera roja";
+			dtG.CurrentCell = new DataGridCell(1, 2);
+			string archivo = Path.Combine(dir, "articulos.txt");
+			Avisos avisos = new Avisos(DialogResult.Yes, archivo);
+			Menu(e, "menuItem2");
+			Menu(e, "menuItem4");
+			avisos.Dispose();
+			Assert.Equal(Global.M_Error[60, Global.idioma], avisos.textos[0]);
+			Assert.Equal("501|Manzana|12.5|1|16|2|1|5|1|3|\n900|Pera roja|8|2|0|2|1|7|1|0|\n", Filas(consultas[1]));
+			Assert.Equal(new string[] { "1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\t", "2\tPera roja\t8.00\t1\t900\t1\t2\t0\t7\t0\t" }, File.ReadAllLines(archivo));
+			e.Dispose();
+		}
 	}
 }
