@@ -481,8 +481,13 @@ namespace SCALENET
 			M(132, ", código ", ", code ");
 			M(135, "Vendedores", "Sellers");
 			M(138, "Lista de artículos", "Item list");
+			M(140, "Artículos", "Items");
 			M(141, "Vendedores", "Sellers");
+			M(142, "Ingredientes", "Ingredients");
+			M(143, "Departamentos", "Departments");
+			M(144, "Básculas", "Scales");
 			M(145, "Usuarios", "Users");
+			M(146, "Cambio de contraseña", "Change of password");
 			M(147, "Comunicaciones", "Communications");
 			M(148, "Ventas por artículo", "Sales by item");
 			M(149, "Ventas por departamento", "Sales by department");
@@ -564,6 +569,12 @@ namespace SCALENET
 			M(255, "Tamaño 4", "Size 4");
 			M(256, "Tamaño 5", "Size 5");
 			M(257, "Tamaño 6", "Size 6");
+			M(260, "Rango no válido: el final es menor que el inicio", "Invalid range: the end is before the start");
+			M(261, "¿Borrar los registros del rango?", "Delete the records in the range?");
+			M(262, "registros borrados", "records deleted");
+			M(264, "registros importados", "records imported");
+			M(265, "no existe", "does not exist");
+			M(266, "Lista de ingredientes", "Ingredient list");
 			M(269, "Todos", "All");
 			M(270, "Seleccionados", "Selected");
 		}
