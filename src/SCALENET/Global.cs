@@ -451,6 +451,13 @@ namespace SCALENET
 			M(88, "Capture la descripción", "Enter the description");
 			M(89, "Número de vendedor no válido", "Invalid seller number");
 			M(90, "Capture el nombre del vendedor", "Enter the seller name");
+			M(91, "El número de serie ya existe", "The serial number already exists");
+			M(92, "La dirección IP ya existe", "The IP address already exists");
+			M(93, "Capture el número de serie", "Enter the serial number");
+			M(94, "Capture la dirección IP", "Enter the IP address");
+			M(95, "Número de báscula, capacidad o división no válido", "Invalid scale number, capacity or division");
+			M(97, "Los encabezados van de 0 a 10", "Headers go from 0 to 10");
+			M(98, "Número de ingredientes no válido", "Invalid number of ingredients");
 			M(99, "¿Desea enviar los cambios a las básculas?", "Send the changes to the scales?");
 			M(100, "¿Desea borrar el registro?", "Delete this record?");
 			M(101, "El campo ya está en el formato", "The field is already in the layout");
