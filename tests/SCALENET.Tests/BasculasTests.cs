@@ -1,0 +1,333 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using SCALENET;
+using Xunit;
+
+namespace SCALENET.Tests
+{
+	/// <summary>
+	/// Scales: the WBASC window (Administración, básculas) and NETWORK's delete.
+	/// </summary>
+	public class BasculasTests
+	{
+		private static object Llamar(object forma, string metodo, params object[] args)
+		{
+			return forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, args);
+		}
+
+		private static string Estado(Form forma)
+		{
+			return ((Label)typeof(Baseform.Form1).GetField("txtStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma)).Text;
+		}
+
+		internal static object Dato(string sql)
+		{
+			IDataReader r = new ADOutil().Obtiene_Dato(sql, Global.Conexion);
+			object v = r.Read() ? r.GetValue(0) : null;
+			r.Close();
+			return v;
+		}
+
+		private static void Capturar(WBASC w, string numero, string serie, string ip, int conexion, int baud)
+		{
+			Llamar(w, "Nueva_Bascula");
+			w.numBas.Text = numero;
+			w.nomBas.Text = "Mostrador " + numero;
+			w.nserie.Text = serie;
+			w.ip.Text = ip;
+			w.capacidad.Text = "30";
+			w.div_minima.Text = "5";
+			w.tipo_conect.SelectedIndex = conexion;
+			w.baud.SelectedIndex = baud;
+			Llamar(w, "Guardar_Bascula");
+		}
+
+		[Fact]
+		public void Alta_cambio_y_baja_de_basculas_de_red_y_serie()
+		{
+			BaseDatos.Copiar();
+			WBASC w = new WBASC(10, 10, 1);
+			Capturar(w, "1", "A100", "127.0.0.1", 0, 0);
+			Capturar(w, "2", "S200", "127.0.0.2", 1, 2);
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT tipo_conect FROM Basculas WHERE idbas = 2")));
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT baud FROM Basculas WHERE idbas = 2")));
+			// WCONFIG reads these with Convert.ToInt16: a new scale has them.
+			Assert.Equal(0, Convert.ToInt32(Dato("SELECT letra10 FROM Basculas WHERE idbas = 1")));
+
+			// Change: the name of scale 1.
+			Llamar(w, "Mostrar_Datos", 0);
+			w.nomBas.Text = "Carnes";
+			Llamar(w, "Guardar_Bascula");
+			Assert.Equal("Carnes", Dato("SELECT nombre FROM Basculas WHERE idbas = 1"));
+			w.Close();
+
+			// Delete as NETWORK does: the scale goes with its PLUs, sellers and tares.
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO PLUs (indice,idbas,ip,codigo,numplu) VALUES (1,2,'127.0.0.2',5,5)");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice,idbas,ip,numero) VALUES (1,2,'127.0.0.2',3)");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Taras (idbas,ip,tara1) VALUES (2,'127.0.0.2',10)");
+			new WBASC().Borrar_Scale(2, "127.0.0.2");
+			Assert.Null(Dato("SELECT idbas FROM Basculas WHERE idbas = 2"));
+			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM PLUs")));
+			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores")));
+			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Taras")));
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
+		}
+
+		private static T Campo<T>(object forma, string nombre)
+		{
+			return (T)forma.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma);
+		}
+
+		/// <summary>
+		/// Scale 1 (127.0.0.1, serial A100) made through WBASC and selected as NETWORK selects it.
+		/// </summary>
+		private static void Una_Bascula()
+		{
+			BaseDatos.Copiar();
+			WBASC w = new WBASC(10, 10, 1);
+			Capturar(w, "1", "A100", "127.0.0.1", 0, 0);
+			w.Close();
+			Global.nidbas = 1;
+			Global.Nserie = "A100";
+			Global.P_COMM = "";
+			NETWORK.txtRemotoIP2 = "127.0.0.1";
+			NETWORK.GrupoRemoto = "0";
+			NETWORK.Lista_Basc = new Global.lbasc[0];
+		}
+
+		[Fact]
+		public void La_configuracion_cambiada_queda_en_la_base_y_en_ejecuta()
+		{
+			Una_Bascula();
+			WCONFIG c = new WCONFIG(0, 0, 2, 700, 520);
+			Campo<TextBox>(c, "texto_scroll").Text = "Bienvenidos";
+			Campo<CheckBox>(c, "vendedores").Checked = true;
+			Campo<TextBox[]>(c, "texto_encabezado")[0].Text = "CARNES";
+			Campo<ComboBox[]>(c, "alineacion_encabezado")[0].SelectedIndex = 2;
+			Campo<RadioButton[]>(c, "formato_papel")[2].Checked = true;
+			// The paper format's button shows that format in Preview.
+			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Campo<Button>(c, "button1"), new object[] { EventArgs.Empty });
+			Assert.Single(c.OwnedForms);
+			Assert.IsType<Preview>(c.OwnedForms[0]);
+			c.OwnedForms[0].Close();
+			// What the toolbar's save button runs for a single scale, before it asks to send.
+			Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
+			Llamar(c, "Gravar_Archivo");
+			Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
+			c.Close();
+			Assert.Equal("Bienvenidos", Dato("SELECT t_scroll FROM Basculas WHERE idbas = 1"));
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT u_vendedores FROM Basculas WHERE idbas = 1")));
+			Assert.Equal("CARNES", Dato("SELECT encabezado1 FROM Basculas WHERE idbas = 1"));
+			Assert.Equal("D", Dato("SELECT align1 FROM Basculas WHERE idbas = 1"));
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT formato_papel FROM Basculas WHERE idbas = 1")));
+
+			// The frames are those the scale's replies carry: read back as a reply, they give the
+			// same configuration.
+			string[] lineas = System.IO.File.ReadAllLines(Global.appPath + "\\ejecuta.txt");
+			for (int i = 0; i < lineas.Length; i++)
+				lineas[i] = lineas[i].Substring(0, 6) + "L" + lineas[i].Substring(7);
+			System.IO.File.WriteAllLines(Global.appPath + "\\recibe.txt", lineas);
+			Global g = new Global();
+			g.Cargar_configuracion();
+			Assert.Equal("Bienvenidos", g.user_scroll);
+			Assert.Equal("1", g.user_vendedores);
+			Assert.Equal("CARNES", g.user_headers[0].texto);
+			Assert.Equal("D", g.user_headers[0].centrado);
+			Assert.Equal("2", g.user_formato.for_papel);
+
+			// Opened again, the window shows what was saved.
+			c = new WCONFIG(0, 0, 2, 700, 520);
+			Assert.Equal("Bienvenidos", Campo<TextBox>(c, "texto_scroll").Text);
+			Assert.True(Campo<RadioButton[]>(c, "formato_papel")[2].Checked);
+			c.Close();
+		}
+
+		private static void Boton(Form forma, int n)
+		{
+			ToolBar barra = Campo<ToolBar>(forma, "toolBar1");
+			Llamar(forma, "toolBar1_ButtonClick", barra, new ToolBarButtonClickEventArgs(barra.Buttons[n]));
+		}
+
+		private static void Articulos()
+		{
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes) " +
+				"VALUES (501,'Bistec',89.5,0,3,2,7,'1','2026-01-02',11,0,0,0,0)");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes) " +
+				"VALUES (502,'Chuleta',75,0,3,2,7,'1','2026-01-02',12,0,0,0,0)");
+		}
+
+		[Fact]
+		public void Articulos_asignados_como_PLUs_y_un_PLU_editado()
+		{
+			Una_Bascula();
+			Articulos();
+			AsigPLU a = new AsigPLU(0, 0, 700, 520);
+			Boton(a, 1);
+			ListView art = Campo<ListView>(a, "lsVart");
+			Assert.Equal(2, art.Items.Count);
+			foreach (ListViewItem i in art.Items) i.Selected = true;
+			// What button 1 runs once the copy is confirmed.
+			Llamar(a, "CopiarTodo", 0);
+			// The PLU frame carries department (7) before group (2), as WARTI and the LP reader do.
+			string[] campos = ((string)Llamar(a, "GravarPLU_Archivo", 0)).Split('\t');
+			Assert.Equal("501", campos[5]);
+			Assert.Equal("7", campos[6]);
+			Assert.Equal("2", campos[7]);
+			a.Close();
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM PLUs WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM PLUs WHERE codigo = 502")));
+
+			// One PLU edited in WPLUs, opened as AsigPLU opens it (the window shows itself).
+			Global.nind = 2;
+			Timer t = new Timer();
+			t.Interval = 100;
+			t.Tick += delegate
+			{
+				t.Stop();
+				foreach (Form f in Application.OpenForms)
+				{
+					WPLUs w = f as WPLUs;
+					if (w == null) continue;
+					Assert.Equal("502", w.codig.Text);
+					w.numplu.Text = "42";
+					Llamar(w, "Save_PLUs");
+					w.Close();
+					break;
+				}
+			};
+			t.Start();
+			new WPLUs(10, 10, 2, null);
+			Assert.Equal(42, Convert.ToInt32(Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 2")));
+			Assert.Equal(11, Convert.ToInt32(Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 1")));
+		}
+
+		[Fact]
+		public void Vendedores_asignados_a_la_bascula()
+		{
+			Una_Bascula();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (4,'Luis')");
+			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
+			ListView disponibles = Campo<ListView>(a, "lsV2");
+			Assert.Equal(2, disponibles.Items.Count);
+			foreach (ListViewItem i in disponibles.Items) i.Selected = true;
+			// What button 1 runs once the copy is confirmed.
+			Llamar(a, "CopiarSeleccion");
+			Assert.Equal(2, a.lsV1.Items.Count);
+			a.Close();
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
+		}
+
+		private static void Soltar(Acceso teclado, int tecla, string texto)
+		{
+			Label etiqueta = new Label();
+			etiqueta.Text = texto;
+			DataObject datos = new DataObject("System.Windows.Forms.Label", etiqueta);
+			Llamar(teclado, "acceso_DragDrop", teclado.acceso[tecla - 1],
+				new DragEventArgs(datos, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+		}
+
+		[Fact]
+		public void PLUs_y_vendedores_en_las_teclas_de_acceso_directo()
+		{
+			Una_Bascula();
+			Articulos();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			AsigAGENT v = new AsigAGENT(0, 0, 700, 520);
+			Campo<ListView>(v, "lsV2").Items[0].Selected = true;
+			Llamar(v, "CopiarSeleccion");
+			v.Close();
+			AsigPLU a = new AsigPLU(0, 0, 700, 520);
+			Boton(a, 1);
+			foreach (ListViewItem i in Campo<ListView>(a, "lsVart").Items) i.Selected = true;
+			Llamar(a, "CopiarTodo", 0);
+			// Button 3 shows the 72 keys; a PLU and a seller are dropped on free keys 10 and 11.
+			Boton(a, 3);
+			Acceso teclado = Campo<Acceso>(a, "acceso1");
+			Assert.Equal("P1", teclado.acceso[0].Text);
+			Soltar(teclado, 10, "P2");
+			Soltar(teclado, 11, "V1");
+			a.Close();
+			Assert.Equal(10, Convert.ToInt32(Dato("SELECT idacceso FROM PLUs WHERE idbas = 1 AND indice = 2")));
+			Assert.Equal("1,10", Dato("SELECT accesodirecto FROM PLUs WHERE idbas = 1 AND indice = 2"));
+			Assert.Equal(11, Convert.ToInt32(Dato("SELECT idacceso FROM Vendedores WHERE idbas = 1 AND indice = 1")));
+		}
+
+		[Fact]
+		public void Grupo_creado_llenado_y_borrado_en_comunicaciones()
+		{
+			Una_Bascula();
+			NETWORK n = new NETWORK();
+			// New group from the tree's menu: the datos dialog gets a name and is accepted.
+			Timer t = new Timer();
+			t.Interval = 100;
+			t.Tick += delegate
+			{
+				t.Stop();
+				foreach (Form f in Application.OpenForms)
+				{
+					if (!(f is datos)) continue;
+					Campo<TextBox>(f, "nombre").Text = "Carnes";
+					Llamar(f, "aceptar_Click", null, EventArgs.Empty);
+					break;
+				}
+			};
+			t.Start();
+			ContextMenu menu = Campo<ContextMenu>(n, "MenuScale");
+			Llamar(n, "tvwConnectsMenu_Click", menu.MenuItems[0], EventArgs.Empty);
+			Assert.Equal("Carnes", Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+
+			// The scale dragged into the group: what the drop does.
+			Llamar(n, "Asignar_Grupo", 1, "127.0.0.1", 1);
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT idgpo FROM Basculas WHERE idbas = 1")));
+			// And back to the root, so that the group can go.
+			Llamar(n, "Asignar_Grupo", 0, "127.0.0.1", 1);
+			n.Close();
+
+			// Reopened, the tree shows the group; its menu item 1 deletes it.
+			n = new NETWORK();
+			TreeView arbol = Campo<TreeView>(n, "tvwConnects");
+			foreach (TreeNode nodo in arbol.Nodes)
+				if (nodo.Text == "Carnes") arbol.SelectedNode = nodo;
+			Assert.Equal("Carnes", arbol.SelectedNode.Text);
+			Llamar(n, "tvwConnectsMenu_Click", Campo<ContextMenu>(n, "MenuScale").MenuItems[1], EventArgs.Empty);
+			n.Close();
+			Assert.Null(Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+		}
+
+		[Fact]
+		public void Las_taras_editadas_quedan_en_la_base()
+		{
+			BaseDatos.Copiar();
+			Global.nidbas = 1;
+			Global.Nserie = "A100";
+			NETWORK.txtRemotoIP2 = "127.0.0.1";
+			NETWORK.GrupoRemoto = "0";
+			WTARAS t = new WTARAS(null, 0, 0, 2, 500, 400);
+			Assert.Equal("0", t.tara[0].Text);
+			t.tara[0].Text = "15";
+			t.tara[19].Text = "250";
+			object[] args = { null };
+			Assert.True((bool)Llamar(t, "Guardar", args));
+			t.Close();
+			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(250, Convert.ToInt32(Dato("SELECT tara20 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal("250", new WTARAS(null, 0, 0, 2, 500, 400).tara[19].Text);
+		}
+
+		[Fact]
+		public void Un_numero_de_serie_repetido_no_se_guarda()
+		{
+			Una_Bascula();
+			WBASC w = new WBASC(10, 10, 1);
+			Capturar(w, "2", "a100", "127.0.0.2", 0, 0);
+			Assert.Equal(Global.M_Error[91, Global.idioma], Estado(w));
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
+			w.Close();
+		}
+	}
+}
