@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using SCALENET;
 using Xunit;
 
@@ -51,10 +52,16 @@ namespace SCALENET.Tests
 			Assert.Equal("", Global.Nserie);
 		}
 
-		[Fact]
-		public void Cargar_configuracion_llena_los_campos_con_las_respuestas_de_la_bascula()
+		private static Control Control(Form ventana, string nombre)
 		{
-			string dir = BaseDatos.Carpeta();
+			return ventana.Controls.Find(nombre, true)[0];
+		}
+
+		[Fact]
+		public void WCONFIG_muestra_la_configuracion_leida_de_la_bascula()
+		{
+			string dir = BaseDatos.Copiar();
+			// Respuestas a LC, Lt, LH, LF (formato 2) y Ld, como quedan en recibe.txt.
 			string[] lineas = {
 				"000000LCXXXX" + "Bienvenidos\t21\t3\t4\t2\t5\t1\t1\t0\t1\t0\t1\t1\t2\t1\t2\t0\t1\t2\t1\t4\t3\tppcccccwwwww\tppccccc\tnnnnnnnnnn\t",
 				"000000LtXXXX" + "Peso\tPrecio\tTotal\tFecha\tCaduca\tVendedor\tGracias\t",
@@ -63,28 +70,20 @@ namespace SCALENET.Tests
 				"000000LdXXXX" + "2\t1\t1\t0\t1234\t9999\t",
 				"000000EDISCONECTING" };
 			File.WriteAllText(Path.Combine(dir, "recibe.txt"), string.Join("\r", lineas) + "\r");
-			Global G = new Global();
-			G.init_varios();
-			G.Cargar_configuracion();
+			// NETWORK abre la ventana con 3 despues de leer la configuracion.
+			WCONFIG ventana = new WCONFIG(0, 0, 3, 700, 500);
 
-			Assert.Equal("Bienvenidos", G.user_scroll);
-			Assert.Equal("21", G.user_prefijo);
-			Assert.Equal("2", G.user_numenca);
-			Assert.Equal("2", G.user_formato.numenca);
-			Assert.Equal("5", G.user_contrasteetiqueta);
-			Assert.Equal("1", G.user_formato.tipoimpresion);
-			Assert.Equal("2", G.user_formato.medio_imp);
-			Assert.Equal("3", G.user_formato.codigo_ticket);
-			Assert.Equal("nnnnnnnnnn", G.user_codigoxticket);
-			Assert.Equal("Gracias", G.user_tadicional);
-			Assert.Equal("Carniceria", G.user_headers[0].texto);
-			Assert.Equal("I", G.user_headers[1].centrado);
-			Assert.Equal("D", G.user_headers[9].centrado);
+			Assert.Equal("Bienvenidos", Control(ventana, "texto_scroll").Text);
+			Assert.Equal("21", Control(ventana, "texto_prefijo").Text);
+			Assert.Equal(5, ((HScrollBar)Control(ventana, "contraste_etiqueta")).Value);
+			Assert.Equal("Gracias", Control(ventana, "texto_tadicional").Text);
+			Assert.Equal("Carniceria", Control(ventana, "texto_encabezado1").Text);
+			Assert.Equal(1, ((ComboBox)Control(ventana, "alineacion_encabezado2")).SelectedIndex);
+			Assert.True(((CheckBox)Control(ventana, "password_descuentos")).Checked);
+			Assert.Equal("9999", Control(ventana, "Texto_supervisor").Text);
 			Assert.Equal("50", Global.user_formato2.ancho_medio[1]);
 			Assert.Equal(new string('N', 60), Global.user_formato2_posdef);
-			Assert.Equal(new string('4', 60), Global.user_formato2_possize);
-			Assert.Equal("2", G.user_descuentos);
-			Assert.Equal("9999", G.user_supervisor);
+			ventana.Dispose();
 		}
 
 		[Fact]

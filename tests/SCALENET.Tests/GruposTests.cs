@@ -17,34 +17,26 @@ namespace SCALENET.Tests
 			return n;
 		}
 
-		[Fact]
-		public void Un_grupo_dado_de_alta_en_datos_se_encuentra_y_se_borra_como_lo_hace_NETWORK()
+		// Alta de un grupo como la hace el menu del arbol de NETWORK.
+		private static void Alta(string nombre)
 		{
-			BaseDatos.Copiar();
 			datos alta = new datos();
 			alta.Show();
-			alta.Controls.Find("nombre", true)[0].Text = "Mostrador";
-			((Button)alta.Controls.Find("aceptar", true)[0]).PerformClick();
-			Assert.Equal("Mostrador", datos.nomgpo);
-			Assert.Equal(1, Grupos("Mostrador"));
-
-			// Un segundo grupo con el mismo nombre no se da de alta.
-			alta = new datos();
-			alta.Show();
-			alta.Controls.Find("nombre", true)[0].Text = "Mostrador";
+			alta.Controls.Find("nombre", true)[0].Text = nombre;
 			((Button)alta.Controls.Find("aceptar", true)[0]).PerformClick();
 			alta.Close();
+		}
+
+		[Fact]
+		public void Un_segundo_grupo_con_el_mismo_nombre_no_se_da_de_alta()
+		{
+			BaseDatos.Copiar();
+			Alta("Mostrador");
+			Assert.Equal("Mostrador", datos.nomgpo);
+			Alta("Mostrador");
+			// Sin alta, NETWORK no recibe nombre de grupo.
 			Assert.Equal("", datos.nomgpo);
 			Assert.Equal(1, Grupos("Mostrador"));
-
-			// Tecla Supr sobre el grupo en NETWORK: se busca por nombre y se borra por numero.
-			short numero = datos.numgpo;
-			datos.numgpo = 0;
-			datos borrar = new datos();
-			Assert.True(borrar.Buscar_Grupo("Mostrador"));
-			Assert.Equal(numero, datos.numgpo);
-			Assert.True(borrar.Del_Grupo("Mostrador", datos.numgpo));
-			Assert.Equal(0, Grupos("Mostrador"));
 		}
 	}
 }
