@@ -564,6 +564,12 @@ namespace SCALENET
 			M(255, "Tamaño 4", "Size 4");
 			M(256, "Tamaño 5", "Size 5");
 			M(257, "Tamaño 6", "Size 6");
+			M(260, "Rango no válido: el final es anterior al inicio", "Invalid range: the end is before the start");
+			M(261, "¿Desea borrar los registros del rango?", "Delete the records in this range?");
+			M(262, "registros borrados", "records deleted");
+			M(263, "registros importados", "records imported");
+			M(264, "no existe; no se importó nada", "does not exist; nothing was imported");
+			M(265, "Lista de ingredientes", "Ingredient list");
 			M(269, "Todos", "All");
 			M(270, "Seleccionados", "Selected");
 		}

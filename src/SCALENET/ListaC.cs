@@ -23,7 +23,7 @@ namespace SCALENET
 		public ListaC()
 		{
 			InitializeComponent();
-			this.Text = Global.M_Error[266, Global.idioma].ToString();
+			this.Text = Global.M_Error[265, Global.idioma].ToString();
 			this.Tag = this.Text;
 			tabla = new DataTable("Ingredientes");
 			OleDbDataAdapter adaptador = new OleDbDataAdapter("SELECT ingredientes, desc1 FROM Ingredientes ORDER BY ingredientes", new OleDbConnection(Global.Conexion));

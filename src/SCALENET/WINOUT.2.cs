@@ -47,7 +47,7 @@ namespace SCALENET
             }
             if (!File.Exists(path))
             {
-                MessageBox.Show(path + " " + Global.M_Error[265, Global.idioma].ToString());
+                MessageBox.Show(path + " " + Global.M_Error[264, Global.idioma].ToString());
                 return;
             }
             StreamReader sr = null;
@@ -69,7 +69,7 @@ namespace SCALENET
                     if (opcion == 2) importavend(ref n, ref dataset2);
                     if (opcion == 3) importaing(ref n, ref dataset2);
                 }
-                barra.Text = n.ToString() + " " + Global.M_Error[264, Global.idioma].ToString();
+                barra.Text = n.ToString() + " " + Global.M_Error[263, Global.idioma].ToString();
             }
             catch (Exception excep)
             {

@@ -153,7 +153,7 @@ namespace SCALENET.Tests
 			Ejecutar("DELETE * FROM " + tablas[tipo]);
 			new WINOUT(tipo, 1).importar(tipo, barra);
 			Assert.Equal(antes, Filas(consultas[tipo]));
-			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], barra.Text);
+			Assert.Equal("2 " + Global.M_Error[263, Global.idioma], barra.Text);
 		}
 
 		[Fact]
@@ -199,7 +199,7 @@ namespace SCALENET.Tests
 			avisos.Dispose();
 			Assert.Equal("1|Ana Ruiz|\n2|Luis Gil|\n3|Eva Sanz|\n", Filas(consultas[2]));
 			Assert.Contains("2," + Global.M_Error[111, Global.idioma], avisos.textos.ToArray());
-			Assert.Equal("1 " + Global.M_Error[264, Global.idioma], barra.Text);
+			Assert.Equal("1 " + Global.M_Error[263, Global.idioma], barra.Text);
 		}
 
 		[Theory]
