@@ -716,7 +716,7 @@ namespace SCALENET {
 					Conec.dbDataSet.Tables[Conec.NombreTabla].Clear();
 				}
 			}
-			for(int j = 0;j < dtG.VisibleRowCount ;j++  ){
+			for(int j = 0;j < DataSet1.Tables["Producto"].Rows.Count ;j++  ){
 				try{
 					Existencia = false;
 					cmRegister.Position =j;

@@ -264,7 +264,13 @@ namespace SCALENET.Tests
 			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (900, 'Viejo', 1.00, 9, 0, 0, 0, 0, '1', 0)");
 			Editar e = new Editar();
 			e.Show();
-			Clipboard.SetText("1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\r\n2\tPera\t8.00\t1\t900\t1\t2\t0\t7\t0\r\n");
+			// More rows than the grid shows at once.
+			string texto = "1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\r\n2\tPera\t8.00\t1\t900\t1\t2\t0\t7\t0\r\n";
+			for (int i = 3; i <= 40; i++)
+			{
+				texto += i + "\tArticulo " + i + "\t1.00\t1\t" + (600 + i) + "\t1\t2\t0\t7\t0\r\n";
+			}
+			Clipboard.SetText(texto);
 			Menu(e, "menuItem3");
 			DataGrid dtG = (DataGrid)e.Controls[0];
 			Assert.Equal("Pera", dtG[1, 1].ToString());
@@ -278,8 +284,11 @@ namespace SCALENET.Tests
 			Menu(e, "menuItem4");
 			avisos.Dispose();
 			Assert.Equal(Global.M_Error[60, Global.idioma], avisos.textos[0]);
-			Assert.Equal("501|Manzana|12.5|1|16|2|1|5|1|3|\n900|Pera roja|8|2|0|2|1|7|1|0|\n", Filas(consultas[1]));
-			Assert.Equal(new string[] { "1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\t", "2\tPera roja\t8.00\t1\t900\t1\t2\t0\t7\t0\t" }, File.ReadAllLines(archivo));
+			Assert.Equal(40, InformesTests.Contar("SELECT COUNT(*) FROM Articulos"));
+			Assert.Equal("501|Manzana|12.5|1|16|2|1|5|1|3|\n900|Pera roja|8|2|0|2|1|7|1|0|\n", Filas(consultas[1].Replace("ORDER", "WHERE codigo IN (501, 900) ORDER")));
+			string[] lineas = File.ReadAllLines(archivo);
+			Assert.Equal(40, lineas.Length);
+			Assert.Equal("2\tPera roja\t8.00\t1\t900\t1\t2\t0\t7\t0\t", lineas[1]);
 			e.Dispose();
 		}
 	}
