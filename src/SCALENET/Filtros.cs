@@ -174,6 +174,7 @@ namespace SCALENET
 			this.dtG.CaptionVisible = false;
 			this.dtG.DataMember = "";
 			this.dtG.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.dtG.Enabled = false;
 			this.dtG.HeaderForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtG.Location = new System.Drawing.Point(0, 100);
 			this.dtG.Name = "dtG";
@@ -252,6 +253,9 @@ namespace SCALENET
 		/// <summary>Runs the report's query for the criteria shown and fills the grid and total.</summary>
 		public void Consultar()
 		{
+			// Mono's DataGrid throws when it takes the focus with no rows, so an empty grid stays
+			// disabled.
+			dtG.Enabled = false;
 			dtG.DataSource = null;
 			tabla = null;
 			OleDbConnection conexion = new OleDbConnection(Global.Conexion);
@@ -287,6 +291,7 @@ namespace SCALENET
 				tabla.Columns[nombre].SetOrdinal(i);
 			}
 			dtG.DataSource = tabla;
+			dtG.Enabled = tabla.Rows.Count > 0;
 			decimal total = 0;
 			foreach (DataRow fila in tabla.Rows)
 			{

@@ -42,6 +42,8 @@ namespace SCALENET
 			estilo.GridColumnStyles.Add(descripcion);
 			dtG.TableStyles.Add(estilo);
 			dtG.DataSource = tabla;
+			// Mono's DataGrid throws when it takes the focus with no rows.
+			dtG.Enabled = tabla.Rows.Count > 0;
 			txtTotal.Text = (Global.idioma == 0 ? "Registros: " : "Rows: ") + tabla.Rows.Count.ToString();
 		}
 
