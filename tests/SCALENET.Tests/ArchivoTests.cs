@@ -291,5 +291,21 @@ namespace SCALENET.Tests
 			Assert.Equal("2\tPera roja\t8.00\t1\t900\t1\t2\t0\t7\t0\t", lineas[1]);
 			e.Dispose();
 		}
+			[Fact]
+		public void Editar_rechaza_un_precio_mayor_al_maximo()
+		{
+			Carpeta();
+			Datos();
+			Editar e = new Editar();
+			e.Show();
+			Menu(e, "menuItem1");
+			DataGrid dtG = (DataGrid)e.Controls[0];
+			dtG[0, 2] = "1200";
+			Avisos avisos = new Avisos(DialogResult.OK, "");
+			dtG.CurrentCell = new DataGridCell(0, 3);
+			avisos.Dispose();
+			Assert.Equal(Global.M_Error[115, Global.idioma], avisos.textos[0]);
+			e.Dispose();
+		}
 	}
 }
