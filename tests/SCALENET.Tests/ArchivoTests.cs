@@ -134,26 +134,27 @@ namespace SCALENET.Tests
 			Ejecutar("INSERT INTO Ingredientes (ingredientes, desc1) VALUES (2, 'Sal y azucar')");
 		}
 
+		// WINOUT's kind and the Menu handlers that export and import it.
 		[Theory]
-		[InlineData(1)]
-		[InlineData(2)]
-		[InlineData(3)]
-		public void Exportar_e_importar_devuelve_las_mismas_filas(int tipo)
+		[InlineData(1, "menuarch2vendor_Click", "menuarch1vendor_Click")]
+		[InlineData(2, "menuarch2product_Click", "menuarch1product_Click")]
+		[InlineData(3, "menuarch2ventas_Click", "menuarch1ventas_Click")]
+		public void Exportar_e_importar_devuelve_las_mismas_filas(int tipo, string exportar, string importar)
 		{
 			string dir = Carpeta();
 			Datos();
 			string antes = Filas(consultas[tipo]);
-			StatusBar barra = new StatusBar();
+			SCALENET.Menu menu;
 			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
 			{
-				new WINOUT(tipo, 2).exportar(tipo, barra);
+				menu = InformesTests.Llamar(exportar);
 			}
 			Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "p_out.txt")).Length);
-			Assert.StartsWith("2 ", barra.Text);
+			Assert.StartsWith("2 ", menu.StatusBar.Text);
 			Ejecutar("DELETE * FROM " + tablas[tipo]);
-			new WINOUT(tipo, 1).importar(tipo, barra);
+			menu = InformesTests.Llamar(importar);
 			Assert.Equal(antes, Filas(consultas[tipo]));
-			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], barra.Text);
+			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], menu.StatusBar.Text);
 		}
 
 		[Fact]
@@ -162,15 +163,15 @@ namespace SCALENET.Tests
 			string dir = Carpeta();
 			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (1250, 'Frutas', 1)");
 			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (800, 'Frutas', 2)");
-			StatusBar barra = new StatusBar();
+			SCALENET.Menu menu;
 			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
 			{
-				new WINOUT(4, 2).exportar(4, barra);
+				menu = InformesTests.Llamar("menuItem24_Click");
 			}
 			string[] archivos = Directory.GetFiles(dir, "*_fv.txt");
 			Assert.Single(archivos);
 			Assert.Equal(new string[] { "1250\tFrutas\t", "800\tFrutas\t" }, File.ReadAllLines(archivos[0]));
-			Assert.Equal("2 " + Global.M_Error[107, Global.idioma], barra.Text);
+			Assert.Equal("2 " + Global.M_Error[107, Global.idioma], menu.StatusBar.Text);
 		}
 
 		[Fact]
@@ -203,15 +204,14 @@ namespace SCALENET.Tests
 		}
 
 		[Theory]
-		[InlineData(1, "SELECT numero FROM vendedor", "1|\n")]
-		[InlineData(2, "SELECT codigo FROM Articulos", "501|\n")]
-		[InlineData(3, "SELECT ingredientes FROM Ingredientes", "1|\n")]
-		public void Depurar_borra_el_rango_de_codigos(int tipo, string consulta, string quedan)
+		[InlineData(1, "menuarch3vendor_Click", "SELECT numero FROM vendedor", "1|\n")]
+		[InlineData(2, "menuarch3product_Click", "SELECT codigo FROM Articulos", "501|\n")]
+		[InlineData(3, "menuarch3ingred_Click", "SELECT ingredientes FROM Ingredientes", "1|\n")]
+		public void Depurar_borra_el_rango_de_codigos(int tipo, string manejador, string consulta, string quedan)
 		{
 			Carpeta();
 			Datos();
-			depurar d = new depurar(tipo);
-			d.Show();
+			depurar d = (depurar)InformesTests.Abrir(manejador);
 			d.codigo1.Text = (tipo == 2) ? "502" : "2";
 			d.codigo2.Text = (tipo == 2) ? "600" : "9";
 			Avisos avisos = new Avisos(DialogResult.Yes, "");
@@ -226,8 +226,7 @@ namespace SCALENET.Tests
 		public void Depurar_ventas_borra_las_del_rango_de_fechas()
 		{
 			InformesTests.Ventas();
-			depurar d = new depurar(4);
-			d.Show();
+			depurar d = (depurar)InformesTests.Abrir("menuarch3ventas_Click");
 			d.fecha1.Value = InformesTests.dia1;
 			d.fecha2.Value = InformesTests.dia1;
 			Avisos avisos = new Avisos(DialogResult.Yes, "");
@@ -262,8 +261,7 @@ namespace SCALENET.Tests
 		{
 			string dir = Carpeta();
 			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (900, 'Viejo', 1.00, 9, 0, 0, 0, 0, '1', 0)");
-			Editar e = new Editar();
-			e.Show();
+			Editar e = (Editar)InformesTests.Abrir("menuarch5_Click");
 			// More rows than the grid shows at once.
 			string texto = "1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\r\n2\tPera\t8.00\t1\t900\t1\t2\t0\t7\t0\r\n";
 			for (int i = 3; i <= 40; i++)

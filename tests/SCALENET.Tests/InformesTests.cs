@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using SCALENET;
 using Xunit;
 
@@ -52,6 +54,24 @@ namespace SCALENET.Tests
 			}
 		}
 
+		/// <summary>
+		/// Runs a Menu handler as its menu item does and returns the window it opened (an MDI
+		/// child or an owned window).
+		/// </summary>
+		public static Form Abrir(string manejador)
+		{
+			SCALENET.Menu menu = Llamar(manejador);
+			return menu.MdiChildren.Length > 0 ? menu.MdiChildren[0] : menu.OwnedForms[0];
+		}
+
+		/// <summary>Runs a Menu handler as its menu item does.</summary>
+		public static SCALENET.Menu Llamar(string manejador)
+		{
+			SCALENET.Menu menu = new SCALENET.Menu();
+			typeof(SCALENET.Menu).GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { null, EventArgs.Empty });
+			return menu;
+		}
+
 		static void Revisar(Filtros f, DateTime desde, DateTime hasta, int combo, int filas, decimal total)
 		{
 			f.fecha1.Value = desde;
@@ -64,38 +84,38 @@ namespace SCALENET.Tests
 			f.Dispose();
 		}
 
-		// modo, days 1..2 or one day, combo item (0 all, 1 = S1, 2 = S2), rows, total
+		// Menu handler (Filtros mode), days 1..2 or one day, combo item (0 all, 1 = S1, 2 = S2), rows, total
 		[Theory]
-		[InlineData(1, 1, 2, 0, 2, "55.50")]   // by article: 100/1 and 200/2
-		[InlineData(2, 1, 2, 0, 2, "55.50")]   // by department
-		[InlineData(3, 1, 2, 2, 1, "25.50")]   // by group, scale S2 only
-		[InlineData(4, 1, 2, 0, 2, "55.50")]   // by seller: Ana, Luis
-		[InlineData(5, 1, 1, 0, 2, "15.50")]   // by seller and article, first day
-		[InlineData(6, 1, 2, 1, 2, "30.00")]   // closings of S1
-		[InlineData(7, 2, 2, 0, 1, "40.00")]   // by day, second day
-		[InlineData(8, 1, 2, 2, 2, "25.50")]   // seller detail of S2
-		public void Filtros_muestra_las_ventas_del_reporte(int modo, int d1, int d2, int combo, int filas, string total)
+		[InlineData("menuItem14_Click", 1, 2, 0, 2, "55.50")]   // 1 by article: 100/1 and 200/2
+		[InlineData("menuItem15_Click", 1, 2, 0, 2, "55.50")]   // 2 by department
+		[InlineData("menuItem16_Click", 1, 2, 2, 1, "25.50")]   // 3 by group, scale S2 only
+		[InlineData("menuItem20_Click", 1, 2, 0, 2, "55.50")]   // 4 by seller: Ana, Luis
+		[InlineData("menuItem19_Click", 1, 1, 0, 2, "15.50")]   // 5 by seller and article, first day
+		[InlineData("menuItem18_Click", 1, 2, 1, 2, "30.00")]   // 6 closings of S1
+		[InlineData("menuItem22_Click", 2, 2, 0, 1, "40.00")]   // 7 by day, second day
+		[InlineData("menuItem3_Click_1", 1, 2, 2, 2, "25.50")]  // 8 seller detail of S2 (owned window)
+		public void Filtros_muestra_las_ventas_del_reporte(string manejador, int d1, int d2, int combo, int filas, string total)
 		{
 			Ventas();
-			Revisar(new Filtros(modo), d1 == 1 ? dia1 : dia2, d2 == 1 ? dia1 : dia2, combo, filas, Convert.ToDecimal(total, System.Globalization.CultureInfo.InvariantCulture));
+			Revisar((Filtros)Abrir(manejador), d1 == 1 ? dia1 : dia2, d2 == 1 ? dia1 : dia2, combo, filas, Convert.ToDecimal(total, System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		[Fact]
 		public void FiltroB_muestra_los_cortes_del_grupo()
 		{
 			Ventas();
-			FiltroB f = new FiltroB();
+			FiltroB f = (FiltroB)Abrir("menuItem21_Click");
 			Assert.Equal(Global.M_Error[157, Global.idioma], f.Tag);
 			Revisar(f, dia1, dia2, 1, 1, 30.00m);
 		}
 
 		[Theory]
-		[InlineData(2, "100", "100", 3, "50.00")]  // articles 100..100
-		[InlineData(1, "2", "2", 1, "5.50")]       // seller 2
-		public void FiltroC_muestra_las_ventas_del_rango(int tipo, string c1, string c2, int filas, string total)
+		[InlineData("menuItem4_Click_1", "100", "100", 3, "50.00")]  // FiltroC(2): articles 100..100
+		[InlineData("menuItem17_Click", "2", "2", 1, "5.50")]        // FiltroC(1): seller 2
+		public void FiltroC_muestra_las_ventas_del_rango(string manejador, string c1, string c2, int filas, string total)
 		{
 			Ventas();
-			FiltroC f = new FiltroC(tipo);
+			FiltroC f = (FiltroC)Abrir(manejador);
 			f.codigo1.Text = c1;
 			f.codigo2.Text = c2;
 			Revisar(f, dia1, dia2, 0, filas, Convert.ToDecimal(total, System.Globalization.CultureInfo.InvariantCulture));
@@ -119,7 +139,7 @@ namespace SCALENET.Tests
 			BaseDatos.Copiar();
 			Ejecutar("INSERT INTO Ingredientes (ingredientes, desc1) VALUES (2, 'Sal, azucar')");
 			Ejecutar("INSERT INTO Ingredientes (ingredientes, desc1) VALUES (1, 'Harina de trigo')");
-			ListaC l = new ListaC();
+			ListaC l = (ListaC)Abrir("menuItem9_Click");
 			Assert.Equal(2, l.tabla.Rows.Count);
 			Assert.Equal(1, Convert.ToInt32(l.tabla.Rows[0]["ingredientes"]));
 			Assert.Equal("Harina de trigo", l.tabla.Rows[0]["desc1"]);
