@@ -187,6 +187,25 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Configuracion_enviada_se_lee_de_vuelta_en_WCONFIG()
+		{
+			Preparar1();
+			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
+			{
+				Menu(nw, "MenuBotton1", "toolMenu1_Click", 0);
+				WCONFIG w = Escala.Abierta<WCONFIG>();
+				Escala.Campo<TextBox>(w, "texto_scroll").Text = "OFERTA DEL DIA";
+				Escala.Campo<TextBox>(w, "texto_encabezado1").Text = "TIENDA";
+				Boton(w, 0);
+				w.Close();
+				Menu(nw, "MenuBotton1", "toolMenu1_Click", 1);
+				w = Escala.Abierta<WCONFIG>();
+				Assert.Equal("OFERTA DEL DIA", Escala.Campo<TextBox>(w, "texto_scroll").Text);
+				Assert.Equal("TIENDA", Escala.Campo<TextBox>(w, "texto_encabezado1").Text);
+			});
+		}
+
+		[Fact]
 		public void Taras_enviadas_se_leen_de_vuelta_en_WTARAS()
 		{
 			Preparar1();
