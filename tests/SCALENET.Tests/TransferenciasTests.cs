@@ -106,6 +106,19 @@ namespace SCALENET.Tests
 			Escala.Llamar(f, "toolBar1_ButtonClick", b, new ToolBarButtonClickEventArgs(b.Buttons[i]));
 		}
 
+		// Abre la ventana T con el item 0 del menu de NETWORK, la llena, la envia (boton 0) y la
+		// cierra; luego la lee de la bascula con el item 1 y da la ventana que este abre.
+		private static T IdaYVuelta<T>(NETWORK nw, string menu, string manejador, Action<T> llenar) where T : Form
+		{
+			Menu(nw, menu, manejador, 0);
+			T w = Escala.Abierta<T>();
+			llenar(w);
+			Boton(w, 0);
+			w.Close();
+			Menu(nw, menu, manejador, 1);
+			return Escala.Abierta<T>();
+		}
+
 		// Columna c de la lista que NETWORK llena con lo leido.
 		private static List<string> Columna(NETWORK nw, int c)
 		{
@@ -146,26 +159,26 @@ namespace SCALENET.Tests
 			Articulos();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-			Menu(nw, "MenuBotton3", "toolMenu3_Click", 0);
-			AsigPLU asig = Escala.Abierta<AsigPLU>();
-			Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
-			Boton(asig, 3);
-			Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[2], EventArgs.Empty);
-			asig.Close();
-			m.desde = 1;
-			m.hasta = 20;
-			Menu(nw, "MenuBotton3", "toolMenu3_Click", 1);
-			Assert.Equal(new string[] { "5", "6" }, Columna(nw, 0));
-			Assert.Equal(new string[] { "MANZANA", "PERA" }, Columna(nw, 1));
-			Assert.Equal("12.50", Columna(nw, 2)[0]);
-			m.desde = 3;
-			m.hasta = 4;
-			Boton(nw, 2);
-			Assert.Equal(new string[] { "AZUCAR" }, Columna(nw, 1));
-			Boton(nw, 3);
-			Acceso teclas = Escala.Campo<Acceso>(nw, "acceso2");
-			Assert.Equal("P1", teclas.acceso[0].Text);
-			Assert.Equal("", teclas.acceso[1].Text);
+				Menu(nw, "MenuBotton3", "toolMenu3_Click", 0);
+				AsigPLU asig = Escala.Abierta<AsigPLU>();
+				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
+				Boton(asig, 3);
+				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[2], EventArgs.Empty);
+				asig.Close();
+				m.desde = 1;
+				m.hasta = 20;
+				Menu(nw, "MenuBotton3", "toolMenu3_Click", 1);
+				Assert.Equal(new string[] { "5", "6" }, Columna(nw, 0));
+				Assert.Equal(new string[] { "MANZANA", "PERA" }, Columna(nw, 1));
+				Assert.Equal("12.50", Columna(nw, 2)[0]);
+				m.desde = 3;
+				m.hasta = 4;
+				Boton(nw, 2);
+				Assert.Equal(new string[] { "AZUCAR" }, Columna(nw, 1));
+				Boton(nw, 3);
+				Acceso teclas = Escala.Campo<Acceso>(nw, "acceso2");
+				Assert.Equal("P1", teclas.acceso[0].Text);
+				Assert.Equal("", teclas.acceso[1].Text);
 			});
 		}
 
@@ -177,12 +190,12 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 7, '0,00', 0, 0)");
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-			Menu(nw, "MenuBotton4", "toolMenu4_Click", 0);
-			AsigAGENT asig = Escala.Abierta<AsigAGENT>();
-			Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
-			asig.Close();
-			Menu(nw, "MenuBotton4", "toolMenu4_Click", 1);
-			Assert.Contains("JUAN", Columna(nw, 1));
+				Menu(nw, "MenuBotton4", "toolMenu4_Click", 0);
+				AsigAGENT asig = Escala.Abierta<AsigAGENT>();
+				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
+				asig.Close();
+				Menu(nw, "MenuBotton4", "toolMenu4_Click", 1);
+				Assert.Contains("JUAN", Columna(nw, 1));
 			});
 		}
 
@@ -192,14 +205,11 @@ namespace SCALENET.Tests
 			Preparar1();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-				Menu(nw, "MenuBotton1", "toolMenu1_Click", 0);
-				WCONFIG w = Escala.Abierta<WCONFIG>();
-				Escala.Campo<TextBox>(w, "texto_scroll").Text = "OFERTA DEL DIA";
-				Escala.Campo<TextBox>(w, "texto_encabezado1").Text = "TIENDA";
-				Boton(w, 0);
-				w.Close();
-				Menu(nw, "MenuBotton1", "toolMenu1_Click", 1);
-				w = Escala.Abierta<WCONFIG>();
+				WCONFIG w = IdaYVuelta<WCONFIG>(nw, "MenuBotton1", "toolMenu1_Click", delegate (WCONFIG e)
+				{
+					Escala.Campo<TextBox>(e, "texto_scroll").Text = "OFERTA DEL DIA";
+					Escala.Campo<TextBox>(e, "texto_encabezado1").Text = "TIENDA";
+				});
 				Assert.Equal("OFERTA DEL DIA", Escala.Campo<TextBox>(w, "texto_scroll").Text);
 				Assert.Equal("TIENDA", Escala.Campo<TextBox>(w, "texto_encabezado1").Text);
 			});
@@ -211,17 +221,14 @@ namespace SCALENET.Tests
 			Preparar1();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-			Menu(nw, "MenuBotton2", "toolMenu2_Click", 0);
-			WTARAS w = Escala.Abierta<WTARAS>();
-			w.tara[0].Text = "15";
-			w.tara[19].Text = "250";
-			Boton(w, 0);
-			w.Close();
-			Menu(nw, "MenuBotton2", "toolMenu2_Click", 1);
-			w = Escala.Abierta<WTARAS>();
-			Assert.Equal("15", w.tara[0].Text);
-			Assert.Equal("0", w.tara[1].Text);
-			Assert.Equal("250", w.tara[19].Text);
+				WTARAS w = IdaYVuelta<WTARAS>(nw, "MenuBotton2", "toolMenu2_Click", delegate (WTARAS e)
+				{
+					e.tara[0].Text = "15";
+					e.tara[19].Text = "250";
+				});
+				Assert.Equal("15", w.tara[0].Text);
+				Assert.Equal("0", w.tara[1].Text);
+				Assert.Equal("250", w.tara[19].Text);
 			});
 		}
 
