@@ -65,7 +65,6 @@ namespace SCALENET
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-			this.toolBar1.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.toolBar1_ButtonClick);
 			this.acceso1.Load += new System.EventHandler(this.acceso1_Load);
 
 			this.lsV2.MouseDown += new MouseEventHandler(this.lsV2_MouseDown);

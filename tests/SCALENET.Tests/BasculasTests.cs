@@ -222,6 +222,38 @@ namespace SCALENET.Tests
 			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
 		}
 
+		[Fact]
+		public void Un_clic_en_la_barra_copia_los_vendedores_una_vez()
+		{
+			Una_Bascula();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
+			a.Show();
+			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			// Every message box is answered Yes and counted.
+			System.Collections.ArrayList vistos = new System.Collections.ArrayList();
+			Timer t = new Timer();
+			t.Interval = 100;
+			t.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms)
+					if (f.GetType().Name.Contains("MessageBox") && !vistos.Contains(f))
+					{
+						vistos.Add(f);
+						f.DialogResult = DialogResult.Yes;
+						break;
+					}
+			};
+			t.Start();
+			// Button 1 pressed as the toolbar raises it: one question, one copy.
+			ToolBar barra = Campo<ToolBar>(a, "toolBar1");
+			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(barra.Buttons[1]) });
+			t.Stop();
+			a.Close();
+			Assert.Single(vistos);
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+		}
+
 		private static void Soltar(Acceso teclado, int tecla, string texto)
 		{
 			Label etiqueta = new Label();
