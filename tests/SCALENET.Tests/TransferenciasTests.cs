@@ -303,16 +303,33 @@ namespace SCALENET.Tests
 			});
 		}
 
-		[Fact]
-		public void Corte_de_caja_de_un_grupo_de_basculas_de_red()
+		// El grupo Mostrador con las basculas de red 1 y 2 (127.0.0.1 y 127.0.0.2).
+		private static void EnElGrupo(Action<NETWORK> trabajo)
 		{
-			string dir = Preparar();
+			Preparar();
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Grupo (idgpo, nombre) VALUES (1, 'Mostrador')");
 			Bascula(1, 1, "127.0.0.1", "0000001", 0);
 			Bascula(2, 1, "127.0.0.2", "0000002", 0);
-			Escala.Correr("-v " + dir + "/ventas.txt 127.0.0.1=0000001 127.0.0.2=0000002", delegate
+			Escala.Correr("-v " + Global.appPath + "/ventas.txt 127.0.0.1=0000001 127.0.0.2=0000002", delegate
 			{
-				NETWORK nw = Red("Mostrador");
+				trabajo(Red("Mostrador"));
+			});
+		}
+
+		[Fact]
+		public void Fecha_y_hora_enviadas_a_un_grupo_de_basculas_de_red()
+		{
+			EnElGrupo(delegate (NETWORK nw)
+			{
+				Assert.Equal(new string[] { Global.M_Error[78, Global.idioma] + "0000001", Global.M_Error[78, Global.idioma] + "0000002" }, Mostrado(nw, 10));
+			});
+		}
+
+		[Fact]
+		public void Corte_de_caja_de_un_grupo_de_basculas_de_red()
+		{
+			EnElGrupo(delegate (NETWORK nw)
+			{
 				Boton(nw, 1);
 				Assert.Equal("55", Valor("SELECT Total FROM VentaReal WHERE idbas = 1 AND idgpo = 1"));
 				Assert.Equal("50", Valor("SELECT Total FROM VentaReal WHERE idbas = 2 AND idgpo = 1"));
