@@ -138,6 +138,9 @@ namespace Escala
 				{
 					EndPoint origen = new IPEndPoint(IPAddress.Any, 0);
 					int n = udp.ReceiveFrom(buf, ref origen);
+					// Avisos atrasados: vale el ultimo (el programa ya escucha en otro puerto)
+					while (udp.Available > 0)
+						n = udp.ReceiveFrom(buf, ref origen);
 					string aviso = texto.GetString(buf, 0, n);
 					int puerto;
 					if (!aviso.StartsWith("000000ECONNECTIN") || aviso.Length <= 17 || !Int32.TryParse(aviso.Substring(17), out puerto))
@@ -152,10 +155,11 @@ namespace Escala
 				}
 			}
 
-			// El programa abre su puerto justo despues del aviso: se reintenta un momento.
+			// El programa abre su puerto justo despues del aviso y espera unos 0.1 s: se
+			// reintenta medio segundo.
 			private static Socket Conectar(IPAddress propia, IPAddress programa, int puerto)
 			{
-				for (int i = 0; i < 200; i++)
+				for (int i = 0; i < 50; i++)
 				{
 					Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 					try
