@@ -351,6 +351,22 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Taras_enviadas_por_el_puerto_serie_se_leen_de_vuelta()
+		{
+			EnLaSerie("0000003", delegate
+			{
+				using (Mensajes m = new Mensajes())
+				{
+					WTARAS w = IdaYVuelta<WTARAS>(Red("0000003"), "MenuBotton2", "toolMenu2_Click", delegate (WTARAS e)
+					{
+						e.tara[4].Text = "40";
+					});
+					Assert.Equal("40", w.tara[4].Text);
+				}
+			});
+		}
+
+		[Fact]
 		public void Bascula_serie_con_otro_numero_de_serie_no_se_lee()
 		{
 			EnLaSerie("0000009", delegate
