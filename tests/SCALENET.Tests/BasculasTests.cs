@@ -352,6 +352,34 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Las_taras_de_un_grupo_no_chocan_con_las_de_la_bascula_del_mismo_numero()
+		{
+			Una_Bascula();
+			object[] args = { null };
+			WTARAS t = new WTARAS(null, 0, 0, 2, 500, 400);
+			t.tara[0].Text = "15";
+			Assert.True((bool)Llamar(t, "Guardar", args));
+			t.Close();
+			// Group 1 (ip 0.0.0.0) holding scale 2, as NETWORK leaves a group selected.
+			Global.nidbas = 1;
+			Global.Nserie = "Carnes";
+			NETWORK.txtRemotoIP2 = "0.0.0.0";
+			NETWORK.GrupoRemoto = "1";
+			NETWORK.Lista_Basc = new Global.lbasc[1];
+			NETWORK.Lista_Basc[0].idbas = "2";
+			NETWORK.Lista_Basc[0].ip = "127.0.0.2";
+			NETWORK.Lista_Basc[0].nserie = "B200";
+			NETWORK.Lista_Basc[0].gpo = 1;
+			t = new WTARAS(null, 0, 0, 2, 500, 400);
+			t.tara[0].Text = "30";
+			Assert.True((bool)Llamar(t, "Guardar", args));
+			t.Close();
+			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(30, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '0.0.0.0'")));
+			Assert.Equal(30, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 2 AND ip = '127.0.0.2'")));
+		}
+
+		[Fact]
 		public void Un_numero_de_serie_repetido_no_se_guarda()
 		{
 			Una_Bascula();
