@@ -52,6 +52,7 @@ namespace SCALENET
 				label2.Text = "Serial:";
 				toolBarButton1.Text = "Save and send";
 				toolBarButton2.Text = "Close";
+				for (int k = 0; k < 20; k++) etiqueta[k].Text = "Tare " + (k + 1);
 			}
 			if (ven == 3)
 			{
