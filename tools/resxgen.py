@@ -40,7 +40,8 @@ TAMANOS = {
 	'AsigAGENT': {'lsV1': (300, 380), 'lsV2': (300, 380), 'acceso1': (560, 300)},
 	'Preview': {'List4': (160, 300), 'for': (150, 20), 'label': (30, 20), 'Shape1': (60, 20)},
 	'WARTI': {'ListDepto': (300, 140), 'listIngre': (300, 140)},
-	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20)},
+	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20),
+		'tabControl1': (600, 370)},
 }
 # Preview moves its hidden lists List1-3 onto the format cell they edit (Preview.3.cs).
 # Avance: 384 pixels wide until its ">" button widens it to 880 to show txtMensaje (Avance.cs)
@@ -100,7 +101,7 @@ class Gen:
 		if len(SITIOS.get(self.c, {}).get(n, ())) == 4:
 			return SITIOS[self.c][n][2:]
 		fijo = TAMANOS.get(self.c, {}).get(n) or (not self.texto(n) and TAMANOS.get(self.c, {}).get(n.rstrip('0123456789')))
-		if fijo and not (n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage')):
+		if fijo and not (n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage', 'TabControl')):
 			return fijo
 		txt = max(ancho(self.texto(n, 0)), ancho(self.texto(n, 1)))
 		if n in self.f.hijos and t in ('Panel', 'GroupBox', 'TabPage'):
@@ -112,6 +113,11 @@ class Gen:
 			for p in self.f.hijos.get(n, []):
 				pw, ph = self.caja(p, lim - 8, 0)
 				w, h = max(w, pw), max(h, ph)
+			if fijo:
+				# a fixed tab control: pages whose content is larger scroll
+				for p in self.f.hijos.get(n, []):
+					if self.caja(p, lim - 8, 0)[1] > fijo[1] - 26: self.fijo[p + '.AutoScroll'] = 'True'
+				w, h = fijo[0] - 8, fijo[1] - 26
 			for p in self.f.hijos.get(n, []):
 				self.loc[p], self.tam[p] = (4, 22), (w, h)
 			return (w + 8, h + 26)
@@ -170,7 +176,7 @@ class Gen:
 		arriba = abajo = 0
 		hijos = f.hijos.get('$this', [])
 		barras = [h for h in hijos if self.tipo(h) == 'ToolBar'] + [n for n in ('toolBar1',) if n not in f.tipos and any(k.startswith(n + '.') for k in f.claves) or n in f.aplica and n not in f.tipos]
-		if barras: arriba = 44
+		self.anchos()
 		if any(self.tipo(h) == 'StatusBar' for h in hijos): abajo = 22
 		heredado = 'txtStatus' not in f.tipos and ('txtStatus' in f.aplica or any(k.startswith('txtStatus.') for k in f.claves))
 		if heredado: abajo = 24
@@ -182,6 +188,10 @@ class Gen:
 		w, h = self.caja('$this', ANCHOS.get(self.c, ANCHO), 0)
 		if self.c == 'Menu': w, h = 800, 560
 		w = max(w, 320)
+		if barras:
+			# a toolbar wraps its buttons (ButtonSize each, separators narrow) onto more rows
+			largo = sum(8 if not self.texto(b) else self.boton[0] + 4 for t in barras for b in self.f.hijos.get(t, []))
+			arriba = max(44, -(-largo // w) * 28 + 8)
 		for n in list(self.loc):
 			if f.padre.get(n) == '$this':
 				self.loc[n] = (self.loc[n][0], self.loc[n][1] + arriba)
@@ -196,7 +206,6 @@ class Gen:
 		for n, v in SITIOS.get(self.c, {}).items():
 			if n == '$this': self.cliente = v
 			else: self.loc[n], self.tam[n] = v[:2], v[2:]
-		self.anchos()
 
 	def anchos(self):
 		"""Widths of columns, panels and tool buttons."""
@@ -206,7 +215,7 @@ class Gen:
 				self.tam[n] = (max(tx + 20, 80), 0)
 			if t == 'StatusBarPanel':
 				self.tam[n] = (max(tx + 20, 150), 0)
-			if t == 'ToolBar':
+			if t == 'ToolBar' and n in self.f.tipos:
 				bt = [max(ancho(self.texto(b, 0)), ancho(self.texto(b, 1))) for b in self.f.hijos.get(n, [])]
 				self.boton = (max(bt + [30]) + 14, 24)
 
@@ -248,8 +257,11 @@ class Gen:
 		if p == 'Width': v = str(self.tam.get(n, (100, 0))[0])
 		if p == 'ButtonSize': v = '%d, %d' % self.boton
 		if p == 'TabIndex':
+			# tab order: the boxes one types in first, by place on the form, then lists and grids
 			pa = self.f.padre.get(n)
-			v = str(self.f.hijos[pa].index(n)) if pa else '0'
+			orden = sorted(self.f.hijos.get(pa, [n]), key=lambda h: (self.tipo(h) in ('DataGrid', 'ListView', 'TreeView', 'Label'),
+				self.loc.get(h, (0, 0))[1], self.loc.get(h, (0, 0))[0]))
+			v = str(orden.index(n))
 		if k in self.fijo: v = self.fijo[k]
 		if cast is None and v is None: return None
 		if v is None: raise Exception('sin valor: %s (%s)' % (k, cast))
@@ -261,8 +273,8 @@ class Gen:
 	def claves(self):
 		ks = dict(self.f.claves)
 		for n in self.f.aplica:
-			for p in ('Location', 'Size', 'Text') if n != '$this' else ('ClientSize', 'Text'):
-				ks.setdefault(n + '.' + p, 'Point' if p == 'Location' else 'Size' if p in ('Size', 'ClientSize') else 'string')
+			for p in ('Location', 'Size', 'TabIndex', 'Text') if n in self.f.tipos else ('Location', 'Size', 'Text') if n != '$this' else ('ClientSize', 'Text'):
+				ks.setdefault(n + '.' + p, {'Location': 'Point', 'Size': 'Size', 'ClientSize': 'Size', 'TabIndex': 'int'}.get(p, 'string'))
 		return ks
 
 	def escribir(self):
