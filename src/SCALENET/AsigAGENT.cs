@@ -158,10 +158,12 @@ namespace SCALENET
 				{
 					myadapter1.Fill(Conec.dbDataSet, "vendedor");
 					// If the fill or the relation fails, the error only goes to the console and
-					// loading continues. Llenar_Vendor needs Agent_Vend to exist.
+					// loading continues. Llenar_Vendor needs Agent_Vend to exist. It only looks
+					// names up, so it has no constraints: those would keep CopiarSeleccion from
+					// dropping its key on numero once every seller is on the scale.
 					Conec.dbDataSet.Relations.Add("Agent_Vend", 
 						Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["numero"], 
-						Conec.dbDataSet.Tables["vendedor"].Columns["numero"]);
+						Conec.dbDataSet.Tables["vendedor"].Columns["numero"], false);
 				}
 				catch(Exception e)
 				{
@@ -1429,7 +1431,7 @@ namespace SCALENET
 				// written to the console.
 				Conec.dbDataSet.Relations.Add("Agent_Vend", 
 					Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["numero"], 
-					Conec.dbDataSet.Tables["vendedor"].Columns["numero"]);
+					Conec.dbDataSet.Tables["vendedor"].Columns["numero"], false);
 			}
 			catch(Exception e2)
 			{

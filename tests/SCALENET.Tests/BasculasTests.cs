@@ -254,6 +254,39 @@ namespace SCALENET.Tests
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
+		[Fact]
+		public void Un_vendedor_que_ya_esta_en_la_bascula_copiado_de_nuevo_solo_se_avisa()
+		{
+			Una_Bascula();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
+			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			Llamar(a, "CopiarSeleccion");
+			a.Close();
+			// Every seller of the catalogue is now on the scale; copied again, it is only reported.
+			a = new AsigAGENT(0, 0, 700, 520);
+			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			System.Collections.ArrayList avisos = new System.Collections.ArrayList();
+			Timer t = new Timer();
+			t.Interval = 100;
+			t.Tick += delegate
+			{
+				foreach (Form f in Application.OpenForms)
+					if (f.GetType().Name.Contains("MessageBox") && !avisos.Contains(f))
+					{
+						avisos.Add(f);
+						f.DialogResult = DialogResult.OK;
+						break;
+					}
+			};
+			t.Start();
+			Llamar(a, "CopiarSeleccion");
+			t.Stop();
+			a.Close();
+			Assert.Single(avisos);
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+		}
+
 		private static void Soltar(Acceso teclado, int tecla, string texto)
 		{
 			Label etiqueta = new Label();
