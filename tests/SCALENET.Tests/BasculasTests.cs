@@ -222,15 +222,11 @@ namespace SCALENET.Tests
 			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
 		}
 
-		[Fact]
-		public void Un_clic_en_la_barra_copia_los_vendedores_una_vez()
+		/// <summary>
+		/// Runs accion answering Yes to every message box it shows; returns how many it showed.
+		/// </summary>
+		private static int Avisos(MethodInvoker accion)
 		{
-			Una_Bascula();
-			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
-			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
-			a.Show();
-			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
-			// Every message box is answered Yes and counted.
 			System.Collections.ArrayList vistos = new System.Collections.ArrayList();
 			Timer t = new Timer();
 			t.Interval = 100;
@@ -245,12 +241,26 @@ namespace SCALENET.Tests
 					}
 			};
 			t.Start();
+			accion();
+			t.Stop();
+			return vistos.Count;
+		}
+
+		[Fact]
+		public void Un_clic_en_la_barra_copia_los_vendedores_una_vez()
+		{
+			Una_Bascula();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
+			a.Show();
+			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
 			// Button 1 pressed as the toolbar raises it: one question, one copy.
 			ToolBar barra = Campo<ToolBar>(a, "toolBar1");
-			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(barra.Buttons[1]) });
-			t.Stop();
+			Assert.Equal(1, Avisos(delegate
+			{
+				typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(barra.Buttons[1]) });
+			}));
 			a.Close();
-			Assert.Single(vistos);
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
@@ -266,24 +276,8 @@ namespace SCALENET.Tests
 			// Every seller of the catalogue is now on the scale; copied again, it is only reported.
 			a = new AsigAGENT(0, 0, 700, 520);
 			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
-			System.Collections.ArrayList avisos = new System.Collections.ArrayList();
-			Timer t = new Timer();
-			t.Interval = 100;
-			t.Tick += delegate
-			{
-				foreach (Form f in Application.OpenForms)
-					if (f.GetType().Name.Contains("MessageBox") && !avisos.Contains(f))
-					{
-						avisos.Add(f);
-						f.DialogResult = DialogResult.OK;
-						break;
-					}
-			};
-			t.Start();
-			Llamar(a, "CopiarSeleccion");
-			t.Stop();
+			Assert.Equal(1, Avisos(delegate { Llamar(a, "CopiarSeleccion"); }));
 			a.Close();
-			Assert.Single(avisos);
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
