@@ -34,28 +34,35 @@ FILAS = {
 	'Preview': {'panel3': [['for%d' % (3 * j + i + 1) for i in range(3)] for j in range(20)]},
 }
 TAMANOS = {
-	'NETWORK': {'panel1': (620, 520), 'tvwConnects': (220, 520)},
+	'NETWORK': {'panel1': (620, 610), 'tvwConnects': (220, 610)},
 	'Editar': {'dtG': (720, 420)},
 	'AsigPLU': {'lsVplu': (300, 380), 'lsVart': (300, 380), 'acceso1': (560, 300)},
 	'AsigAGENT': {'lsV1': (300, 380), 'lsV2': (300, 380), 'acceso1': (560, 300)},
-	'Preview': {'List4': (160, 300), 'for': (150, 20), 'label': (30, 20), 'Shape1': (60, 20)},
-	'WARTI': {'ListDepto': (300, 140), 'listIngre': (300, 140)},
+	'Preview': {'List4': (160, 160), 'for': (150, 20), 'label': (30, 20), 'Shape1': (60, 20)},
+	'WARTI': {'Panel1': (709, 281), 'dtG': (709, 160)},
 	'WCONFIG': {'tamano_encabezado': (70, 21), 'alineacion_encabezado': (100, 21), 'texto_encabezado': (240, 20),
 		'tabControl1': (600, 370)},
 }
 # Preview moves its hidden lists List1-3 onto the format cell they edit (Preview.3.cs).
 # Avance: 384 pixels wide until its ">" button widens it to 880 to show txtMensaje (Avance.cs)
-# the popups AsigPLU and AsigAGENT fill NETWORK's panel1 (620 x 520); the code resizes their lists
-def _asig(l1, l2):
-	return {'$this': (600, 492), 'label2': (8, 48, 60, 20), 'n_scale': (72, 48, 50, 20), 'label3': (130, 48, 80, 20),
+# the popups AsigPLU and AsigAGENT fill NETWORK's panel1 (620 x 610, less the popup's own margins); the code
+# sizes their first list 500x400 (alone), 304x400 (beside the second) or 500x200 (over the 578x234 keys of
+# acceso1) and moves txtStatus to x 112, y ys (under the list) or y 300 (over the keys)
+def _asig(l1, l2, ys):
+	return {'$this': (600, 566), 'label2': (8, 48, 60, 20), 'n_scale': (72, 48, 50, 20), 'label3': (130, 48, 80, 20),
 		'txtIPRemoto': (214, 48, 110, 20), 'label1': (332, 48, 100, 20), 'nserie': (436, 48, 150, 20),
-		'label5': (8, 74, 296, 20), 'label4': (310, 74, 282, 20), l1: (8, 98, 296, 360), l2: (310, 98, 282, 360),
-		'acceso1': (8, 304, 584, 156), 'txtStatus': (8, 466, 584, 20)}
+		'label5': (8, 74, 296, 20), 'label4': (318, 74, 274, 20), l1: (8, 98, 500, 400), l2: (318, 98, 274, 400),
+		'acceso1': (8, 324, 584, 234), 'txtStatus': (112, ys, 480, 20)}
 ANCHOS = {'NETWORK': 880, 'WCONFIG': 620}
+# values other than the defaults: NETWORK's code narrows the group box resumen to 510x310 around acceso2,
+# whose keys need 578x234, so acceso2 follows the box and scrolls
+VALORES = {'NETWORK': {'acceso2.Anchor': 'Top, Bottom, Left, Right', 'acceso2.AutoScroll': 'True'}}
 SITIOS = {'Preview': {'List1': (8, 40, 160, 120), 'List2': (8, 40, 160, 120), 'List3': (8, 40, 160, 120)},
 	'NETWORK': {'resumen': (8, 8, 560, 420), 'button1': (8, 20, 100, 24), 'guardar': (114, 20, 110, 24),
 		'cerrar': (230, 20, 80, 24), 'ListBasc': (8, 50, 540, 360), 'acceso2': (8, 50, 540, 360)},
-	'AsigPLU': _asig('lsVplu', 'lsVart'), 'AsigAGENT': _asig('lsV1', 'lsV2'), 'Avance': {'$this': (376, 202), 'txt': (8, 8, 360, 20), 'groupBox1': (8, 32, 360, 80),
+	'AsigPLU': _asig('lsVplu', 'lsVart', 506), 'AsigAGENT': _asig('lsV1', 'lsV2', 504),
+	# WARTI's lists, shown one at a time (opening one hides both buttons), share the free place right of desc1
+	'WARTI': {'ListDepto': (234, 169, 300, 104), 'listIngre': (234, 169, 300, 104)}, 'Avance': {'$this': (376, 202), 'txt': (8, 8, 360, 20), 'groupBox1': (8, 32, 360, 80),
 	'label7': (8, 20, 110, 20), 'label1': (122, 20, 60, 20), 'label9': (190, 20, 110, 20), 'label3': (304, 20, 48, 20),
 	'label4': (8, 48, 344, 20), 'label5': (8, 118, 80, 20), 'Bar2': (92, 118, 276, 20), 'label6': (8, 144, 80, 20),
 	'txtavance': (92, 144, 60, 20), 'txtStatus': (158, 144, 210, 20), 'button4': (8, 170, 90, 24),
@@ -88,6 +95,7 @@ class Gen:
 			else:
 				self.txt[k] = list(v[:2])
 				if len(v) > 2: self.junto[k] = v[2]
+		self.fijo.update(VALORES.get(clase, {}))
 		self.loc, self.tam = {}, {}
 
 	def texto(self, n, i=0):
