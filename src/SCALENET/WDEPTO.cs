@@ -172,24 +172,6 @@ namespace SCALENET
 			}
 		}
 
-		private void Ejecutar(string sql, short num)
-		{
-			OleDbConnection con = new OleDbConnection(Global.Conexion);
-			OleDbCommand cmd = new OleDbCommand(sql, con);
-			if (!sql.StartsWith("DELETE"))
-				cmd.Parameters.AddWithValue("@Descripcion", nomDepto.Text);
-			cmd.Parameters.AddWithValue("@depto", num);
-			con.Open();
-			try
-			{
-				cmd.ExecuteNonQuery();
-			}
-			finally
-			{
-				con.Close();
-			}
-		}
-
 		private void Guardar_Depto()
 		{
 			if (numDepto.Text == "")
@@ -218,7 +200,7 @@ namespace SCALENET
 			}
 			try
 			{
-				Ejecutar(sql, num);
+				WBASC.Ejecutar(Global.Conexion, sql, nomDepto.Text, num);
 				if (fila == null)
 				{
 					fila = tabla.NewRow();
@@ -256,7 +238,7 @@ namespace SCALENET
 				return;
 			try
 			{
-				Ejecutar("DELETE FROM Depto WHERE depto = ?", num);
+				WBASC.Ejecutar(Global.Conexion, "DELETE FROM Depto WHERE depto = ?", num);
 				tabla.Rows.Find(num).Delete();
 				tabla.AcceptChanges();
 				Estado(Color.Blue, Global.M_Error[3, Global.idioma].ToString());

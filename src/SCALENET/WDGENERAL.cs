@@ -205,28 +205,16 @@ namespace SCALENET
 				sql = "UPDATE DatosGral SET car_decimal = ?, num_decimal = ?, car_moneda = ?, formato_fecha = ?, car_miles = ?";
 			else
 				sql = "INSERT INTO DatosGral (car_decimal, num_decimal, car_moneda, formato_fecha, car_miles) VALUES (?, ?, ?, ?, ?)";
-			OleDbConnection con = new OleDbConnection(Global.Conexion);
-			OleDbCommand cmd = new OleDbCommand(sql, con);
-			cmd.Parameters.AddWithValue("@car_decimal", cbDecimal.Text);
-			cmd.Parameters.AddWithValue("@num_decimal", (short)cbNumDecimal.SelectedIndex);
-			cmd.Parameters.AddWithValue("@car_moneda", txtMoneda.Text);
-			cmd.Parameters.AddWithValue("@formato_fecha", cbFecha.Text);
-			// car_miles holds the clock: "0" 12 hours, "1" 24 hours.
-			cmd.Parameters.AddWithValue("@car_miles", cbHora.SelectedIndex.ToString());
 			try
 			{
-				con.Open();
-				cmd.ExecuteNonQuery();
+				// car_miles holds the clock: "0" 12 hours, "1" 24 hours.
+				WBASC.Ejecutar(Global.Conexion, sql, cbDecimal.Text, (short)cbNumDecimal.SelectedIndex, txtMoneda.Text, cbFecha.Text, cbHora.SelectedIndex.ToString());
 			}
 			catch (Exception ex)
 			{
 				txtStatus.ForeColor = Color.Red;
 				txtStatus.Text = ex.Message;
 				return;
-			}
-			finally
-			{
-				con.Close();
 			}
 			Global.c_decimal = Convert.ToChar(cbDecimal.Text);
 			Global.n_decimal = (short)cbNumDecimal.SelectedIndex;

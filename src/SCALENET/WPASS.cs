@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace SCALENET
 {
@@ -171,24 +170,15 @@ namespace SCALENET
 				txtStatus.Text = (Global.idioma == 0) ? "La confirmación no coincide" : "The confirmation does not match";
 			else
 			{
-				OleDbConnection con = new OleDbConnection(Global.Conexion);
-				OleDbCommand cmd = new OleDbCommand("UPDATE Usuarios SET contrasena = ? WHERE [user] = ?", con);
-				cmd.Parameters.AddWithValue("@contrasena", txtNueva.Text);
-				cmd.Parameters.AddWithValue("@user", txtUsuario.Text.Trim());
 				try
 				{
-					con.Open();
-					cmd.ExecuteNonQuery();
+					WBASC.Ejecutar(Global.Conexion, "UPDATE Usuarios SET contrasena = ? WHERE [user] = ?", txtNueva.Text, txtUsuario.Text.Trim());
 					txtStatus.ForeColor = Color.Blue;
 					txtStatus.Text = Global.M_Error[4, Global.idioma].ToString();
 				}
 				catch (Exception ex)
 				{
 					txtStatus.Text = ex.Message;
-				}
-				finally
-				{
-					con.Close();
 				}
 			}
 			txtActual.Text = "";

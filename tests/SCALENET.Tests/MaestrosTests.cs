@@ -11,8 +11,16 @@ namespace SCALENET.Tests
 	/// Master data through their windows: articles, vendors, users, departments, ingredients,
 	/// price change over a range and the lists.
 	/// </summary>
-	public class MaestrosTests
+	public class MaestrosTests : IDisposable
 	{
+		/// <summary>After each test: its MessageBox closer stops, so other tests see their own.</summary>
+		public void Dispose()
+		{
+			if (cierre != null)
+				cierre.Dispose();
+			cierre = null;
+		}
+
 		internal static object Campo(object forma, string nombre)
 		{
 			Type t = forma.GetType();
@@ -80,8 +88,6 @@ namespace SCALENET.Tests
 		{
 			Mensajes.Clear();
 			// A Forms timer ticks on the thread that made it: one per test.
-			if (cierre != null)
-				cierre.Dispose();
 			cierre = new Timer();
 			cierre.Interval = 50;
 			cierre.Tick += delegate
