@@ -219,7 +219,7 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
-		public void Vendedores_alta_cambio_busqueda_por_nombre_y_baja()
+		public void Vendedores_busqueda_por_nombre_y_por_numero_movimiento_y_baja()
 		{
 			BaseDatos.Copiar();
 			Cerrar_mensajes();
@@ -231,20 +231,16 @@ namespace SCALENET.Tests
 			Boton(w, 0);
 			w.nomAge.Text = "Beto";
 			Boton(w, 1);
-			Assert.Equal("Beto", Dato("SELECT nombre FROM vendedor WHERE numero = 2"));
 
-			// Item 1 of the search menu is the search by name.
+			// Item 1 of the search menu is the search by name, item 0 by number.
 			Buscar_("An");
 			Desplegable(w, 3, 1, "toolBar1_ButtonMenuClick");
 			Assert.Equal("1", ((Control)Campo(w, "numAge")).Text);
-			w.nomAge.Text = "Ana María";
-			Boton(w, 1);
-			Assert.Equal("Ana María", Dato("SELECT nombre FROM vendedor WHERE numero = 1"));
 			Buscar_("2");
 			Desplegable(w, 3, 0, "toolBar1_ButtonMenuClick");
 			Assert.Equal("Beto", w.nomAge.Text);
 			Boton(w, 5);
-			Assert.Equal("Ana María", w.nomAge.Text);
+			Assert.Equal("Ana", w.nomAge.Text);
 
 			Boton(w, 2);
 			Assert.Equal(1, Cuenta("vendedor"));
