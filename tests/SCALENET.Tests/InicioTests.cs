@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using SCALENET;
 using Xunit;
@@ -183,6 +185,36 @@ namespace SCALENET.Tests
 			Menu(menu, "timer_clock_Tick");
 			Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), ((StatusBarPanel)Campo(menu, "Fecha")).Text);
 			menu.Close();
+		}
+
+		[Fact]
+		public void Con_setup_en_US_el_programa_arranca_en_ingles()
+		{
+			Con_datos_generales();
+			File.WriteAllText(Path.Combine(Global.appPath, "setup.txt"), "en-US\r\n");
+			CultureInfo cultura = Thread.CurrentThread.CurrentCulture, interfaz = Thread.CurrentThread.CurrentUICulture;
+			string menu = null, estado = null;
+			Entrar("admin", "admin");
+			// Once the main window shows, read its menu and status bar and close it.
+			MaestrosTests.Contestar("Menu", delegate(Form f)
+			{
+				menu = ((MenuItem)Campo(f, "Menuadmon")).Text;
+				estado = ((StatusBarPanel)Campo(f, "Status")).Text;
+				f.Close();
+			});
+			try
+			{
+				SCALENET.Menu.Main();
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = cultura;
+				Thread.CurrentThread.CurrentUICulture = interfaz;
+				Global.idioma = 0;
+				Global.idioma2 = "es-MX";
+			}
+			Assert.Equal("&Administration", menu);
+			Assert.Equal("Ready", estado);
 		}
 	}
 }
