@@ -984,7 +984,17 @@ namespace SCALENET
 			// any window opens.
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(Global.idioma2);
 			System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(Global.idioma2);
-			Application.Run(new Menu());
+			try
+			{
+				Application.Run(new Menu());
+			}
+			catch (ObjectDisposedException)
+			{
+				// A failed or cancelled login disposes the window inside Load; Mono's Show then
+				// still asks for its handle. The program ends there, as meant.
+				if (User_exit)
+					throw;
+			}
 		}
 
 

@@ -37,7 +37,7 @@ namespace SCALENET.Tests
 
 		private static void Clic(Form forma, string boton)
 		{
-			((Button)Campo(forma, boton)).PerformClick();
+			MaestrosTests.Pulsar(forma, boton);
 		}
 
 		/// <summary>Answers the next login; a refused one is cancelled, so no test hangs.</summary>
@@ -116,13 +116,13 @@ namespace SCALENET.Tests
 				estados[1] = ((Label)Campo(f, "txtStatus")).Text;
 				Clic(f, "btnCancelar");
 			});
-			// Menu_Load as Load runs it (Mono's Show would go on to the disposed window's handle).
-			SCALENET.Menu menu = new SCALENET.Menu();
-			Menu(menu, "Menu_Load");
+			// The program ends: Main returns.
+			SCALENET.Menu.Main();
+			// The quit the ended message loop leaves behind would close the next test's dialog.
+			Application.DoEvents();
 			Assert.Equal(Global.M_Error[51, Global.idioma], estados[0]);
 			Assert.Equal("Contraseña incorrecta", estados[1]);
 			Assert.False(SCALENET.Menu.User_exit);
-			Assert.True(menu.IsDisposed);
 		}
 
 		[Fact]

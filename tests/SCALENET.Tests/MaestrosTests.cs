@@ -34,6 +34,15 @@ namespace SCALENET.Tests
 			return forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, args);
 		}
 
+		/// <summary>
+		/// A click on a button as Button.OnClick gives it (PerformClick does nothing while the
+		/// window cannot take the focus yet).
+		/// </summary>
+		internal static void Pulsar(Form forma, string boton)
+		{
+			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Campo(forma, boton), new object[] {EventArgs.Empty});
+		}
+
 		internal static void Texto(object forma, string control, string texto)
 		{
 			((Control)Campo(forma, control)).Text = texto;
@@ -111,7 +120,7 @@ namespace SCALENET.Tests
 			Contestar("Buscar", delegate(Form f)
 			{
 				Texto(f, "txtDato", dato);
-				((Button)Campo(f, "btnAceptar")).PerformClick();
+				Pulsar(f, "btnAceptar");
 			});
 		}
 
@@ -204,7 +213,7 @@ namespace SCALENET.Tests
 				Texto(f, "txtIncremento", "10");
 				Texto(f, "txtInicio", "2");
 				Texto(f, "txtFinal", "3");
-				((Button)Campo(f, "btnAceptar")).PerformClick();
+				Pulsar(f, "btnAceptar");
 			});
 			Desplegable(w, 9, 1, "toolBar10_ButtonMenuClick");
 			Assert.Equal(10m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 1")));
@@ -212,7 +221,7 @@ namespace SCALENET.Tests
 			Assert.Equal(33m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 3")));
 
 			// Cancel changes nothing.
-			Contestar("Precios", delegate(Form f) { ((Button)Campo(f, "btnCancelar")).PerformClick(); });
+			Contestar("Precios", delegate(Form f) { Pulsar(f, "btnCancelar"); });
 			Desplegable(w, 9, 1, "toolBar10_ButtonMenuClick");
 			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			w.Close();
