@@ -124,6 +124,8 @@ namespace SCALENET
 			user2.Validating += new CancelEventHandler(this.user2_Validating);
 			user3.Validating += new CancelEventHandler(this.user3_Validating);
 			this.Closing += new CancelEventHandler(this.WARTI_Close);
+			// desc1_LostFocus stays unwired: it shows the first article whose name starts with
+			// the text typed, which would replace a new article's fields while it is entered.
 			#endregion
 
 			#region Menus
