@@ -194,13 +194,19 @@ namespace SCALENET.Tests
 			File.WriteAllText(Path.Combine(Global.appPath, "setup.txt"), "en-US\r\n");
 			CultureInfo cultura = Thread.CurrentThread.CurrentCulture, interfaz = Thread.CurrentThread.CurrentUICulture;
 			string menu = null, estado = null;
-			Entrar("admin", "admin");
-			// Once the main window shows, read its menu and status bar and close it.
-			MaestrosTests.Contestar("Menu", delegate(Form f)
+			MaestrosTests.Contestar("ENTRADA", delegate(Form e)
 			{
-				menu = ((MenuItem)Campo(f, "Menuadmon")).Text;
-				estado = ((StatusBarPanel)Campo(f, "Status")).Text;
-				f.Close();
+				MaestrosTests.Texto(e, "txtUsuario", "admin");
+				MaestrosTests.Texto(e, "txtContrasena", "admin");
+				Clic(e, "btnAceptar");
+				// Once the main window has loaded (after the login), read its menu and status
+				// bar and close it; a timer started earlier could close it inside its Load.
+				MaestrosTests.Contestar("Menu", delegate(Form f)
+				{
+					menu = ((MenuItem)Campo(f, "Menuadmon")).Text;
+					estado = ((StatusBarPanel)Campo(f, "Status")).Text;
+					f.Close();
+				});
 			});
 			try
 			{
