@@ -85,6 +85,8 @@ namespace SCALENET
                         else
                         {
                             MessageBox.Show(path + " " + Global.M_Error[105, Global.idioma].ToString());
+                            tb.Close();
+                            imporconexion.Close();
                         }
 
                     }
@@ -127,6 +129,8 @@ namespace SCALENET
                             else
                             {
                                 MessageBox.Show(path + " " + Global.M_Error[105, Global.idioma].ToString());
+                                tb.Close();
+                                imporconexion.Close();
                             }
 
                         }
@@ -167,6 +171,8 @@ namespace SCALENET
                                 else
                                 {
                                     MessageBox.Show(path + " " + Global.M_Error[105, Global.idioma].ToString());
+                                    tb.Close();
+                                    imporconexion.Close();
                                 }
                             }
                             catch (Exception excep)

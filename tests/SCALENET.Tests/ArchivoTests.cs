@@ -186,6 +186,9 @@ namespace SCALENET.Tests
 			avisos.Dispose();
 			Assert.Equal("previo\n", File.ReadAllText(Path.Combine(dir, "p_out.txt")));
 			Assert.Contains(@".\p_out.txt " + Global.M_Error[105, Global.idioma], avisos.textos.ToArray());
+			// The refused export leaves the database free for the next write.
+			Ejecutar("DELETE * FROM vendedor WHERE numero = 2");
+			Assert.Equal("1|Ana Ruiz|\n", Filas(consultas[2]));
 		}
 
 		[Fact]
