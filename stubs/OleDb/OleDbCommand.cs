@@ -2,7 +2,8 @@
 // its OleDbConnection. The Jet-only syntax the program sends is turned into SQLite's first:
 // #date# literals (read as Jet reads them: month/day/year) become 'yyyy-MM-dd HH:mm:ss' text,
 // and "DELETE * FROM" becomes "DELETE FROM". [names], "?" marks and True/False SQLite takes
-// as they are. Errors come out as OleDbException.
+// as they are. Text written to a DATETIME column becomes a date as Jet made it. Errors come out
+// as OleDbException.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -139,7 +140,9 @@ namespace System.Data.OleDb
 			SqliteCommand c = ComandoSqlite();
 			try
 			{
-				return c.ExecuteNonQuery();
+				int n = c.ExecuteNonQuery();
+				FechasDeTexto();
+				return n;
 			}
 			catch (SqliteException ex)
 			{
@@ -186,6 +189,45 @@ namespace System.Data.OleDb
 		#endregion
 
 		#region Traduccion de Jet
+		private static readonly Regex tablaEscrita = new Regex(@"^\s*(?:(INSERT)\s+INTO|UPDATE)\s+\[?(\w+)", RegexOptions.IgnoreCase);
+
+		// Jet turned text written to a Date/Time column into a date, read in the user's format.
+		// After an INSERT (its row) or an UPDATE, such text in the table's DATETIME columns is
+		// stored as a date, in the form SQLite gives every other date.
+		private void FechasDeTexto()
+		{
+			Match m = tablaEscrita.Match(texto);
+			if (!m.Success)
+				return;
+			string tabla = "[" + m.Groups[2].Value + "]";
+			foreach (DataRow columna in Tabla("PRAGMA table_info(" + tabla + ")").Select("type = 'DATETIME'"))
+			{
+				string col = "[" + columna["name"] + "]";
+				foreach (DataRow fila in Tabla("SELECT rowid, CAST(" + col + " AS TEXT) FROM " + tabla + " WHERE typeof(" + col + ") = 'text' AND "
+					+ col + " NOT GLOB '[0-9][0-9][0-9][0-9]-*'" + (m.Groups[1].Success ? " AND rowid = last_insert_rowid()" : "")).Rows)
+				{
+					DateTime f;
+					if (!DateTime.TryParse((string)fila[1], CultureInfo.CurrentCulture, DateTimeStyles.None, out f))
+						continue;
+					using (SqliteCommand c = conexion.sqlite.CreateCommand())
+					{
+						c.CommandText = "UPDATE " + tabla + " SET " + col + " = ? WHERE rowid = ?";
+						c.Parameters.Add(new SqliteParameter(DbType.DateTime, f));
+						c.Parameters.Add(new SqliteParameter(DbType.Int64, fila[0]));
+						c.ExecuteNonQuery();
+					}
+				}
+			}
+		}
+
+		private DataTable Tabla(string sql)
+		{
+			DataTable t = new DataTable();
+			using (SqliteDataAdapter a = new SqliteDataAdapter(sql, conexion.sqlite))
+				a.Fill(t);
+			return t;
+		}
+
 		private static readonly Regex deleteAsterisco = new Regex(@"^\s*DELETE\s+\*\s*FROM\b", RegexOptions.IgnoreCase);
 
 		// The statement in SQLite's syntax. Text in quotes or brackets is copied untouched.

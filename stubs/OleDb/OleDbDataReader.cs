@@ -1,13 +1,10 @@
 // Stand-in for System.Data.OleDb.OleDbDataReader: the rows of a Jet query, read from SQLite.
 // The column types follow the declared types of the schema (SMALLINT Int16, INT Int32,
-// CURRENCY Decimal, DATETIME DateTime, BIT Boolean, VARCHAR String), as Jet gave them. A date
-// that reached a DATETIME column as text in the user's format (Jet converted such text when it
-// was written) is read back in the current culture.
+// CURRENCY Decimal, DATETIME DateTime, BIT Boolean, VARCHAR String), as Jet gave them.
 using System;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
-using System.Globalization;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -64,35 +61,7 @@ namespace System.Data.OleDb
 
 		public override object GetValue(int ordinal)
 		{
-			try
-			{
-				return lector.GetValue(ordinal);
-			}
-			catch (FormatException)
-			{
-				return FechaDeTexto(ordinal);
-			}
-		}
-
-		public override DateTime GetDateTime(int ordinal)
-		{
-			try
-			{
-				return lector.GetDateTime(ordinal);
-			}
-			catch (FormatException)
-			{
-				return FechaDeTexto(ordinal);
-			}
-		}
-
-		private DateTime FechaDeTexto(int ordinal)
-		{
-			string texto = lector.GetString(ordinal);
-			DateTime fecha;
-			if (DateTime.TryParse(texto, CultureInfo.CurrentCulture, DateTimeStyles.None, out fecha))
-				return fecha;
-			return DateTime.Parse(texto, CultureInfo.InvariantCulture);
+			return lector.GetValue(ordinal);
 		}
 
 		public override int GetValues(object[] values)
@@ -119,6 +88,7 @@ namespace System.Data.OleDb
 		public override char GetChar(int ordinal) { return lector.GetChar(ordinal); }
 		public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) { return lector.GetChars(ordinal, dataOffset, buffer, bufferOffset, length); }
 		public override string GetDataTypeName(int ordinal) { return lector.GetDataTypeName(ordinal); }
+		public override DateTime GetDateTime(int ordinal) { return lector.GetDateTime(ordinal); }
 		public override decimal GetDecimal(int ordinal) { return lector.GetDecimal(ordinal); }
 		public override double GetDouble(int ordinal) { return lector.GetDouble(ordinal); }
 		public override Type GetFieldType(int ordinal) { return lector.GetFieldType(ordinal); }

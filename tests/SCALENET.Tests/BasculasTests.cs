@@ -205,6 +205,35 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void PLUs_asignados_en_espanol_se_abren_en_ingles()
+		{
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			try
+			{
+				Una_Bascula();
+				Articulos();
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
+				AsigPLU a = new AsigPLU(0, 0, 700, 520);
+				Boton(a, 1);
+				foreach (ListViewItem i in Campo<ListView>(a, "lsVart").Items) i.Selected = true;
+				Llamar(a, "CopiarTodo", 0);
+				a.Close();
+				// setup.txt switched to en-US: the window opens, and the date is the day written.
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+				using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+				{
+					new AsigPLU(0, 0, 700, 520).Close();
+					Assert.Empty(avisos.textos);
+				}
+				Assert.Equal(DateTime.Today, Dato("SELECT actualizado FROM PLUs WHERE indice = 1"));
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			}
+		}
+
+		[Fact]
 		public void Vendedores_asignados_a_la_bascula()
 		{
 			Una_Bascula();
