@@ -49,6 +49,8 @@ namespace SCALENET
 			cabecera.GridColumnStyles.Add(style2);
 			dtG.TableStyles.Add(cabecera);
 			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			// Mono's DataGrid throws when it takes the focus with no rows.
+			dtG.Enabled = Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count > 0;
 		}
 
 		#region Windows Form Designer generated code

@@ -40,6 +40,8 @@ namespace SCALENET
 			((DataGridTextBoxColumn)estilo.GridColumnStyles[3]).Format = Global.F_Decimal.Substring(3, Global.F_Decimal.Length - 4);
 			dtG.TableStyles.Add(estilo);
 			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			// Mono's DataGrid throws when it takes the focus with no rows.
+			dtG.Enabled = Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count > 0;
 		}
 
 		#region Windows Form Designer generated code
