@@ -143,8 +143,7 @@ namespace SCALENET
 			if(Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count>0)
 			{
 				Mostrar_Datos(cmAgente.Position,0);
-				dtGAgente.DataSource = Conec.dbDataSet;
-				this.dtGAgente.DataMember = Conec.NombreTabla;
+				dtGAgente.SetDataBinding(Conec.dbDataSet,Conec.NombreTabla);
 			}
 		}
 
@@ -786,7 +785,7 @@ namespace SCALENET
 		private void numAge_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// The same rule as Save: an empty number or "0" is rejected.
-			if ((numAge.Text == "")||(numAge.Text == "0")){
+			if (this.ActiveControl != numAge && ((numAge.Text == "")||(numAge.Text == "0"))){
 				System.Windows.Forms.MessageBox.Show(Global.M_Error[89,Global.idioma].ToString());
 				numAge.Focus();
 			}

@@ -695,8 +695,7 @@ namespace SCALENET
 					// The range values are read from Precios static fields after its dialog
 					// closes. The grid is then rebound so the new prices show.
 					Actualiza_PrecioxRango(Precios.tipo_incremento, Precios.incremento, Precios.num_plu_inicio, Precios.num_plu_final);
-					dtG.DataSource = Conec.dbDataSet;
-					dtG.DataMember = Conec.NombreTabla;
+					dtG.SetDataBinding(Conec.dbDataSet,Conec.NombreTabla);
 					dtG.Refresh();
 					break;
 			}

@@ -46,5 +46,32 @@ namespace SCALENET.Tests
 			Assert.Equal(Global.M_Error[4, Global.idioma], ventana.Controls["txtStatus"].Text);
 			ventana.Close();
 		}
+
+		[Fact]
+		public void WAGENT_muestra_los_vendedores_en_la_rejilla()
+		{
+			BaseDatos.Copiar();
+			InformesTests.Ejecutar("INSERT INTO vendedor (numero, nombre) VALUES (1, 'Ana')");
+			WAGENT ventana = new WAGENT(0, 0, 1);
+			Form principal = ListasTests.Abrir(ventana);
+			Assert.Equal("Ana", ((DataGrid)ventana.Controls.Find("dtGAgente", true)[0])[0, 1]);
+			principal.Close();
+		}
+
+		[Fact]
+		public void WAGENT_sin_vendedores_avisa_del_numero_solo_al_dejarlo()
+		{
+			BaseDatos.Copiar();
+			using (Mensajes mensajes = new Mensajes())
+			{
+				WAGENT ventana = new WAGENT(0, 0, 1);
+				Form principal = ListasTests.Abrir(ventana);
+				Assert.Empty(mensajes.textos);
+				ventana.nomAge.Focus();
+				Application.DoEvents();
+				Assert.Contains(Global.M_Error[89, Global.idioma], mensajes.textos);
+				principal.Close();
+			}
+		}
 	}
 }
