@@ -148,6 +148,7 @@ namespace SCALENET
 			this.Controls.Add(this.panel1);
 			this.MaximizeBox = false;
 			this.Name = "WDEPTO";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			// The panel fills what the toolbar and the status line leave.
 			this.Controls.SetChildIndex(this.panel1, 0);
 			this.panel1.ResumeLayout(false);
