@@ -57,7 +57,7 @@ ANCHOS = {'NETWORK': 880, 'WCONFIG': 620}
 # values other than the defaults: NETWORK's code narrows the group box resumen to 510x310 around acceso2,
 # whose keys need 578x234, so acceso2 follows the box and scrolls
 VALORES = {'NETWORK': {'acceso2.Anchor': 'Top, Bottom, Left, Right', 'acceso2.AutoScroll': 'True'}}
-SITIOS = {'Preview': {'List1': (8, 40, 160, 120), 'List2': (8, 40, 160, 120), 'List3': (8, 40, 160, 120)},
+SITIOS = {'Menu': {'$this': (960, 830)}, 'Preview': {'List1': (8, 40, 160, 120), 'List2': (8, 40, 160, 120), 'List3': (8, 40, 160, 120)},
 	'NETWORK': {'resumen': (8, 8, 560, 420), 'button1': (8, 20, 100, 24), 'guardar': (114, 20, 110, 24),
 		'cerrar': (230, 20, 80, 24), 'ListBasc': (8, 50, 540, 360), 'acceso2': (8, 50, 540, 360)},
 	'AsigPLU': _asig('lsVplu', 'lsVart', 506), 'AsigAGENT': _asig('lsV1', 'lsV2', 504),
