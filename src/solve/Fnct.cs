@@ -120,7 +120,7 @@ namespace solve
 
         /// <summary>
         /// Five-point central difference. A zero dstep becomes 1e-7 * T, or 1e-10 at T = 0. The
-        /// variable is left at T - 2*dstep.
+        /// variable gets its value T back.
         /// </summary>
         private double dfdt(Parser parser, ParserVariable t, double dstep)
         {
@@ -140,6 +140,7 @@ namespace solve
             f[2] = parser.Eval();
             t.Value = T - (2 * dstep);
             f[3] = parser.Eval();
+            t.Value = T;
 
             return (-f[0] + 8 * f[1] - 8 * f[2] + f[3]) / (12 * dstep);
 

@@ -82,6 +82,29 @@ namespace solve.Tests
         }
 
         [Fact]
+        public void SolveSystem_OneSharedFnctFitsAsOnePerMeasurement()
+        {
+            // NORTETRA sets t before each Eval, so measurements may share one Fnct.
+            double[] t = { 0, 1, 2, 3, 4 }, l = { 2.0, 2.7, 7.5, 20.2, 54.3 };
+            List<Fnct> f = new List<Fnct>();
+            List<Measurement> m = Medidas("a*exp(b*t)", t, l, f);
+            Fnct g = new Fnct("a*exp(b*t)");
+            List<Measurement> mg = new List<Measurement>();
+            for (int i = 0; i < t.Length; i++)
+                mg.Add(new Measurement(l[i], t[i], g, true));
+            Matrix x, xg, v, Qxx, redvec;
+            double s0, s0g;
+            int red;
+            Ajustar(1e-3, Incognitas("a", 1, "b", 1), m, f, out x, out v, out Qxx, out s0, out red, out redvec);
+            Ajustar(1e-3, Incognitas("a", 1, "b", 1), mg, new List<Fnct>(new Fnct[] { g }), out xg, out v, out Qxx, out s0g, out red, out redvec);
+
+            Assert.Equal(1.058589, x[0, 0], 1e-6);
+            Assert.Equal(x[0, 0], xg[0, 0], 1e-9);
+            Assert.Equal(x[1, 0], xg[1, 0], 1e-9);
+            Assert.Equal(s0, s0g, 1e-9);
+        }
+
+        [Fact]
         public void SolveSystem_ResectionFromDirections()
         {
             // Non-linear: station (x, y) from directions in gon to four known points, with
