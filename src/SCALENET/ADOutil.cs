@@ -124,7 +124,7 @@ namespace SCALENET
 			{
 				OleDbDataAdapter adaptador = new OleDbDataAdapter();
 				adaptador.DeleteCommand = new OleDbCommand(sql, con);
-				adaptador.Update(ds, tabla);
+				adaptador.Update(ds.Tables[tabla].Select(null, null, DataViewRowState.Deleted));
 			}
 			finally
 			{

@@ -78,7 +78,8 @@ namespace SCALENET
 			}
 			dtG.TableStyles.Add(cabecera);
 			cmRegister = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
-			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			if (tabla.Rows.Count > 0)
+				dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 
 			// Each type starts with the tipoplu digit that is stored: 1 sold by weight, 3 by piece.
 			if (Global.idioma == 0)

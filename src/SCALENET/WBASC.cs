@@ -55,8 +55,8 @@ namespace SCALENET
 				tipo_conect.Items[0] = "Network";
 				baud.Items[0] = "None";
 			}
-			dtGBasculas.DataSource = Conec.dbDataSet;
-			dtGBasculas.DataMember = Conec.NombreTabla;
+			if (Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count > 0)
+				dtGBasculas.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 			cmBasculas = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
 			dtGBasculas.CurrentCellChanged += new EventHandler(dtGBasculas_CurrentCell);
 			numBas.KeyDown += new KeyEventHandler(numBas_KeyDown);
@@ -231,6 +231,7 @@ namespace SCALENET
 				fila["tipo_conect"] = tipo;
 				fila["baud"] = vel;
 				Conec.dbDataSet.AcceptChanges();
+				dtGBasculas.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 				this.txtStatus.ForeColor = Color.Blue;
 				cmBasculas.Position = tabla.Rows.IndexOf(fila);
 			}

@@ -65,7 +65,8 @@ namespace SCALENET
 			cabecera.GridColumnStyles.Add(style2);
 			dtG.TableStyles.Add(cabecera);
 			cmRegister = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
-			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			if (tabla.Rows.Count > 0)
+				dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 			dtG.CurrentCellChanged += new EventHandler(dtG_CurrentCell);
 
 			// Button 3 opens the search menu: item 0 by number, item 1 by description.
@@ -210,6 +211,7 @@ namespace SCALENET
 				}
 				fila["Descripcion"] = nomDepto.Text;
 				tabla.AcceptChanges();
+				dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 				Estado(Color.Blue, Global.M_Error[sql.StartsWith("INSERT") ? 5 : 4, Global.idioma].ToString());
 				cmRegister.Position = tabla.Rows.IndexOf(fila);
 			}

@@ -55,7 +55,8 @@ namespace SCALENET
 			cabecera.GridColumnStyles.Add(style2);
 			dtG.TableStyles.Add(cabecera);
 			cmRegister = (CurrencyManager)this.BindingContext[Conec.dbDataSet, Conec.NombreTabla];
-			dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
+			if (tabla.Rows.Count > 0)
+				dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
 			dtG.Click += new EventHandler(dtG_Click);
 			dtG.CurrentCellChanged += new EventHandler(dtG_CurrentCell);
 			if (cmRegister.Count > 0)
@@ -360,6 +361,7 @@ namespace SCALENET
 						Conec.InsertarReader(Conec.CadenaConexion,Conec.CadenaSelect,Conec.NombreTabla);
 						txtStatus.ForeColor=Color.Blue;
 						txtStatus.Text=Global.M_Error[5,Global.idioma].ToString();
+						dtG.SetDataBinding(Conec.dbDataSet,Conec.NombreTabla);
 						Conec.dbDataSet.AcceptChanges();
 					} // Try
 					catch (Exception myException)

@@ -183,6 +183,59 @@ namespace SCALENET.Tests
 			w.Close();
 		}
 
+		/// <summary>A mouse click on row fila of a grid, as the grid gets it.</summary>
+		internal static void Clic(DataGrid g, int fila)
+		{
+			System.Drawing.Rectangle r = g.GetCellBounds(fila, 1);
+			MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0);
+			Type t = typeof(DataGrid);
+			t.GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] {e});
+			t.GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] {e});
+			t.GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] {EventArgs.Empty});
+		}
+
+		/// <summary>The field shown after a click on the second row of the window's grid.</summary>
+		private static string Clic_fila_1(Form w, string rejilla, string campo)
+		{
+			Clic((DataGrid)Campo(w, rejilla), 1);
+			return ((Control)Campo(w, campo)).Text;
+		}
+
+		[Fact]
+		public void Ventanas_abiertas_en_tabla_vacia_el_clic_elige_la_fila()
+		{
+			BaseDatos.Copiar();
+			Cerrar_mensajes();
+			WARTI a = new WARTI(0, 0, 1);
+			WDEPTO d = new WDEPTO(10, 10);
+			WINGRE i = new WINGRE(10, 10);
+			WBASC b = new WBASC(10, 10, 1);
+			Form[] ventanas = {a, d, i, b};
+			foreach (Form f in ventanas)
+				f.Show();
+			string[] nombres = {"Manzana", "Leche", "Pan"};
+			for (int n = 1; n <= 3; n++)
+			{
+				Articulo(a, n.ToString(), nombres[n - 1], "10");
+				Boton(d, 0);
+				Texto(d, "nomDepto", nombres[n - 1]);
+				Boton(d, 1);
+				Boton(i, 0);
+				Texto(i, "txtIngrediente", nombres[n - 1]);
+				Boton(i, 1);
+				Boton(b, 0);
+				b.nserie.Text = "S" + n;
+				b.ip.Text = "127.0.0." + n;
+				Boton(b, 1);
+			}
+			Assert.Equal("2", Clic_fila_1(a, "dtG", "codigo"));
+			Assert.Equal("Leche", Clic_fila_1(d, "dtG", "nomDepto"));
+			Assert.Equal("Leche", Clic_fila_1(i, "dtG", "txtIngrediente"));
+			Assert.Equal("2", Clic_fila_1(b, "dtGBasculas", "numBas"));
+			foreach (Form f in ventanas)
+				f.Close();
+		}
+
 		[Fact]
 		public void Articulo_sin_descripcion_no_se_guarda()
 		{
@@ -223,6 +276,13 @@ namespace SCALENET.Tests
 			// Cancel changes nothing.
 			Contestar("Precios", delegate(Form f) { Pulsar(f, "btnCancelar"); });
 			Desplegable(w, 9, 1, "toolBar10_ButtonMenuClick");
+			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
+
+			// A delete after the change takes only the deleted row to the file.
+			Buscar_("3");
+			Desplegable(w, 3, 0, "toolBar4_ButtonMenuClick");
+			Boton(w, 2);
+			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 3"));
 			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			w.Close();
 		}
