@@ -32,10 +32,10 @@ namespace SCALENET {
 			DataSet1 = new DataSet();
 			OleDbDataAdapter adaptador = new OleDbDataAdapter("SELECT " + String.Join(",", campos) + " FROM Articulos ORDER BY codigo", new OleDbConnection(Global.Conexion));
 			adaptador.Fill(DataSet1, "Producto");
-			// A paste writes from row 0, so the grid always holds at least one row.
-			if (DataSet1.Tables["Producto"].Rows.Count == 0) {
-				DataSet1.Tables["Producto"].Rows.Add(DataSet1.Tables["Producto"].NewRow());
-			}
+			// The grid is filled by pasting from row 0: it starts with the columns and one blank
+			// row, no articles.
+			DataSet1.Tables["Producto"].Clear();
+			DataSet1.Tables["Producto"].Rows.Add(DataSet1.Tables["Producto"].NewRow());
 
 			DataGridTableStyle estilo = new DataGridTableStyle();
 			estilo.MappingName = "Producto";

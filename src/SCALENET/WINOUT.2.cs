@@ -15,20 +15,21 @@ namespace SCALENET
         #region Exportar
         /// <summary>
         /// Runs the export of the constructor (op 0) for opcion and shows the count of rows
-        /// written on the status bar.
+        /// written in the status bar's Status panel.
         /// </summary>
         public void exportar(int opcion, StatusBar barra)
         {
             int[] mensaje = new int[] { 0, 103, 104, 106, 107 };
             WINOUT salida = new WINOUT(opcion, 0);
-            barra.Text = salida.n.ToString() + " " + Global.M_Error[mensaje[opcion], Global.idioma].ToString();
+            barra.Panels[1].Text = salida.n.ToString() + " " + Global.M_Error[mensaje[opcion], Global.idioma].ToString();
         }
         #endregion
 
         #region Importar
         /// <summary>
         /// Reads .\p_out.txt, the file exports 1 to 3 write, one line at a time through the
-        /// import helper of opcion, and shows the count of rows inserted on the status bar.
+        /// import helper of opcion, and shows the count of rows inserted in the status bar's
+        /// Status panel.
         /// </summary>
         public void importar(int opcion, StatusBar barra)
         {
@@ -69,7 +70,7 @@ namespace SCALENET
                     if (opcion == 2) importavend(ref n, ref dataset2);
                     if (opcion == 3) importaing(ref n, ref dataset2);
                 }
-                barra.Text = n.ToString() + " " + Global.M_Error[264, Global.idioma].ToString();
+                barra.Panels[1].Text = n.ToString() + " " + Global.M_Error[264, Global.idioma].ToString();
             }
             catch (Exception excep)
             {

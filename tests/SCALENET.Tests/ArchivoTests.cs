@@ -150,11 +150,11 @@ namespace SCALENET.Tests
 				menu = InformesTests.Llamar(exportar);
 			}
 			Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "p_out.txt")).Length);
-			Assert.StartsWith("2 ", menu.StatusBar.Text);
+			Assert.StartsWith("2 ", menu.Status.Text);
 			Ejecutar("DELETE * FROM " + tablas[tipo]);
 			menu = InformesTests.Llamar(importar);
 			Assert.Equal(antes, Filas(consultas[tipo]));
-			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], menu.StatusBar.Text);
+			Assert.Equal("2 " + Global.M_Error[264, Global.idioma], menu.Status.Text);
 		}
 
 		[Fact]
@@ -171,7 +171,7 @@ namespace SCALENET.Tests
 			string[] archivos = Directory.GetFiles(dir, "*_fv.txt");
 			Assert.Single(archivos);
 			Assert.Equal(new string[] { "1250\tFrutas\t", "800\tFrutas\t" }, File.ReadAllLines(archivos[0]));
-			Assert.Equal("2 " + Global.M_Error[107, Global.idioma], menu.StatusBar.Text);
+			Assert.Equal("2 " + Global.M_Error[107, Global.idioma], menu.Status.Text);
 		}
 
 		[Fact]
@@ -180,9 +180,8 @@ namespace SCALENET.Tests
 			string dir = Carpeta();
 			Datos();
 			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "previo\n");
-			StatusBar barra = new StatusBar();
 			Avisos avisos = new Avisos(DialogResult.OK, "");
-			new WINOUT(2, 2).exportar(2, barra);
+			InformesTests.Llamar("menuarch2product_Click");
 			avisos.Dispose();
 			Assert.Equal("previo\n", File.ReadAllText(Path.Combine(dir, "p_out.txt")));
 			Assert.Contains(@".\p_out.txt " + Global.M_Error[105, Global.idioma], avisos.textos.ToArray());
@@ -197,13 +196,12 @@ namespace SCALENET.Tests
 			string dir = Carpeta();
 			Datos();
 			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "2\tOtro nombre\t\n3\tEva Sanz\t\n");
-			StatusBar barra = new StatusBar();
 			Avisos avisos = new Avisos(DialogResult.OK, "");
-			new WINOUT(2, 1).importar(2, barra);
+			SCALENET.Menu menu = InformesTests.Llamar("menuarch1product_Click");
 			avisos.Dispose();
 			Assert.Equal("1|Ana Ruiz|\n2|Luis Gil|\n3|Eva Sanz|\n", Filas(consultas[2]));
 			Assert.Contains("2," + Global.M_Error[111, Global.idioma], avisos.textos.ToArray());
-			Assert.Equal("1 " + Global.M_Error[264, Global.idioma], barra.Text);
+			Assert.Equal("1 " + Global.M_Error[264, Global.idioma], menu.Status.Text);
 		}
 
 		[Theory]
@@ -264,6 +262,7 @@ namespace SCALENET.Tests
 		{
 			string dir = Carpeta();
 			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (900, 'Viejo', 1.00, 9, 0, 0, 0, 0, '1', 0)");
+			Ejecutar("INSERT INTO Articulos (codigo, nombre, precio, numplu, impuesto, depto, grupo, fcad, tipoplu, ingredientes) VALUES (901, 'Otro', 2.00, 8, 0, 0, 0, 0, '1', 0)");
 			Editar e = (Editar)InformesTests.Abrir("menuarch5_Click");
 			// More rows than the grid shows at once.
 			string texto = "1\tManzana\t12.50\t1\t501\t1\t2\t16\t5\t3\r\n2\tPera\t8.00\t1\t900\t1\t2\t0\t7\t0\r\n";
