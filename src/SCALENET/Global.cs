@@ -475,6 +475,7 @@ namespace SCALENET
 			M(114, "El precio no puede ser mayor a 9999.9", "The price cannot exceed 9999.9");
 			M(115, "El precio no puede ser mayor a 999.99", "The price cannot exceed 999.99");
 			M(116, "El código ya existe", "The code already exists");
+			M(117, "El grupo ya existe", "The group already exists");
 			M(119, "Solo las básculas de red pueden agruparse", "Only network scales can be grouped");
 			M(122, "¿Desea reemplazarlo?", "Replace it?");
 			M(124, "Cargando datos...", "Loading data...");

@@ -918,7 +918,7 @@ namespace SCALENET
 					// The slot stays in Lista_Basc; a blank serial never matches a node label
 					// again.
 					Lista_Basc[i].nserie="";
-					tvwConnects.Nodes[tree1.SelectedNode.Index].Remove();
+					tree1.SelectedNode.Remove();
 					}
 					catch(Exception ex)
 					{

@@ -57,6 +57,11 @@ namespace SCALENET
 			{
 				cb_xprod[i].Click += new EventHandler(cb_xprod_Click);
 			}
+			// The print media lie in four group boxes: a click on one clears the other three.
+			foreach (RadioButton medio in tipo_papel)
+			{
+				medio.Click += delegate(object o, EventArgs a) { foreach (RadioButton r in tipo_papel) r.Checked = r == o; };
+			}
 			this.Location = new Point(x + 10, y + 50);
 			this.Size = new Size(ancho - 3, alto - 5);
 			this.TransparencyKey = Color.Empty;

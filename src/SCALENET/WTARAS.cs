@@ -274,10 +274,10 @@ namespace SCALENET
 			{
 				for (int k = 0; k < 20; k++) valores[k] = Convert.ToInt16(tara[k].Text.Trim() == "" ? "0" : tara[k].Text.Trim());
 			}
-			catch (Exception e)
+			catch (Exception)
 			{
 				txtStatus.ForeColor = Color.Red;
-				txtStatus.Text = e.Message;
+				txtStatus.Text = Global.M_Error[9, Global.idioma].ToString();
 				return false;
 			}
 			Guardar_Taras(Global.nidbas, NETWORK.txtRemotoIP2, valores);

@@ -116,6 +116,7 @@ namespace SCALENET
 			string nombre = this.nombre.Text.Trim();
 			if (nombre == "" || Buscar_Grupo(nombre))
 			{
+				MessageBox.Show(Global.M_Error[nombre == "" ? 88 : 117, Global.idioma].ToString());
 				this.nombre.Focus();
 				return;
 			}

@@ -76,6 +76,18 @@ namespace SCALENET.Tests
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
 		}
 
+		[Fact]
+		public void La_barra_no_tapa_el_panel_de_la_bascula()
+		{
+			BaseDatos.Copiar();
+			WBASC w = new WBASC(10, 10, 1);
+			w.Show();
+			Control panel = w.numBas.Parent;
+			foreach (Control c in w.Controls)
+				Assert.True(c == panel || !c.Bounds.IntersectsWith(panel.Bounds), c.Name);
+			w.Close();
+		}
+
 		private static T Campo<T>(object forma, string nombre)
 		{
 			return (T)forma.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma);
@@ -143,6 +155,20 @@ namespace SCALENET.Tests
 			Assert.Equal("Bienvenidos", Campo<TextBox>(c, "texto_scroll").Text);
 			Assert.True(Campo<RadioButton[]>(c, "formato_papel")[2].Checked);
 			c.Close();
+		}
+
+		[Fact]
+		public void El_medio_de_impresion_cambia_con_un_clic()
+		{
+			Una_Bascula();
+			WCONFIG c = new WCONFIG(0, 0, 2, 700, 520);
+			RadioButton[] medio = Campo<RadioButton[]>(c, "tipo_papel");
+			Assert.True(medio[0].Checked);
+			typeof(RadioButton).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(medio[1], new object[] { EventArgs.Empty });
+			Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
+			Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
+			c.Close();
+			Assert.Equal(1, Convert.ToInt32(Dato("SELECT t_impresion FROM Basculas WHERE idbas = 1")));
 		}
 
 		private static void Boton(Form forma, int n)
@@ -388,6 +414,25 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Suprimir_una_bascula_de_un_grupo_la_quita_del_arbol()
+		{
+			Una_Bascula();
+			WBASC w = new WBASC(10, 10, 1);
+			Capturar(w, "2", "B200", "127.0.0.2", 0, 0);
+			w.Close();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Grupo (idgpo,nombre) VALUES (1,'Carnes')");
+			WBASC.Ejecutar(Global.Conexion, "UPDATE Basculas SET idgpo = 1 WHERE idbas = 2");
+			NETWORK n = new NETWORK();
+			// The tree: Carnes holding B200, then A100.
+			TreeView arbol = Campo<TreeView>(n, "tvwConnects");
+			arbol.SelectedNode = arbol.Nodes[0].Nodes[0];
+			Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
+			Assert.Equal(2, arbol.Nodes.Count);
+			Assert.Empty(arbol.Nodes[0].Nodes);
+			n.Close();
+		}
+
+		[Fact]
 		public void Las_taras_editadas_quedan_en_la_base()
 		{
 			BaseDatos.Copiar();
@@ -397,9 +442,12 @@ namespace SCALENET.Tests
 			NETWORK.GrupoRemoto = "0";
 			WTARAS t = new WTARAS(null, 0, 0, 2, 500, 400);
 			Assert.Equal("0", t.tara[0].Text);
+			t.tara[0].Text = "99999";
+			object[] args = { null };
+			Assert.False((bool)Llamar(t, "Guardar", args));
+			Assert.Equal(Global.M_Error[9, Global.idioma], t.txtStatus.Text);
 			t.tara[0].Text = "15";
 			t.tara[19].Text = "250";
-			object[] args = { null };
 			Assert.True((bool)Llamar(t, "Guardar", args));
 			t.Close();
 			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));

@@ -33,7 +33,11 @@ namespace SCALENET.Tests
 			BaseDatos.Copiar();
 			Alta("Mostrador");
 			Assert.Equal("Mostrador", datos.nomgpo);
-			Alta("Mostrador");
+			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			{
+				Alta("Mostrador");
+				Assert.Equal(Global.M_Error[117, Global.idioma], avisos.textos[0]);
+			}
 			// Sin alta, NETWORK no recibe nombre de grupo.
 			Assert.Equal("", datos.nomgpo);
 			Assert.Equal(1, Grupos("Mostrador"));
