@@ -1573,9 +1573,9 @@ namespace SCALENET
 							{
 								if (acceso1.acceso[nn].Text.Length >0)
 								{
-									// The type letter is dropped: a key captioned "V3" is written
-									// as "0\t3\t", and an empty key as "0\t\t".
-									G.frame = G.frame + '0' + '\t' + acceso1.acceso[nn].Text.Substring(1) + '\t';
+									// The type letter becomes the type: a key captioned "V3" is
+									// written as "1\t3\t", "P3" as "0\t3\t", and an empty key as "0\t\t".
+									G.frame = G.frame + (acceso1.acceso[nn].Text[0] == 'V' ? '1' : '0') + '\t' + acceso1.acceso[nn].Text.Substring(1) + '\t';
 								}
 								else
 								{

@@ -1830,9 +1830,9 @@ namespace SCALENET
 							pro.UpdateProgress(1,Global.M_Error[128,Global.idioma].ToString()+m.ToString()+Global.M_Error[129,Global.idioma].ToString());
 							if (acceso1.acceso[m].Text.Length > 0) 
 							{
-								// Substring(1) drops the "P" or "V" prefix and keeps the index. An
-								// empty button writes an empty field.
-								G.frame=G.frame+"0"+'\t'+acceso1.acceso[m].Text.Substring(1)+'\t';
+								// The "V" or "P" prefix becomes the type 1 or 0 and Substring(1)
+								// keeps the index. An empty button writes an empty field.
+								G.frame=G.frame+(acceso1.acceso[m].Text[0]=='V' ? "1" : "0")+'\t'+acceso1.acceso[m].Text.Substring(1)+'\t';
 							}
 							else
 							{

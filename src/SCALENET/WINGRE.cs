@@ -37,6 +37,7 @@ namespace SCALENET
 			Conec.Conectar(Conec.ArchivoDatos, Conec.CadenaSelect, Conec.NombreTabla);
 			this.Location = new Point(x, y);
 			this.Tag = Global.M_Error[142, Global.idioma].ToString();
+			toolBar1.Buttons[8].Text = toolBar1.Buttons[8].ToolTipText = Global.M_Error[196, Global.idioma].ToString();
 			DataTable tabla = Conec.dbDataSet.Tables[Conec.NombreTabla];
 			tabla.PrimaryKey = new DataColumn[] {tabla.Columns["ingredientes"]};
 			para1 = (Global.idioma == 0) ? "#Ingrediente" : "#Ingredient";

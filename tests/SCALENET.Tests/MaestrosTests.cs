@@ -351,6 +351,15 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Ingredientes_el_boton_que_envia_dice_Actualizar()
+		{
+			BaseDatos.Copiar();
+			WINGRE w = new WINGRE(10, 10);
+			Assert.Equal(Global.M_Error[196, Global.idioma], ((ToolBar)Campo(w, "toolBar1")).Buttons[8].Text);
+			w.Close();
+		}
+
+		[Fact]
 		public void Listas_de_vendedores_y_articulos()
 		{
 			BaseDatos.Copiar();

@@ -157,6 +157,8 @@ namespace SCALENET.Tests
 		{
 			Preparar1();
 			Articulos();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero, nombre) VALUES (7, 'JUAN')");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 7, '1,03', 3, 0)");
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
 				Menu(nw, "MenuBotton3", "toolMenu3_Click", 0);
@@ -179,6 +181,7 @@ namespace SCALENET.Tests
 				Acceso teclas = Escala.Campo<Acceso>(nw, "acceso2");
 				Assert.Equal("P1", teclas.acceso[0].Text);
 				Assert.Equal("", teclas.acceso[1].Text);
+				Assert.Equal("V1", teclas.acceso[2].Text);
 			});
 		}
 
@@ -187,15 +190,19 @@ namespace SCALENET.Tests
 		{
 			Preparar1();
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero, nombre) VALUES (7, 'JUAN')");
-			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 7, '0,00', 0, 0)");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 7, '1,01', 1, 0)");
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
 				Menu(nw, "MenuBotton4", "toolMenu4_Click", 0);
 				AsigAGENT asig = Escala.Abierta<AsigAGENT>();
 				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
+				Boton(asig, 3);
+				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[1], EventArgs.Empty);
 				asig.Close();
 				Menu(nw, "MenuBotton4", "toolMenu4_Click", 1);
 				Assert.Contains("JUAN", Columna(nw, 1));
+				Boton(nw, 3);
+				Assert.Equal("V1", Escala.Campo<Acceso>(nw, "acceso2").acceso[0].Text);
 			});
 		}
 
