@@ -53,17 +53,20 @@ namespace SCALENET
         {
             G = new Global();
             Conec = new ADOutil();
+            short clave;
             if (Convert.ToInt16(NETWORK.GrupoRemoto) != 0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
             {
                 Conec.NombreTabla = "Grupo_PLUs";
-                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idgpo = " + Convert.ToInt16(NETWORK.GrupoRemoto) + ") ORDER BY indice";
+                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idgpo = ?) ORDER BY indice";
+                clave = Convert.ToInt16(NETWORK.GrupoRemoto);
             }
             else
             {
                 Conec.NombreTabla = "PLUs";
-                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idbas = " + Convert.ToInt16(Global.nidbas) + ") ORDER BY indice";
+                Conec.CadenaSelect = "SELECT * FROM " + Conec.NombreTabla + " WHERE (idbas = ?) ORDER BY indice";
+                clave = Convert.ToInt16(Global.nidbas);
             }
-            Conec.Conectar(Conec.ArchivoDatos, Conec.CadenaSelect, Conec.NombreTabla);
+            new OleDbDataAdapter(WBASC.Comando(new OleDbConnection(Conec.CadenaConexion), Conec.CadenaSelect, clave)).Fill(Conec.dbDataSet, Conec.NombreTabla);
             InitializeComponent();
             this.Location = new Point(x, y);
             this.TransparencyKey = Color.Empty;

@@ -9,83 +9,6 @@ using Xunit;
 
 namespace SCALENET.Tests
 {
-	/// <summary>
-	/// Answers the modal windows (message boxes, the save dialog) a form opens while a test
-	/// drives it, and keeps their texts.
-	/// </summary>
-	public class Avisos : IDisposable
-	{
-		public ArrayList textos = new ArrayList();
-		private Timer reloj = new Timer();
-		private DialogResult respuesta;
-		private string archivo;
-
-		public Avisos(DialogResult respuesta, string archivo)
-		{
-			this.respuesta = respuesta;
-			this.archivo = archivo;
-			reloj.Interval = 50;
-			reloj.Tick += new EventHandler(Revisar);
-			reloj.Start();
-		}
-
-		private void Revisar(object sender, EventArgs e)
-		{
-			ArrayList abiertas = new ArrayList();
-			foreach (Form f in Application.OpenForms)
-			{
-				abiertas.Add(f);
-			}
-			foreach (Form f in abiertas)
-			{
-				if (!f.Modal)
-				{
-					continue;
-				}
-				// Mono's message box draws its text from a private field.
-				FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-				if (texto != null)
-				{
-					textos.Add(texto.GetValue(f));
-					f.DialogResult = respuesta;
-					continue;
-				}
-				// A file dialog: type the file name and press its accept button.
-				foreach (Control c in Todos(f))
-				{
-					if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
-					{
-						c.Text = archivo;
-					}
-				}
-				foreach (Control c in Todos(f))
-				{
-					if (c is Button && f.AcceptButton == c)
-					{
-						((Button)c).PerformClick();
-					}
-				}
-			}
-		}
-
-		private static ArrayList Todos(Control padre)
-		{
-			ArrayList lista = new ArrayList();
-			foreach (Control c in padre.Controls)
-			{
-				lista.Add(c);
-				lista.AddRange(Todos(c));
-			}
-			return lista;
-		}
-
-		public void Dispose()
-		{
-			reloj.Stop();
-			reloj.Dispose();
-		}
-	}
-
 	/// <summary>Archivo menu: export, import and purge, and the article editor.</summary>
 	public class ArchivoTests
 	{
@@ -145,7 +68,7 @@ namespace SCALENET.Tests
 			Datos();
 			string antes = Filas(consultas[tipo]);
 			SCALENET.Menu menu;
-			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			using (Mensajes avisos = new Mensajes())
 			{
 				menu = InformesTests.Llamar(exportar);
 			}
@@ -164,7 +87,7 @@ namespace SCALENET.Tests
 			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (1250, 'Frutas', 1)");
 			Ejecutar("INSERT INTO tmpachistorial (achvpre, achvdep, achvnum) VALUES (800, 'Frutas', 2)");
 			SCALENET.Menu menu;
-			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			using (Mensajes avisos = new Mensajes())
 			{
 				menu = InformesTests.Llamar("menuItem24_Click");
 			}
@@ -180,7 +103,7 @@ namespace SCALENET.Tests
 			string dir = Carpeta();
 			Datos();
 			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "previo\n");
-			Avisos avisos = new Avisos(DialogResult.OK, "");
+			Mensajes avisos = new Mensajes();
 			InformesTests.Llamar("menuarch2product_Click");
 			avisos.Dispose();
 			Assert.Equal("previo\n", File.ReadAllText(Path.Combine(dir, "p_out.txt")));
@@ -196,7 +119,7 @@ namespace SCALENET.Tests
 			string dir = Carpeta();
 			Datos();
 			File.WriteAllText(Path.Combine(dir, "p_out.txt"), "2\tOtro nombre\t\n3\tEva Sanz\t\n");
-			Avisos avisos = new Avisos(DialogResult.OK, "");
+			Mensajes avisos = new Mensajes();
 			SCALENET.Menu menu = InformesTests.Llamar("menuarch1product_Click");
 			avisos.Dispose();
 			Assert.Equal("1|Ana Ruiz|\n2|Luis Gil|\n3|Eva Sanz|\n", Filas(consultas[2]));
@@ -215,7 +138,7 @@ namespace SCALENET.Tests
 			depurar d = (depurar)InformesTests.Abrir(manejador);
 			d.codigo1.Text = (tipo == 2) ? "502" : "2";
 			d.codigo2.Text = (tipo == 2) ? "600" : "9";
-			Avisos avisos = new Avisos(DialogResult.Yes, "");
+			Mensajes avisos = new Mensajes();
 			d.btnBorrar.PerformClick();
 			avisos.Dispose();
 			Assert.Equal(quedan, Filas(consulta + " ORDER BY 1"));
@@ -230,7 +153,7 @@ namespace SCALENET.Tests
 			depurar d = (depurar)InformesTests.Abrir("menuarch3ventas_Click");
 			d.fecha1.Value = InformesTests.dia1;
 			d.fecha2.Value = InformesTests.dia1;
-			Avisos avisos = new Avisos(DialogResult.Yes, "");
+			Mensajes avisos = new Mensajes();
 			d.btnBorrar.PerformClick();
 			avisos.Dispose();
 			Assert.Equal("6 " + Global.M_Error[262, Global.idioma], d.txtStatus.Text);
@@ -279,7 +202,8 @@ namespace SCALENET.Tests
 			dtG[1, 1] = "Pera roja";
 			dtG.CurrentCell = new DataGridCell(1, 2);
 			string archivo = Path.Combine(dir, "articulos.txt");
-			Avisos avisos = new Avisos(DialogResult.Yes, archivo);
+			Mensajes avisos = new Mensajes();
+			avisos.archivo = archivo;
 			Menu(e, "menuItem2");
 			Menu(e, "menuItem4");
 			avisos.Dispose();
@@ -301,7 +225,7 @@ namespace SCALENET.Tests
 			Menu(e, "menuItem1");
 			DataGrid dtG = (DataGrid)e.Controls[0];
 			dtG[0, 2] = "1200";
-			Avisos avisos = new Avisos(DialogResult.OK, "");
+			Mensajes avisos = new Mensajes();
 			dtG.CurrentCell = new DataGridCell(0, 3);
 			avisos.Dispose();
 			Assert.Equal(Global.M_Error[115, Global.idioma], avisos.textos[0]);

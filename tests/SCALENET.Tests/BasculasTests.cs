@@ -12,11 +12,6 @@ namespace SCALENET.Tests
 	/// </summary>
 	public class BasculasTests
 	{
-		private static object Llamar(object forma, string metodo, params object[] args)
-		{
-			return forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, args);
-		}
-
 		private static string Estado(Form forma)
 		{
 			return ((Label)typeof(Baseform.Form1).GetField("txtStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma)).Text;
@@ -32,7 +27,7 @@ namespace SCALENET.Tests
 
 		private static void Capturar(WBASC w, string numero, string serie, string ip, int conexion, int baud)
 		{
-			Llamar(w, "Nueva_Bascula");
+			Ayuda.Llamar(w, "Nueva_Bascula");
 			w.numBas.Text = numero;
 			w.nomBas.Text = "Mostrador " + numero;
 			w.nserie.Text = serie;
@@ -41,7 +36,7 @@ namespace SCALENET.Tests
 			w.div_minima.Text = "5";
 			w.tipo_conect.SelectedIndex = conexion;
 			w.baud.SelectedIndex = baud;
-			Llamar(w, "Guardar_Bascula");
+			Ayuda.Llamar(w, "Guardar_Bascula");
 		}
 
 		[Fact]
@@ -58,9 +53,9 @@ namespace SCALENET.Tests
 			Assert.Equal(0, Convert.ToInt32(Dato("SELECT letra10 FROM Basculas WHERE idbas = 1")));
 
 			// Change: the name of scale 1.
-			Llamar(w, "Mostrar_Datos", 0);
+			Ayuda.Llamar(w, "Mostrar_Datos", 0);
 			w.nomBas.Text = "Carnes";
-			Llamar(w, "Guardar_Bascula");
+			Ayuda.Llamar(w, "Guardar_Bascula");
 			Assert.Equal("Carnes", Dato("SELECT nombre FROM Basculas WHERE idbas = 1"));
 			w.Close();
 
@@ -88,11 +83,6 @@ namespace SCALENET.Tests
 			w.Close();
 		}
 
-		private static T Campo<T>(object forma, string nombre)
-		{
-			return (T)forma.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma);
-		}
-
 		/// <summary>
 		/// Scale 1 (127.0.0.1, serial A100) made through WBASC and selected as NETWORK selects it.
 		/// </summary>
@@ -115,20 +105,20 @@ namespace SCALENET.Tests
 		{
 			Una_Bascula();
 			WCONFIG c = new WCONFIG(0, 0, 2, 700, 520);
-			Campo<TextBox>(c, "texto_scroll").Text = "Bienvenidos";
-			Campo<CheckBox>(c, "vendedores").Checked = true;
-			Campo<TextBox[]>(c, "texto_encabezado")[0].Text = "CARNES";
-			Campo<ComboBox[]>(c, "alineacion_encabezado")[0].SelectedIndex = 2;
-			Campo<RadioButton[]>(c, "formato_papel")[2].Checked = true;
+			Ayuda.Campo<TextBox>(c, "texto_scroll").Text = "Bienvenidos";
+			Ayuda.Campo<CheckBox>(c, "vendedores").Checked = true;
+			Ayuda.Campo<TextBox[]>(c, "texto_encabezado")[0].Text = "CARNES";
+			Ayuda.Campo<ComboBox[]>(c, "alineacion_encabezado")[0].SelectedIndex = 2;
+			Ayuda.Campo<RadioButton[]>(c, "formato_papel")[2].Checked = true;
 			// The paper format's button shows that format in Preview.
-			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Campo<Button>(c, "button1"), new object[] { EventArgs.Empty });
+			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ayuda.Campo<Button>(c, "button1"), new object[] { EventArgs.Empty });
 			Assert.Single(c.OwnedForms);
 			Assert.IsType<Preview>(c.OwnedForms[0]);
 			c.OwnedForms[0].Close();
 			// What the toolbar's save button runs for a single scale, before it asks to send.
-			Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
-			Llamar(c, "Gravar_Archivo");
-			Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
+			Ayuda.Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
+			Ayuda.Llamar(c, "Gravar_Archivo");
+			Ayuda.Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
 			c.Close();
 			Assert.Equal("Bienvenidos", Dato("SELECT t_scroll FROM Basculas WHERE idbas = 1"));
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT u_vendedores FROM Basculas WHERE idbas = 1")));
@@ -152,8 +142,8 @@ namespace SCALENET.Tests
 
 			// Opened again, the window shows what was saved.
 			c = new WCONFIG(0, 0, 2, 700, 520);
-			Assert.Equal("Bienvenidos", Campo<TextBox>(c, "texto_scroll").Text);
-			Assert.True(Campo<RadioButton[]>(c, "formato_papel")[2].Checked);
+			Assert.Equal("Bienvenidos", Ayuda.Campo<TextBox>(c, "texto_scroll").Text);
+			Assert.True(Ayuda.Campo<RadioButton[]>(c, "formato_papel")[2].Checked);
 			c.Close();
 		}
 
@@ -162,19 +152,13 @@ namespace SCALENET.Tests
 		{
 			Una_Bascula();
 			WCONFIG c = new WCONFIG(0, 0, 2, 700, 520);
-			RadioButton[] medio = Campo<RadioButton[]>(c, "tipo_papel");
+			RadioButton[] medio = Ayuda.Campo<RadioButton[]>(c, "tipo_papel");
 			Assert.True(medio[0].Checked);
 			typeof(RadioButton).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(medio[1], new object[] { EventArgs.Empty });
-			Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
-			Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
+			Ayuda.Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
+			Ayuda.Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
 			c.Close();
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT t_impresion FROM Basculas WHERE idbas = 1")));
-		}
-
-		private static void Boton(Form forma, int n)
-		{
-			ToolBar barra = Campo<ToolBar>(forma, "toolBar1");
-			Llamar(forma, "toolBar1_ButtonClick", barra, new ToolBarButtonClickEventArgs(barra.Buttons[n]));
 		}
 
 		private static void Articulos()
@@ -191,14 +175,14 @@ namespace SCALENET.Tests
 			Una_Bascula();
 			Articulos();
 			AsigPLU a = new AsigPLU(0, 0, 700, 520);
-			Boton(a, 1);
-			ListView art = Campo<ListView>(a, "lsVart");
+			Ayuda.Boton(a, 1);
+			ListView art = Ayuda.Campo<ListView>(a, "lsVart");
 			Assert.Equal(2, art.Items.Count);
 			foreach (ListViewItem i in art.Items) i.Selected = true;
 			// What button 1 runs once the copy is confirmed.
-			Llamar(a, "CopiarTodo", 0);
+			Ayuda.Llamar(a, "CopiarTodo", 0);
 			// The PLU frame carries department (7) before group (2), as WARTI and the LP reader do.
-			string[] campos = ((string)Llamar(a, "GravarPLU_Archivo", 0)).Split('\t');
+			string[] campos = ((string)Ayuda.Llamar(a, "GravarPLU_Archivo", 0)).Split('\t');
 			Assert.Equal("501", campos[5]);
 			Assert.Equal("7", campos[6]);
 			Assert.Equal("2", campos[7]);
@@ -219,7 +203,7 @@ namespace SCALENET.Tests
 					if (w == null) continue;
 					Assert.Equal("502", w.codig.Text);
 					w.numplu.Text = "42";
-					Llamar(w, "Save_PLUs");
+					Ayuda.Llamar(w, "Save_PLUs");
 					w.Close();
 					break;
 				}
@@ -240,13 +224,13 @@ namespace SCALENET.Tests
 				Articulos();
 				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
 				AsigPLU a = new AsigPLU(0, 0, 700, 520);
-				Boton(a, 1);
-				foreach (ListViewItem i in Campo<ListView>(a, "lsVart").Items) i.Selected = true;
-				Llamar(a, "CopiarTodo", 0);
+				Ayuda.Boton(a, 1);
+				foreach (ListViewItem i in Ayuda.Campo<ListView>(a, "lsVart").Items) i.Selected = true;
+				Ayuda.Llamar(a, "CopiarTodo", 0);
 				a.Close();
 				// setup.txt switched to en-US: the window opens, and the date is the day written.
 				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
-				using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+				using (Mensajes avisos = new Mensajes())
 				{
 					new AsigPLU(0, 0, 700, 520).Close();
 					Assert.Empty(avisos.textos);
@@ -266,39 +250,15 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (4,'Luis')");
 			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
-			ListView disponibles = Campo<ListView>(a, "lsV2");
+			ListView disponibles = Ayuda.Campo<ListView>(a, "lsV2");
 			Assert.Equal(2, disponibles.Items.Count);
 			foreach (ListViewItem i in disponibles.Items) i.Selected = true;
 			// What button 1 runs once the copy is confirmed.
-			Llamar(a, "CopiarSeleccion");
+			Ayuda.Llamar(a, "CopiarSeleccion");
 			Assert.Equal(2, a.lsV1.Items.Count);
 			a.Close();
 			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1 AND ip = '127.0.0.1'")));
 			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
-		}
-
-		/// <summary>
-		/// Runs accion answering Yes to every message box it shows; returns how many it showed.
-		/// </summary>
-		private static int Avisos(MethodInvoker accion)
-		{
-			System.Collections.ArrayList vistos = new System.Collections.ArrayList();
-			Timer t = new Timer();
-			t.Interval = 100;
-			t.Tick += delegate
-			{
-				foreach (Form f in Application.OpenForms)
-					if (f.GetType().Name.Contains("MessageBox") && !vistos.Contains(f))
-					{
-						vistos.Add(f);
-						f.DialogResult = DialogResult.Yes;
-						break;
-					}
-			};
-			t.Start();
-			accion();
-			t.Stop();
-			return vistos.Count;
 		}
 
 		[Fact]
@@ -308,13 +268,14 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
 			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
 			a.Show();
-			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			Ayuda.Campo<ListView>(a, "lsV2").Items[0].Selected = true;
 			// Button 1 pressed as the toolbar raises it: one question, one copy.
-			ToolBar barra = Campo<ToolBar>(a, "toolBar1");
-			Assert.Equal(1, Avisos(delegate
+			ToolBar barra = Ayuda.Campo<ToolBar>(a, "toolBar1");
+			using (Mensajes avisos = new Mensajes())
 			{
 				typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(barra.Buttons[1]) });
-			}));
+				Assert.Single(avisos.textos);
+			}
 			a.Close();
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
@@ -325,13 +286,17 @@ namespace SCALENET.Tests
 			Una_Bascula();
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
 			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
-			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
-			Llamar(a, "CopiarSeleccion");
+			Ayuda.Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			Ayuda.Llamar(a, "CopiarSeleccion");
 			a.Close();
 			// Every seller of the catalogue is now on the scale; copied again, it is only reported.
 			a = new AsigAGENT(0, 0, 700, 520);
-			Campo<ListView>(a, "lsV2").Items[0].Selected = true;
-			Assert.Equal(1, Avisos(delegate { Llamar(a, "CopiarSeleccion"); }));
+			Ayuda.Campo<ListView>(a, "lsV2").Items[0].Selected = true;
+			using (Mensajes avisos = new Mensajes())
+			{
+				Ayuda.Llamar(a, "CopiarSeleccion");
+				Assert.Single(avisos.textos);
+			}
 			a.Close();
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
@@ -341,7 +306,7 @@ namespace SCALENET.Tests
 			Label etiqueta = new Label();
 			etiqueta.Text = texto;
 			DataObject datos = new DataObject("System.Windows.Forms.Label", etiqueta);
-			Llamar(teclado, "acceso_DragDrop", teclado.acceso[tecla - 1],
+			Ayuda.Llamar(teclado, "acceso_DragDrop", teclado.acceso[tecla - 1],
 				new DragEventArgs(datos, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 		}
 
@@ -352,16 +317,16 @@ namespace SCALENET.Tests
 			Articulos();
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
 			AsigAGENT v = new AsigAGENT(0, 0, 700, 520);
-			Campo<ListView>(v, "lsV2").Items[0].Selected = true;
-			Llamar(v, "CopiarSeleccion");
+			Ayuda.Campo<ListView>(v, "lsV2").Items[0].Selected = true;
+			Ayuda.Llamar(v, "CopiarSeleccion");
 			v.Close();
 			AsigPLU a = new AsigPLU(0, 0, 700, 520);
-			Boton(a, 1);
-			foreach (ListViewItem i in Campo<ListView>(a, "lsVart").Items) i.Selected = true;
-			Llamar(a, "CopiarTodo", 0);
+			Ayuda.Boton(a, 1);
+			foreach (ListViewItem i in Ayuda.Campo<ListView>(a, "lsVart").Items) i.Selected = true;
+			Ayuda.Llamar(a, "CopiarTodo", 0);
 			// Button 3 shows the 72 keys; a PLU and a seller are dropped on free keys 10 and 11.
-			Boton(a, 3);
-			Acceso teclado = Campo<Acceso>(a, "acceso1");
+			Ayuda.Boton(a, 3);
+			Acceso teclado = Ayuda.Campo<Acceso>(a, "acceso1");
 			Assert.Equal("P1", teclado.acceso[0].Text);
 			Soltar(teclado, 10, "P2");
 			Soltar(teclado, 11, "V1");
@@ -385,30 +350,30 @@ namespace SCALENET.Tests
 				foreach (Form f in Application.OpenForms)
 				{
 					if (!(f is datos)) continue;
-					Campo<TextBox>(f, "nombre").Text = "Carnes";
-					Llamar(f, "aceptar_Click", null, EventArgs.Empty);
+					Ayuda.Campo<TextBox>(f, "nombre").Text = "Carnes";
+					Ayuda.Llamar(f, "aceptar_Click", null, EventArgs.Empty);
 					break;
 				}
 			};
 			t.Start();
-			ContextMenu menu = Campo<ContextMenu>(n, "MenuScale");
-			Llamar(n, "tvwConnectsMenu_Click", menu.MenuItems[0], EventArgs.Empty);
+			ContextMenu menu = Ayuda.Campo<ContextMenu>(n, "MenuScale");
+			Ayuda.Llamar(n, "tvwConnectsMenu_Click", menu.MenuItems[0], EventArgs.Empty);
 			Assert.Equal("Carnes", Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
 
 			// The scale dragged into the group: what the drop does.
-			Llamar(n, "Asignar_Grupo", 1, "127.0.0.1", 1);
+			Ayuda.Llamar(n, "Asignar_Grupo", 1, "127.0.0.1", 1);
 			Assert.Equal(1, Convert.ToInt32(Dato("SELECT idgpo FROM Basculas WHERE idbas = 1")));
 			// And back to the root, so that the group can go.
-			Llamar(n, "Asignar_Grupo", 0, "127.0.0.1", 1);
+			Ayuda.Llamar(n, "Asignar_Grupo", 0, "127.0.0.1", 1);
 			n.Close();
 
 			// Reopened, the tree shows the group; its menu item 1 deletes it.
 			n = new NETWORK();
-			TreeView arbol = Campo<TreeView>(n, "tvwConnects");
+			TreeView arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
 			foreach (TreeNode nodo in arbol.Nodes)
 				if (nodo.Text == "Carnes") arbol.SelectedNode = nodo;
 			Assert.Equal("Carnes", arbol.SelectedNode.Text);
-			Llamar(n, "tvwConnectsMenu_Click", Campo<ContextMenu>(n, "MenuScale").MenuItems[1], EventArgs.Empty);
+			Ayuda.Llamar(n, "tvwConnectsMenu_Click", Ayuda.Campo<ContextMenu>(n, "MenuScale").MenuItems[1], EventArgs.Empty);
 			n.Close();
 			Assert.Null(Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
 		}
@@ -424,9 +389,9 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "UPDATE Basculas SET idgpo = 1 WHERE idbas = 2");
 			NETWORK n = new NETWORK();
 			// The tree: Carnes holding B200, then A100.
-			TreeView arbol = Campo<TreeView>(n, "tvwConnects");
+			TreeView arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
 			arbol.SelectedNode = arbol.Nodes[0].Nodes[0];
-			Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
+			Ayuda.Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
 			Assert.Equal(2, arbol.Nodes.Count);
 			Assert.Empty(arbol.Nodes[0].Nodes);
 			n.Close();
@@ -444,11 +409,11 @@ namespace SCALENET.Tests
 			Assert.Equal("0", t.tara[0].Text);
 			t.tara[0].Text = "99999";
 			object[] args = { null };
-			Assert.False((bool)Llamar(t, "Guardar", args));
+			Assert.False((bool)Ayuda.Llamar(t, "Guardar", args));
 			Assert.Equal(Global.M_Error[9, Global.idioma], t.txtStatus.Text);
 			t.tara[0].Text = "15";
 			t.tara[19].Text = "250";
-			Assert.True((bool)Llamar(t, "Guardar", args));
+			Assert.True((bool)Ayuda.Llamar(t, "Guardar", args));
 			t.Close();
 			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
 			Assert.Equal(250, Convert.ToInt32(Dato("SELECT tara20 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
@@ -462,7 +427,7 @@ namespace SCALENET.Tests
 			object[] args = { null };
 			WTARAS t = new WTARAS(null, 0, 0, 2, 500, 400);
 			t.tara[0].Text = "15";
-			Assert.True((bool)Llamar(t, "Guardar", args));
+			Assert.True((bool)Ayuda.Llamar(t, "Guardar", args));
 			t.Close();
 			// Group 1 (ip 0.0.0.0) holding scale 2, as NETWORK leaves a group selected.
 			Global.nidbas = 1;
@@ -476,7 +441,7 @@ namespace SCALENET.Tests
 			NETWORK.Lista_Basc[0].gpo = 1;
 			t = new WTARAS(null, 0, 0, 2, 500, 400);
 			t.tara[0].Text = "30";
-			Assert.True((bool)Llamar(t, "Guardar", args));
+			Assert.True((bool)Ayuda.Llamar(t, "Guardar", args));
 			t.Close();
 			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
 			Assert.Equal(30, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '0.0.0.0'")));

@@ -22,25 +22,6 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
-		public void IPAddrOnly_rechaza_una_letra()
-		{
-			using (Form f = new Form())
-			{
-				MaskedTextBox.MaskedTextBox ip = new MaskedTextBox.MaskedTextBox();
-				ip.IPAddrOnly = true;
-				f.Controls.Add(ip);
-				f.Show();
-				Teclear(ip, "192.168.1a.5");
-				Assert.Equal("192.168.1.5", ip.Text);
-				Teclear(ip, ".");
-				Assert.Equal("192.168.1.5", ip.Text);
-				// Text from code is kept as it is (NETWORK puts group names there).
-				ip.Text = "Grupo 1";
-				Assert.Equal("Grupo 1", ip.Text);
-			}
-		}
-
-		[Fact]
 		public void FormattedTextBox_Integer_rechaza_lo_que_no_es_digito()
 		{
 			using (Form f = new Form())

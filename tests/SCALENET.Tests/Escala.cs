@@ -97,35 +97,6 @@ namespace SCALENET.Tests
 		}
 
 		/// <summary>
-		/// Llama a un metodo privado de un objeto del programa (un manejador de eventos).
-		/// </summary>
-		public static object Llamar(object o, string metodo, params object[] args)
-		{
-			MethodInfo m = null;
-			for (Type t = o.GetType(); m == null; t = t.BaseType)
-				m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-			try
-			{
-				return m.Invoke(o, args);
-			}
-			catch (TargetInvocationException ex)
-			{
-				ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-				return null;
-			}
-		}
-
-		public static T Campo<T>(object o, string nombre)
-		{
-			for (Type t = o.GetType(); ; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-				if (f != null)
-					return (T)f.GetValue(o);
-			}
-		}
-
-		/// <summary>
 		/// La ultima ventana abierta de tipo T (las ventanas emergentes de NETWORK).
 		/// </summary>
 		public static T Abierta<T>() where T : Form
@@ -135,60 +106,6 @@ namespace SCALENET.Tests
 				if (f is T) ultima = (T)f;
 			Assert.NotNull(ultima);
 			return ultima;
-		}
-	}
-
-	/// <summary>
-	/// Contesta los dialogos que el programa abre durante una prueba, con el bucle de mensajes
-	/// del propio dialogo: guarda el texto de cada MessageBox y lo cierra con Si (o Aceptar), y
-	/// llena el dialogo Rango con desde y hasta y el de guardar archivo con archivo.
-	/// </summary>
-	public class Mensajes : IDisposable
-	{
-		public List<string> textos = new List<string>();
-		public int desde, hasta;
-		public string archivo;
-		private System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer();
-
-		public Mensajes()
-		{
-			reloj.Interval = 100;
-			reloj.Tick += Cerrar;
-			reloj.Start();
-		}
-
-		private void Cerrar(object sender, EventArgs e)
-		{
-			List<Form> abiertas = new List<Form>();
-			foreach (Form f in Application.OpenForms)
-				abiertas.Add(f);
-			foreach (Form f in abiertas)
-			{
-				Rango r = f as Rango;
-				if (r != null && r.Visible)
-				{
-					r.desde.Text = desde.ToString();
-					r.hasta.Text = hasta.ToString();
-					r.aceptar.PerformClick();
-				}
-				if (f.GetType().Name == "DialogForm" && f.Visible)
-				{
-					FileDialog d = Escala.Campo<CommonDialog>(f, "owner") as FileDialog;
-					Escala.Campo<ComboBox>(d, "fileNameComboBox").Text = archivo;
-					Escala.Llamar(d, "OnClickOpenSaveButton", null, EventArgs.Empty);
-				}
-				if (f.GetType().Name != "MessageBoxForm")
-					continue;
-				textos.Add(Escala.Campo<string>(f, "msgbox_text"));
-				MessageBoxButtons b = Escala.Campo<MessageBoxButtons>(f, "msgbox_buttons");
-				f.DialogResult = b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
-			}
-		}
-
-		public void Dispose()
-		{
-			reloj.Stop();
-			reloj.Dispose();
 		}
 	}
 }

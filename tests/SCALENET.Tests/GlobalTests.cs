@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 using SCALENET;
 using Xunit;
 
@@ -50,40 +49,6 @@ namespace SCALENET.Tests
 			File.WriteAllText(Path.Combine(dir, "recibe.txt"), "\r");
 			new Global().Leer_Bascula();
 			Assert.Equal("", Global.Nserie);
-		}
-
-		private static Control Control(Form ventana, string nombre)
-		{
-			return ventana.Controls.Find(nombre, true)[0];
-		}
-
-		[Fact]
-		public void WCONFIG_muestra_la_configuracion_leida_de_la_bascula()
-		{
-			string dir = BaseDatos.Copiar();
-			// Respuestas a LC, Lt, LH, LF (formato 2) y Ld, como quedan en recibe.txt.
-			string[] lineas = {
-				"000000LCXXXX" + "Bienvenidos\t21\t3\t4\t2\t5\t1\t1\t0\t1\t0\t1\t1\t2\t1\t2\t0\t1\t2\t1\t4\t3\tppcccccwwwww\tppccccc\tnnnnnnnnnn\t",
-				"000000LtXXXX" + "Peso\tPrecio\tTotal\tFecha\tCaduca\tVendedor\tGracias\t",
-				"000000LHXXXX" + "Carniceria\t2\tC\tCalle 1\t1\tI\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tC\t\t0\tD\t",
-				"000002LFXXXX" + "50\t30\t2\t" + new string('N', 60) + "\t" + new string('4', 60) + "\t",
-				"000000LdXXXX" + "2\t1\t1\t0\t1234\t9999\t",
-				"000000EDISCONECTING" };
-			File.WriteAllText(Path.Combine(dir, "recibe.txt"), string.Join("\r", lineas) + "\r");
-			// NETWORK abre la ventana con 3 despues de leer la configuracion.
-			WCONFIG ventana = new WCONFIG(0, 0, 3, 700, 500);
-
-			Assert.Equal("Bienvenidos", Control(ventana, "texto_scroll").Text);
-			Assert.Equal("21", Control(ventana, "texto_prefijo").Text);
-			Assert.Equal(5, ((HScrollBar)Control(ventana, "contraste_etiqueta")).Value);
-			Assert.Equal("Gracias", Control(ventana, "texto_tadicional").Text);
-			Assert.Equal("Carniceria", Control(ventana, "texto_encabezado1").Text);
-			Assert.Equal(1, ((ComboBox)Control(ventana, "alineacion_encabezado2")).SelectedIndex);
-			Assert.True(((CheckBox)Control(ventana, "password_descuentos")).Checked);
-			Assert.Equal("9999", Control(ventana, "Texto_supervisor").Text);
-			Assert.Equal("50", Global.user_formato2.ancho_medio[1]);
-			Assert.Equal(new string('N', 60), Global.user_formato2_posdef);
-			ventana.Dispose();
 		}
 
 		[Fact]

@@ -33,7 +33,7 @@ namespace SCALENET.Tests
 			BaseDatos.Copiar();
 			Alta("Mostrador");
 			Assert.Equal("Mostrador", datos.nomgpo);
-			using (Avisos avisos = new Avisos(DialogResult.OK, ""))
+			using (Mensajes avisos = new Mensajes())
 			{
 				Alta("Mostrador");
 				Assert.Equal(Global.M_Error[117, Global.idioma], avisos.textos[0]);

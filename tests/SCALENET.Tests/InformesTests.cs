@@ -16,12 +16,12 @@ namespace SCALENET.Tests
 		public static DateTime dia1 = new DateTime(2026, 3, 1);
 		public static DateTime dia2 = new DateTime(2026, 3, 2);
 
-		public static void Ejecutar(string sql)
+		internal static void Ejecutar(string sql)
 		{
 			new ADOutil().InsertarReader(Global.Conexion, sql, "");
 		}
 
-		public static int Contar(string sql)
+		internal static int Contar(string sql)
 		{
 			IDataReader lector = new ADOutil().Obtiene_Dato(sql, Global.Conexion);
 			lector.Read();
@@ -31,7 +31,7 @@ namespace SCALENET.Tests
 		}
 
 		/// <summary>Scale 1 (S1, group 1) and scale 2 (S2, no group) with sales on both days.</summary>
-		public static void Ventas()
+		internal static void Ventas()
 		{
 			BaseDatos.Copiar();
 			Ejecutar("INSERT INTO Grupo (idgpo, nombre) VALUES (1, 'Carnes')");
@@ -58,17 +58,17 @@ namespace SCALENET.Tests
 		/// Runs a Menu handler as its menu item does and returns the window it opened (an MDI
 		/// child or an owned window).
 		/// </summary>
-		public static Form Abrir(string manejador)
+		internal static Form Abrir(string manejador)
 		{
 			SCALENET.Menu menu = Llamar(manejador);
 			return menu.MdiChildren.Length > 0 ? menu.MdiChildren[0] : menu.OwnedForms[0];
 		}
 
 		/// <summary>Runs a Menu handler as its menu item does.</summary>
-		public static SCALENET.Menu Llamar(string manejador)
+		internal static SCALENET.Menu Llamar(string manejador)
 		{
 			SCALENET.Menu menu = new SCALENET.Menu();
-			typeof(SCALENET.Menu).GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { null, EventArgs.Empty });
+			Ayuda.Llamar(menu, manejador, null, EventArgs.Empty);
 			return menu;
 		}
 

@@ -30,11 +30,6 @@ namespace SCALENET.Tests
 			Global.moneda = moneda;
 		}
 
-		private static object Campo(object forma, string nombre)
-		{
-			return MaestrosTests.Campo(forma, nombre);
-		}
-
 		private static void Clic(Form forma, string boton)
 		{
 			MaestrosTests.Pulsar(forma, boton);
@@ -69,12 +64,12 @@ namespace SCALENET.Tests
 
 		private static void Menu(SCALENET.Menu menu, string manejador)
 		{
-			MaestrosTests.Llamar(menu, manejador, null, EventArgs.Empty);
+			Ayuda.Llamar(menu, manejador, null, EventArgs.Empty);
 		}
 
 		private static bool Activo(SCALENET.Menu menu, string item)
 		{
-			return ((MenuItem)Campo(menu, item)).Enabled;
+			return (Ayuda.Campo<MenuItem>(menu, item)).Enabled;
 		}
 
 		[Fact]
@@ -83,8 +78,8 @@ namespace SCALENET.Tests
 			string dir = BaseDatos.Copiar();
 			MaestrosTests.Contestar("WDGENERAL", delegate(Form f)
 			{
-				((ComboBox)Campo(f, "cbNumDecimal")).SelectedIndex = 1;
-				((ComboBox)Campo(f, "cbHora")).SelectedIndex = 0;
+				(Ayuda.Campo<ComboBox>(f, "cbNumDecimal")).SelectedIndex = 1;
+				(Ayuda.Campo<ComboBox>(f, "cbHora")).SelectedIndex = 0;
 				Clic(f, "btnAceptar");
 			});
 			Entrar("admin", "admin");
@@ -109,11 +104,11 @@ namespace SCALENET.Tests
 			{
 				MaestrosTests.Texto(f, "txtContrasena", "admin");
 				Clic(f, "btnAceptar");
-				estados[0] = ((Label)Campo(f, "txtStatus")).Text;
+				estados[0] = (Ayuda.Campo<Label>(f, "txtStatus")).Text;
 				MaestrosTests.Texto(f, "txtUsuario", "admin");
 				MaestrosTests.Texto(f, "txtContrasena", "otra");
 				Clic(f, "btnAceptar");
-				estados[1] = ((Label)Campo(f, "txtStatus")).Text;
+				estados[1] = (Ayuda.Campo<Label>(f, "txtStatus")).Text;
 				Clic(f, "btnCancelar");
 			});
 			// The program ends: Main returns.
@@ -177,13 +172,13 @@ namespace SCALENET.Tests
 			SCALENET.Menu menu = Iniciar();
 			Menu(menu, "menuparam5_Click");
 			WDGENERAL w = (WDGENERAL)menu.MdiChildren[0];
-			((ComboBox)Campo(w, "cbFecha")).SelectedItem = "yyyy-MM-dd";
+			(Ayuda.Campo<ComboBox>(w, "cbFecha")).SelectedItem = "yyyy-MM-dd";
 			Clic(w, "btnAceptar");
 			Assert.Equal("yyyy-MM-dd", MaestrosTests.Dato("SELECT formato_fecha FROM DatosGral"));
 			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM DatosGral")));
 
 			Menu(menu, "timer_clock_Tick");
-			Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), ((StatusBarPanel)Campo(menu, "Fecha")).Text);
+			Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), (Ayuda.Campo<StatusBarPanel>(menu, "Fecha")).Text);
 			menu.Close();
 		}
 
@@ -203,8 +198,8 @@ namespace SCALENET.Tests
 				// bar and close it; a timer started earlier could close it inside its Load.
 				MaestrosTests.Contestar("Menu", delegate(Form f)
 				{
-					menu = ((MenuItem)Campo(f, "Menuadmon")).Text;
-					estado = ((StatusBarPanel)Campo(f, "Status")).Text;
+					menu = (Ayuda.Campo<MenuItem>(f, "Menuadmon")).Text;
+					estado = (Ayuda.Campo<StatusBarPanel>(f, "Status")).Text;
 					f.Close();
 				});
 			});

@@ -16,23 +16,16 @@ namespace SCALENET.Tests
 		/// <summary>After each test: its MessageBox closer stops, so other tests see their own.</summary>
 		public void Dispose()
 		{
-			if (cierre != null)
-				cierre.Dispose();
-			cierre = null;
+			if (mensajes != null)
+				mensajes.Dispose();
 		}
 
-		internal static object Campo(object forma, string nombre)
-		{
-			Type t = forma.GetType();
-			while (t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
-				t = t.BaseType;
-			return t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(forma);
-		}
-
-		internal static object Llamar(object forma, string metodo, params object[] args)
-		{
-			return forma.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(forma, args);
-		}
+		/// <summary>
+		/// Answers every MessageBox (validation messages also come from the controls' Validating
+		/// handlers) and keeps its text; made in the test, since a Forms timer ticks on the
+		/// thread that made it.
+		/// </summary>
+		private Mensajes mensajes;
 
 		/// <summary>
 		/// A click on a button as Button.OnClick gives it (PerformClick does nothing while the
@@ -40,26 +33,19 @@ namespace SCALENET.Tests
 		/// </summary>
 		internal static void Pulsar(Form forma, string boton)
 		{
-			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Campo(forma, boton), new object[] {EventArgs.Empty});
+			typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ayuda.Campo<Button>(forma, boton), new object[] {EventArgs.Empty});
 		}
 
 		internal static void Texto(object forma, string control, string texto)
 		{
-			((Control)Campo(forma, control)).Text = texto;
-		}
-
-		/// <summary>A toolbar click on button i, through the form's own handler.</summary>
-		internal static void Boton(Form forma, int i)
-		{
-			ToolBar barra = (ToolBar)Campo(forma, "toolBar1");
-			Llamar(forma, "toolBar1_ButtonClick", barra, new ToolBarButtonClickEventArgs(barra.Buttons[i]));
+			(Ayuda.Campo<Control>(forma, control)).Text = texto;
 		}
 
 		/// <summary>Item i of the drop-down menu of toolbar button b.</summary>
 		internal static void Desplegable(Form forma, int b, int i, string manejador)
 		{
-			ToolBar barra = (ToolBar)Campo(forma, "toolBar1");
-			Llamar(forma, manejador, barra.Buttons[b].DropDownMenu.MenuItems[i], EventArgs.Empty);
+			ToolBar barra = Ayuda.Campo<ToolBar>(forma, "toolBar1");
+			Ayuda.Llamar(forma, manejador, barra.Buttons[b].DropDownMenu.MenuItems[i], EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -86,35 +72,6 @@ namespace SCALENET.Tests
 			t.Start();
 		}
 
-		/// <summary>
-		/// From now on every MessageBox is answered Yes (an OK box just closes: validation
-		/// messages also come from the controls' Validating handlers) and its text is kept in
-		/// Mensajes.
-		/// </summary>
-		internal static System.Collections.ArrayList Mensajes = new System.Collections.ArrayList();
-		private static Timer cierre;
-		internal static void Cerrar_mensajes()
-		{
-			Mensajes.Clear();
-			// A Forms timer ticks on the thread that made it: one per test.
-			cierre = new Timer();
-			cierre.Interval = 50;
-			cierre.Tick += delegate
-			{
-				foreach (Form f in Application.OpenForms)
-				{
-					if (f.GetType().Name.IndexOf("MessageBox") >= 0 && f.Visible)
-					{
-						FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-						Mensajes.Add(texto == null ? "" : texto.GetValue(f));
-						f.DialogResult = DialogResult.Yes;
-						return;
-					}
-				}
-			};
-			cierre.Start();
-		}
-
 		internal static void Buscar_(string dato)
 		{
 			Contestar("Buscar", delegate(Form f)
@@ -139,19 +96,19 @@ namespace SCALENET.Tests
 
 		private static void Articulo(WARTI w, string codigo, string nombre, string precio)
 		{
-			Boton(w, 0);
+			Ayuda.Boton(w, 0);
 			Texto(w, "codigo", codigo);
 			Texto(w, "desc1", nombre);
 			Texto(w, "numplu", codigo);
 			Texto(w, "x_precio", precio);
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 		}
 
 		[Fact]
 		public void Articulos_alta_cambio_busqueda_movimiento_y_baja()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "Jamón", "10.50");
@@ -162,22 +119,22 @@ namespace SCALENET.Tests
 			// Change: the name of article 1, found by code through the search menu.
 			Buscar_("1");
 			Desplegable(w, 3, 0, "toolBar4_ButtonMenuClick");
-			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
+			Assert.Equal("1", (Ayuda.Campo<Control>(w, "codigo")).Text);
 			Texto(w, "desc1", "Jamón serrano");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal("Jamón serrano", Dato("SELECT nombre FROM Articulos WHERE codigo = 1"));
 
 			// Find by name, then move back and forth.
 			Buscar_("Que");
 			Desplegable(w, 3, 1, "toolBar4_ButtonMenuClick");
-			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
-			Boton(w, 6);
-			Assert.Equal("1", ((Control)Campo(w, "codigo")).Text);
-			Boton(w, 7);
-			Assert.Equal("2", ((Control)Campo(w, "codigo")).Text);
+			Assert.Equal("2", (Ayuda.Campo<Control>(w, "codigo")).Text);
+			Ayuda.Boton(w, 6);
+			Assert.Equal("1", (Ayuda.Campo<Control>(w, "codigo")).Text);
+			Ayuda.Boton(w, 7);
+			Assert.Equal("2", (Ayuda.Campo<Control>(w, "codigo")).Text);
 
 			// Delete article 2 (the current one), answering yes.
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Articulos"));
 			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 2"));
 			w.Close();
@@ -197,15 +154,15 @@ namespace SCALENET.Tests
 		/// <summary>The field shown after a click on the second row of the window's grid.</summary>
 		private static string Clic_fila_1(Form w, string rejilla, string campo)
 		{
-			Clic((DataGrid)Campo(w, rejilla), 1);
-			return ((Control)Campo(w, campo)).Text;
+			Clic(Ayuda.Campo<DataGrid>(w, rejilla), 1);
+			return (Ayuda.Campo<Control>(w, campo)).Text;
 		}
 
 		[Fact]
 		public void Ventanas_abiertas_en_tabla_vacia_el_clic_elige_la_fila()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WARTI a = new WARTI(0, 0, 1);
 			WDEPTO d = new WDEPTO(10, 10);
 			WINGRE i = new WINGRE(10, 10);
@@ -217,16 +174,16 @@ namespace SCALENET.Tests
 			for (int n = 1; n <= 3; n++)
 			{
 				Articulo(a, n.ToString(), nombres[n - 1], "10");
-				Boton(d, 0);
+				Ayuda.Boton(d, 0);
 				Texto(d, "nomDepto", nombres[n - 1]);
-				Boton(d, 1);
-				Boton(i, 0);
+				Ayuda.Boton(d, 1);
+				Ayuda.Boton(i, 0);
 				Texto(i, "txtIngrediente", nombres[n - 1]);
-				Boton(i, 1);
-				Boton(b, 0);
+				Ayuda.Boton(i, 1);
+				Ayuda.Boton(b, 0);
 				b.nserie.Text = "S" + n;
 				b.ip.Text = "127.0.0." + n;
-				Boton(b, 1);
+				Ayuda.Boton(b, 1);
 			}
 			Assert.Equal("2", Clic_fila_1(a, "dtG", "codigo"));
 			Assert.Equal("Leche", Clic_fila_1(d, "dtG", "nomDepto"));
@@ -240,11 +197,11 @@ namespace SCALENET.Tests
 		public void Articulo_sin_descripcion_no_se_guarda()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "", "1");
-			Assert.Equal(new object[] {Global.M_Error[88, Global.idioma]}, Mensajes.ToArray());
+			Assert.Equal(new object[] {Global.M_Error[88, Global.idioma]}, mensajes.textos.ToArray());
 			Assert.Equal(0, Cuenta("Articulos"));
 			w.Close();
 		}
@@ -253,7 +210,7 @@ namespace SCALENET.Tests
 		public void Cambio_de_precios_por_rango()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "1", "Uno", "10");
@@ -262,7 +219,7 @@ namespace SCALENET.Tests
 			// The range 2..3 with 10 percent, through the Precios dialog of button 9.
 			Contestar("Precios", delegate(Form f)
 			{
-				((RadioButton)Campo(f, "rbPorcentaje")).Checked = true;
+				(Ayuda.Campo<RadioButton>(f, "rbPorcentaje")).Checked = true;
 				Texto(f, "txtIncremento", "10");
 				Texto(f, "txtInicio", "2");
 				Texto(f, "txtFinal", "3");
@@ -281,7 +238,7 @@ namespace SCALENET.Tests
 			// A delete after the change takes only the deleted row to the file.
 			Buscar_("3");
 			Desplegable(w, 3, 0, "toolBar4_ButtonMenuClick");
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 3"));
 			Assert.Equal(22m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			w.Close();
@@ -291,27 +248,27 @@ namespace SCALENET.Tests
 		public void Vendedores_busqueda_por_nombre_y_por_numero_movimiento_y_baja()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WAGENT w = new WAGENT(10, 10, 1);
 			w.Show();
-			Boton(w, 0);
+			Ayuda.Boton(w, 0);
 			w.nomAge.Text = "Ana";
-			Boton(w, 1);
-			Boton(w, 0);
+			Ayuda.Boton(w, 1);
+			Ayuda.Boton(w, 0);
 			w.nomAge.Text = "Beto";
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 
 			// Item 1 of the search menu is the search by name, item 0 by number.
 			Buscar_("An");
 			Desplegable(w, 3, 1, "toolBar1_ButtonMenuClick");
-			Assert.Equal("1", ((Control)Campo(w, "numAge")).Text);
+			Assert.Equal("1", (Ayuda.Campo<Control>(w, "numAge")).Text);
 			Buscar_("2");
 			Desplegable(w, 3, 0, "toolBar1_ButtonMenuClick");
 			Assert.Equal("Beto", w.nomAge.Text);
-			Boton(w, 5);
+			Ayuda.Boton(w, 5);
 			Assert.Equal("Ana", w.nomAge.Text);
 
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("vendedor"));
 			w.Close();
 		}
@@ -320,25 +277,25 @@ namespace SCALENET.Tests
 		public void Usuarios_alta_con_privilegios_busqueda_y_baja()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			int antes = Cuenta("Usuarios");
 			WUSER w = new WUSER(10, 10);
 			w.Show();
-			Boton(w, 0);
+			Ayuda.Boton(w, 0);
 			Texto(w, "textBox1", "cajero");
 			Texto(w, "textBox2", "123");
-			((CheckBox)Campo(w, "atributo1")).Checked = true;
-			Boton(w, 1);
+			(Ayuda.Campo<CheckBox>(w, "atributo1")).Checked = true;
+			Ayuda.Boton(w, 1);
 			Assert.Equal("010000000000000000000", ((string)Dato("SELECT privilegios FROM Usuarios WHERE [user] = 'cajero'")).Trim());
 
 			Buscar_("cajero");
-			Boton(w, 3);
-			Assert.Equal("cajero", ((Control)Campo(w, "textBox1")).Text);
-			((CheckBox)Campo(w, "atributo3")).Checked = true;
-			Boton(w, 1);
+			Ayuda.Boton(w, 3);
+			Assert.Equal("cajero", (Ayuda.Campo<Control>(w, "textBox1")).Text);
+			(Ayuda.Campo<CheckBox>(w, "atributo3")).Checked = true;
+			Ayuda.Boton(w, 1);
 			Assert.Equal("010100000000000000000", ((string)Dato("SELECT privilegios FROM Usuarios WHERE [user] = 'cajero'")).Trim());
 
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Equal(antes, Cuenta("Usuarios"));
 			w.Close();
 		}
@@ -347,36 +304,36 @@ namespace SCALENET.Tests
 		public void Departamentos_se_numeran_sin_huecos()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WDEPTO w = new WDEPTO(10, 10);
 			w.Show();
-			Boton(w, 0);
-			Assert.Equal("0", ((Control)Campo(w, "numDepto")).Text);
+			Ayuda.Boton(w, 0);
+			Assert.Equal("0", (Ayuda.Campo<Control>(w, "numDepto")).Text);
 			Texto(w, "nomDepto", "Carnes");
-			Boton(w, 1);
-			Boton(w, 0);
+			Ayuda.Boton(w, 1);
+			Ayuda.Boton(w, 0);
 			Texto(w, "nomDepto", "Frutas");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal("Frutas", Dato("SELECT Descripcion FROM Depto WHERE depto = 1"));
 
 			// Number 5 would leave a gap: refused.
 			Texto(w, "numDepto", "5");
 			Texto(w, "nomDepto", "Salchichonería");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal(2, Cuenta("Depto"));
 
 			// Change, find by description, move, and delete: only the last one goes.
 			Buscar_("Car");
 			Desplegable(w, 3, 1, "MenuBuscar_Click");
-			Assert.Equal("0", ((Control)Campo(w, "numDepto")).Text);
+			Assert.Equal("0", (Ayuda.Campo<Control>(w, "numDepto")).Text);
 			Texto(w, "nomDepto", "Carnes frías");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal("Carnes frías", Dato("SELECT Descripcion FROM Depto WHERE depto = 0"));
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Equal(2, Cuenta("Depto"));
-			Boton(w, 6);
-			Assert.Equal("1", ((Control)Campo(w, "numDepto")).Text);
-			Boton(w, 2);
+			Ayuda.Boton(w, 6);
+			Assert.Equal("1", (Ayuda.Campo<Control>(w, "numDepto")).Text);
+			Ayuda.Boton(w, 2);
 			Assert.Null(Dato("SELECT depto FROM Depto WHERE depto = 1"));
 			w.Close();
 		}
@@ -385,27 +342,27 @@ namespace SCALENET.Tests
 		public void Ingredientes_alta_cambio_busqueda_y_baja()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WINGRE w = new WINGRE(10, 10);
 			w.Show();
-			Boton(w, 0);
+			Ayuda.Boton(w, 0);
 			Texto(w, "txtIngrediente", "Harina, sal");
-			Boton(w, 1);
-			Boton(w, 0);
+			Ayuda.Boton(w, 1);
+			Ayuda.Boton(w, 0);
 			Texto(w, "txtIngrediente", "Leche");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal("Leche", Dato("SELECT desc1 FROM Ingredientes WHERE ingredientes = 2"));
 
 			Buscar_("1");
-			Boton(w, 3);
-			Assert.Equal("Harina, sal", ((Control)Campo(w, "txtIngrediente")).Text);
+			Ayuda.Boton(w, 3);
+			Assert.Equal("Harina, sal", (Ayuda.Campo<Control>(w, "txtIngrediente")).Text);
 			Texto(w, "txtIngrediente", "Harina, sal, agua");
-			Boton(w, 1);
+			Ayuda.Boton(w, 1);
 			Assert.Equal("Harina, sal, agua", Dato("SELECT desc1 FROM Ingredientes WHERE ingredientes = 1"));
-			Boton(w, 6);
-			Assert.Equal("2", ((Control)Campo(w, "Num_ing")).Text);
+			Ayuda.Boton(w, 6);
+			Assert.Equal("2", (Ayuda.Campo<Control>(w, "Num_ing")).Text);
 
-			Boton(w, 2);
+			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Ingredientes"));
 			w.Close();
 		}
@@ -415,7 +372,7 @@ namespace SCALENET.Tests
 		{
 			BaseDatos.Copiar();
 			WINGRE w = new WINGRE(10, 10);
-			Assert.Equal(Global.M_Error[196, Global.idioma], ((ToolBar)Campo(w, "toolBar1")).Buttons[8].Text);
+			Assert.Equal(Global.M_Error[196, Global.idioma], (Ayuda.Campo<ToolBar>(w, "toolBar1")).Buttons[8].Text);
 			w.Close();
 		}
 
@@ -423,22 +380,22 @@ namespace SCALENET.Tests
 		public void Listas_de_vendedores_y_articulos()
 		{
 			BaseDatos.Copiar();
-			Cerrar_mensajes();
+			mensajes = new Mensajes();
 			WAGENT a = new WAGENT(10, 10, 1);
 			a.Show();
-			Boton(a, 0);
+			Ayuda.Boton(a, 0);
 			a.nomAge.Text = "Ana";
-			Boton(a, 1);
+			Ayuda.Boton(a, 1);
 			WARTI w = new WARTI(0, 0, 1);
 			w.Show();
 			Articulo(w, "7", "Pan", "3");
 			Articulo(w, "8", "Leche", "4");
 
 			ListaA la = new ListaA(2);
-			DataGrid g = (DataGrid)Campo(la, "dtG");
+			DataGrid g = Ayuda.Campo<DataGrid>(la, "dtG");
 			Assert.Equal(1, ((DataSet)g.DataSource).Tables[g.DataMember].Rows.Count);
 			ListaB lb = new ListaB();
-			g = (DataGrid)Campo(lb, "dtG");
+			g = Ayuda.Campo<DataGrid>(lb, "dtG");
 			Assert.Equal(2, ((DataSet)g.DataSource).Tables[g.DataMember].Rows.Count);
 			Assert.Equal(Global.M_Error[138, Global.idioma], lb.Tag);
 			a.Close();

@@ -78,7 +78,7 @@ namespace SCALENET.Tests
 			Global.Nserie = null;
 			Global.P_COMM = "";
 			NETWORK nw = new NETWORK();
-			TreeView arbol = Escala.Campo<TreeView>(nw, "tvwConnects");
+			TreeView arbol = Ayuda.Campo<TreeView>(nw, "tvwConnects");
 			foreach (TreeNode n in arbol.Nodes)
 				if (n.Text == nodo) arbol.SelectedNode = n;
 			return nw;
@@ -89,21 +89,14 @@ namespace SCALENET.Tests
 		{
 			using (Mensajes m = new Mensajes())
 			{
-				Boton(f, i);
+				Ayuda.Boton(f, i);
 				return m.textos;
 			}
 		}
 
 		private static void Menu(NETWORK nw, string menu, string manejador, int item)
 		{
-			Escala.Llamar(nw, manejador, Escala.Campo<ContextMenu>(nw, menu).MenuItems[item], EventArgs.Empty);
-		}
-
-		// Boton i de la barra toolBar1 de la ventana.
-		private static void Boton(Form f, int i)
-		{
-			ToolBar b = Escala.Campo<ToolBar>(f, "toolBar1");
-			Escala.Llamar(f, "toolBar1_ButtonClick", b, new ToolBarButtonClickEventArgs(b.Buttons[i]));
+			Ayuda.Llamar(nw, manejador, Ayuda.Campo<ContextMenu>(nw, menu).MenuItems[item], EventArgs.Empty);
 		}
 
 		// Abre la ventana T con el item 0 del menu de NETWORK, la llena, la envia (boton 0) y la
@@ -113,7 +106,7 @@ namespace SCALENET.Tests
 			Menu(nw, menu, manejador, 0);
 			T w = Escala.Abierta<T>();
 			llenar(w);
-			Boton(w, 0);
+			Ayuda.Boton(w, 0);
 			w.Close();
 			Menu(nw, menu, manejador, 1);
 			return Escala.Abierta<T>();
@@ -123,7 +116,7 @@ namespace SCALENET.Tests
 		private static List<string> Columna(NETWORK nw, int c)
 		{
 			List<string> l = new List<string>();
-			foreach (ListViewItem i in Escala.Campo<ListView>(nw, "ListBasc").Items)
+			foreach (ListViewItem i in Ayuda.Campo<ListView>(nw, "ListBasc").Items)
 				l.Add(i.SubItems[c].Text);
 			return l;
 		}
@@ -145,7 +138,7 @@ namespace SCALENET.Tests
 			Preparar1();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-				Boton(nw, 0);
+				Ayuda.Boton(nw, 0);
 				string mensaje = Assert.Single(m.textos);
 				Assert.Contains("55.00", mensaje);
 				Assert.Contains("2.00", mensaje);
@@ -163,9 +156,9 @@ namespace SCALENET.Tests
 			{
 				Menu(nw, "MenuBotton3", "toolMenu3_Click", 0);
 				AsigPLU asig = Escala.Abierta<AsigPLU>();
-				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
-				Boton(asig, 3);
-				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[2], EventArgs.Empty);
+				Ayuda.Llamar(asig, "toolBar1_ButtonMenuClick", Ayuda.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
+				Ayuda.Boton(asig, 3);
+				Ayuda.Llamar(asig, "toolBar1_ButtonMenuClick", Ayuda.Campo<ContextMenu>(asig, "MenuScale").MenuItems[2], EventArgs.Empty);
 				asig.Close();
 				m.desde = 1;
 				m.hasta = 20;
@@ -175,10 +168,10 @@ namespace SCALENET.Tests
 				Assert.Equal("12.50", Columna(nw, 2)[0]);
 				m.desde = 3;
 				m.hasta = 4;
-				Boton(nw, 2);
+				Ayuda.Boton(nw, 2);
 				Assert.Equal(new string[] { "AZUCAR" }, Columna(nw, 1));
-				Boton(nw, 3);
-				Acceso teclas = Escala.Campo<Acceso>(nw, "acceso2");
+				Ayuda.Boton(nw, 3);
+				Acceso teclas = Ayuda.Campo<Acceso>(nw, "acceso2");
 				Assert.Equal("P1", teclas.acceso[0].Text);
 				Assert.Equal("", teclas.acceso[1].Text);
 				Assert.Equal("V1", teclas.acceso[2].Text);
@@ -195,14 +188,14 @@ namespace SCALENET.Tests
 			{
 				Menu(nw, "MenuBotton4", "toolMenu4_Click", 0);
 				AsigAGENT asig = Escala.Abierta<AsigAGENT>();
-				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
-				Boton(asig, 3);
-				Escala.Llamar(asig, "toolBar1_ButtonMenuClick", Escala.Campo<ContextMenu>(asig, "MenuScale").MenuItems[1], EventArgs.Empty);
+				Ayuda.Llamar(asig, "toolBar1_ButtonMenuClick", Ayuda.Campo<ContextMenu>(asig, "MenuScale").MenuItems[0], EventArgs.Empty);
+				Ayuda.Boton(asig, 3);
+				Ayuda.Llamar(asig, "toolBar1_ButtonMenuClick", Ayuda.Campo<ContextMenu>(asig, "MenuScale").MenuItems[1], EventArgs.Empty);
 				asig.Close();
 				Menu(nw, "MenuBotton4", "toolMenu4_Click", 1);
 				Assert.Contains("JUAN", Columna(nw, 1));
-				Boton(nw, 3);
-				Assert.Equal("V1", Escala.Campo<Acceso>(nw, "acceso2").acceso[0].Text);
+				Ayuda.Boton(nw, 3);
+				Assert.Equal("V1", Ayuda.Campo<Acceso>(nw, "acceso2").acceso[0].Text);
 			});
 		}
 
@@ -214,11 +207,11 @@ namespace SCALENET.Tests
 			{
 				WCONFIG w = IdaYVuelta<WCONFIG>(nw, "MenuBotton1", "toolMenu1_Click", delegate (WCONFIG e)
 				{
-					Escala.Campo<TextBox>(e, "texto_scroll").Text = "OFERTA DEL DIA";
-					Escala.Campo<TextBox>(e, "texto_encabezado1").Text = "TIENDA";
+					Ayuda.Campo<TextBox>(e, "texto_scroll").Text = "OFERTA DEL DIA";
+					Ayuda.Campo<TextBox>(e, "texto_encabezado1").Text = "TIENDA";
 				});
-				Assert.Equal("OFERTA DEL DIA", Escala.Campo<TextBox>(w, "texto_scroll").Text);
-				Assert.Equal("TIENDA", Escala.Campo<TextBox>(w, "texto_encabezado1").Text);
+				Assert.Equal("OFERTA DEL DIA", Ayuda.Campo<TextBox>(w, "texto_scroll").Text);
+				Assert.Equal("TIENDA", Ayuda.Campo<TextBox>(w, "texto_encabezado1").Text);
 			});
 		}
 
@@ -245,7 +238,7 @@ namespace SCALENET.Tests
 			string dir = Preparar1();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-				Boton(nw, 10);
+				Ayuda.Boton(nw, 10);
 				Assert.Contains(Global.M_Error[78, Global.idioma], m.textos);
 				Assert.Contains("000000GfXEND", File.ReadAllText(dir + "/recibe.txt"));
 			});
@@ -261,16 +254,16 @@ namespace SCALENET.Tests
 				using (Mensajes m = new Mensajes())
 				{
 					WARTI w = new WARTI(0, 0, 0);
-					Escala.Llamar(w, "toolBar12_ButtonMenuClick", Escala.Campo<ToolBarButton>(w, "toolBarButton12").DropDownMenu.MenuItems[1], EventArgs.Empty);
+					Ayuda.Llamar(w, "toolBar12_ButtonMenuClick", Ayuda.Campo<ToolBarButton>(w, "toolBarButton12").DropDownMenu.MenuItems[1], EventArgs.Empty);
 					Assert.Equal("0", Valor("SELECT COUNT(*) FROM Articulos WHERE pendiente <> 0"));
 					WBASC.Ejecutar(Global.Conexion, "UPDATE Articulos SET precio = 13.75, pendiente = 1 WHERE codigo = 101");
 					w.Close();
 					w = new WARTI(0, 0, 0);
-					Escala.Llamar(w, "toolBar12_ButtonMenuClick", Escala.Campo<ToolBarButton>(w, "toolBarButton12").DropDownMenu.MenuItems[0], EventArgs.Empty);
+					Ayuda.Llamar(w, "toolBar12_ButtonMenuClick", Ayuda.Campo<ToolBarButton>(w, "toolBarButton12").DropDownMenu.MenuItems[0], EventArgs.Empty);
 					Assert.Equal("0", Valor("SELECT COUNT(*) FROM Articulos WHERE pendiente <> 0"));
 					w.Close();
 					WINGRE g = new WINGRE(0, 0);
-					Boton(g, 8);
+					Ayuda.Boton(g, 8);
 					Assert.Equal("0", Valor("SELECT COUNT(*) FROM Ingredientes WHERE pendiente <> 0"));
 					g.Close();
 					NETWORK nw = Red("0000001");
@@ -281,7 +274,7 @@ namespace SCALENET.Tests
 					Assert.Equal("13.75", Columna(nw, 2)[0]);
 					m.desde = 3;
 					m.hasta = 3;
-					Boton(nw, 2);
+					Ayuda.Boton(nw, 2);
 					Assert.Equal(new string[] { "AZUCAR" }, Columna(nw, 1));
 				}
 			});
@@ -293,19 +286,19 @@ namespace SCALENET.Tests
 			string dir = Preparar1();
 			EnLaBascula1(delegate (NETWORK nw, Mensajes m)
 			{
-				Boton(nw, 1);
+				Ayuda.Boton(nw, 1);
 				Assert.Equal("55", Valor("SELECT SUM(Total) FROM VentaReal WHERE nserie = '0000001'"));
 				Assert.Equal("2", Valor("SELECT SUM(descuentos) FROM VentaReal"));
 				Assert.Equal("2", Valor("SELECT COUNT(*) FROM Ventas WHERE nserie = '0000001' AND idbas = 1"));
 				Assert.Equal("0.5", Valor("SELECT Cantidad FROM Ventas WHERE PLU = 1"));
 				Assert.Equal("2", Valor("SELECT COUNT(*) FROM VentasVen"));
-				ListView lista = Escala.Campo<ListView>(nw, "ListBasc");
+				ListView lista = Ayuda.Campo<ListView>(nw, "ListBasc");
 				Assert.Single(lista.Items);
 				Assert.Equal("53.00", lista.Items[0].SubItems[4].Text);
 				m.archivo = dir + "/corte.txt";
-				Escala.Llamar(nw, "guardar_Click", null, EventArgs.Empty);
+				Ayuda.Llamar(nw, "guardar_Click", null, EventArgs.Empty);
 				Assert.Equal("1\t0000001\t55.00\t2.00\t53.00\t", File.ReadAllText(dir + "/corte.txt").TrimEnd('\r', '\n'));
-				Boton(nw, 1);
+				Ayuda.Boton(nw, 1);
 				Assert.Equal("0", Valor("SELECT Total FROM VentaReal ORDER BY Total LIMIT 1"));
 			});
 		}
@@ -337,10 +330,10 @@ namespace SCALENET.Tests
 		{
 			EnElGrupo(delegate (NETWORK nw)
 			{
-				Boton(nw, 1);
+				Ayuda.Boton(nw, 1);
 				Assert.Equal("55", Valor("SELECT Total FROM VentaReal WHERE idbas = 1 AND idgpo = 1"));
 				Assert.Equal("50", Valor("SELECT Total FROM VentaReal WHERE idbas = 2 AND idgpo = 1"));
-				Assert.Equal(2, Escala.Campo<ListView>(nw, "ListBasc").Items.Count);
+				Assert.Equal(2, Ayuda.Campo<ListView>(nw, "ListBasc").Items.Count);
 			});
 		}
 
@@ -351,7 +344,7 @@ namespace SCALENET.Tests
 			{
 				NETWORK nw = Red("0000003");
 				Assert.Contains("10.00", Assert.Single(Mostrado(nw, 0)));
-				Boton(nw, 1);
+				Ayuda.Boton(nw, 1);
 				Assert.Equal("10", Valor("SELECT Total FROM VentaReal WHERE nserie = '0000003'"));
 				Assert.Equal("1", Valor("SELECT COUNT(*) FROM Ventas WHERE nserie = '0000003'"));
 			});

@@ -9,14 +9,6 @@ namespace SCALENET.Tests
 {
 	public class VendedoresTests
 	{
-		// Un clic en el boton n de la barra de la ventana, como lo da la barra.
-		private static void Clic(Form ventana, int n)
-		{
-			ToolBar barra = (ToolBar)ventana.Controls["toolBar1"];
-			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(barra.Buttons[n]) });
-		}
-
 		private static string Nombre(short numero)
 		{
 			IDataReader r = new ADOutil().Obtiene_Dato("SELECT nombre FROM vendedor WHERE numero = " + numero, Global.Conexion);
@@ -35,13 +27,13 @@ namespace SCALENET.Tests
 
 			numero.Text = "3";
 			ventana.nomAge.Text = "Ana Lopez";
-			Clic(ventana, 1);
+			Ayuda.Boton(ventana, 1);
 			Assert.Equal("Ana Lopez", Nombre(3));
 			Assert.Equal(Global.M_Error[5, Global.idioma], ventana.Controls["txtStatus"].Text);
 
 			// El mismo numero otra vez: se cambia el nombre, no se agrega otra fila.
 			ventana.nomAge.Text = "Ana Perez";
-			Clic(ventana, 1);
+			Ayuda.Boton(ventana, 1);
 			Assert.Equal("Ana Perez", Nombre(3));
 			Assert.Equal(Global.M_Error[4, Global.idioma], ventana.Controls["txtStatus"].Text);
 			ventana.Close();

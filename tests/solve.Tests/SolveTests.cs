@@ -9,8 +9,8 @@ using Xunit;
 
 namespace solve.Tests
 {
-    // Expected values are computed independently (closed form or mpmath), see
-    // shared/analysis/solve.md §4. One class: muParser's separators are process-wide.
+    // Expected values are computed independently (closed form or mpmath). One class:
+    // muParser's separators are process-wide.
     public class SolveTests
     {
         public SolveTests()
