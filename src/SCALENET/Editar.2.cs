@@ -30,11 +30,10 @@ namespace SCALENET {
 				titulos = new string[] {"PLU","Description","Price","Type","Code","Group","Dept","Tax","Shelf life","Ingredient"};
 			}
 			DataSet1 = new DataSet();
-			OleDbDataAdapter adaptador = new OleDbDataAdapter("SELECT " + String.Join(",", campos) + " FROM Articulos ORDER BY codigo", new OleDbConnection(Global.Conexion));
-			adaptador.Fill(DataSet1, "Producto");
 			// The grid is filled by pasting from row 0: it starts with the columns and one blank
 			// row, no articles.
-			DataSet1.Tables["Producto"].Clear();
+			OleDbDataAdapter adaptador = new OleDbDataAdapter("SELECT " + String.Join(",", campos) + " FROM Articulos WHERE 1 = 0", new OleDbConnection(Global.Conexion));
+			adaptador.Fill(DataSet1, "Producto");
 			DataSet1.Tables["Producto"].Rows.Add(DataSet1.Tables["Producto"].NewRow());
 
 			DataGridTableStyle estilo = new DataGridTableStyle();
