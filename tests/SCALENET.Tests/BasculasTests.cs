@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using SCALENET;
@@ -15,14 +14,6 @@ namespace SCALENET.Tests
 		private static string Estado(Form forma)
 		{
 			return ((Label)typeof(Baseform.Form1).GetField("txtStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(forma)).Text;
-		}
-
-		internal static object Dato(string sql)
-		{
-			IDataReader r = new ADOutil().Obtiene_Dato(sql, Global.Conexion);
-			object v = r.Read() ? r.GetValue(0) : null;
-			r.Close();
-			return v;
 		}
 
 		private static void Capturar(WBASC w, string numero, string serie, string ip, int conexion, int baud)
@@ -46,17 +37,17 @@ namespace SCALENET.Tests
 			WBASC w = new WBASC(10, 10, 1);
 			Capturar(w, "1", "A100", "127.0.0.1", 0, 0);
 			Capturar(w, "2", "S200", "127.0.0.2", 1, 2);
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT tipo_conect FROM Basculas WHERE idbas = 2")));
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT baud FROM Basculas WHERE idbas = 2")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Basculas")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT tipo_conect FROM Basculas WHERE idbas = 2")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT baud FROM Basculas WHERE idbas = 2")));
 			// WCONFIG reads these with Convert.ToInt16: a new scale has them.
-			Assert.Equal(0, Convert.ToInt32(Dato("SELECT letra10 FROM Basculas WHERE idbas = 1")));
+			Assert.Equal(0, Convert.ToInt32(MaestrosTests.Dato("SELECT letra10 FROM Basculas WHERE idbas = 1")));
 
 			// Change: the name of scale 1.
 			Ayuda.Llamar(w, "Mostrar_Datos", 0);
 			w.nomBas.Text = "Carnes";
 			Ayuda.Llamar(w, "Guardar_Bascula");
-			Assert.Equal("Carnes", Dato("SELECT nombre FROM Basculas WHERE idbas = 1"));
+			Assert.Equal("Carnes", MaestrosTests.Dato("SELECT nombre FROM Basculas WHERE idbas = 1"));
 			w.Close();
 
 			// Delete as NETWORK does: the scale goes with its PLUs, sellers and tares.
@@ -64,11 +55,11 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice,idbas,ip,numero) VALUES (1,2,'127.0.0.2',3)");
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Taras (idbas,ip,tara1) VALUES (2,'127.0.0.2',10)");
 			new WBASC().Borrar_Scale(2, "127.0.0.2");
-			Assert.Null(Dato("SELECT idbas FROM Basculas WHERE idbas = 2"));
-			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM PLUs")));
-			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores")));
-			Assert.Equal(0, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Taras")));
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
+			Assert.Null(MaestrosTests.Dato("SELECT idbas FROM Basculas WHERE idbas = 2"));
+			Assert.Equal(0, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM PLUs")));
+			Assert.Equal(0, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores")));
+			Assert.Equal(0, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Taras")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Basculas")));
 		}
 
 		[Fact]
@@ -120,11 +111,11 @@ namespace SCALENET.Tests
 			Ayuda.Llamar(c, "Gravar_Archivo");
 			Ayuda.Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
 			c.Close();
-			Assert.Equal("Bienvenidos", Dato("SELECT t_scroll FROM Basculas WHERE idbas = 1"));
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT u_vendedores FROM Basculas WHERE idbas = 1")));
-			Assert.Equal("CARNES", Dato("SELECT encabezado1 FROM Basculas WHERE idbas = 1"));
-			Assert.Equal("D", Dato("SELECT align1 FROM Basculas WHERE idbas = 1"));
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT formato_papel FROM Basculas WHERE idbas = 1")));
+			Assert.Equal("Bienvenidos", MaestrosTests.Dato("SELECT t_scroll FROM Basculas WHERE idbas = 1"));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT u_vendedores FROM Basculas WHERE idbas = 1")));
+			Assert.Equal("CARNES", MaestrosTests.Dato("SELECT encabezado1 FROM Basculas WHERE idbas = 1"));
+			Assert.Equal("D", MaestrosTests.Dato("SELECT align1 FROM Basculas WHERE idbas = 1"));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT formato_papel FROM Basculas WHERE idbas = 1")));
 
 			// The frames are those the scale's replies carry: read back as a reply, they give the
 			// same configuration.
@@ -158,7 +149,7 @@ namespace SCALENET.Tests
 			Ayuda.Llamar(c, "Gravar_Config", "127.0.0.1", "A100");
 			Ayuda.Llamar(c, "Guardar_Config", "127.0.0.1", "1", "( idbas = 1)");
 			c.Close();
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT t_impresion FROM Basculas WHERE idbas = 1")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT t_impresion FROM Basculas WHERE idbas = 1")));
 		}
 
 		private static void Articulos()
@@ -187,8 +178,8 @@ namespace SCALENET.Tests
 			Assert.Equal("7", campos[6]);
 			Assert.Equal("2", campos[7]);
 			a.Close();
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM PLUs WHERE idbas = 1 AND ip = '127.0.0.1'")));
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM PLUs WHERE codigo = 502")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM PLUs WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT indice FROM PLUs WHERE codigo = 502")));
 
 			// One PLU edited in WPLUs, opened as AsigPLU opens it (the window shows itself).
 			Global.nind = 2;
@@ -210,8 +201,8 @@ namespace SCALENET.Tests
 			};
 			t.Start();
 			new WPLUs(10, 10, 2, null);
-			Assert.Equal(42, Convert.ToInt32(Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 2")));
-			Assert.Equal(11, Convert.ToInt32(Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 1")));
+			Assert.Equal(42, Convert.ToInt32(MaestrosTests.Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 2")));
+			Assert.Equal(11, Convert.ToInt32(MaestrosTests.Dato("SELECT numplu FROM PLUs WHERE idbas = 1 AND indice = 1")));
 		}
 
 		[Fact]
@@ -235,7 +226,7 @@ namespace SCALENET.Tests
 					new AsigPLU(0, 0, 700, 520).Close();
 					Assert.Empty(avisos.textos);
 				}
-				Assert.Equal(DateTime.Today, Dato("SELECT actualizado FROM PLUs WHERE indice = 1"));
+				Assert.Equal(DateTime.Today, MaestrosTests.Dato("SELECT actualizado FROM PLUs WHERE indice = 1"));
 			}
 			finally
 			{
@@ -257,8 +248,8 @@ namespace SCALENET.Tests
 			Ayuda.Llamar(a, "CopiarSeleccion");
 			Assert.Equal(2, a.lsV1.Items.Count);
 			a.Close();
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1 AND ip = '127.0.0.1'")));
-			Assert.Equal(2, Convert.ToInt32(Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT indice FROM Vendedores WHERE numero = 4")));
 		}
 
 		[Fact]
@@ -277,7 +268,7 @@ namespace SCALENET.Tests
 				Assert.Single(avisos.textos);
 			}
 			a.Close();
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
 		[Fact]
@@ -298,7 +289,7 @@ namespace SCALENET.Tests
 				Assert.Single(avisos.textos);
 			}
 			a.Close();
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
 		private static void Soltar(Acceso teclado, int tecla, string texto)
@@ -331,9 +322,9 @@ namespace SCALENET.Tests
 			Soltar(teclado, 10, "P2");
 			Soltar(teclado, 11, "V1");
 			a.Close();
-			Assert.Equal(10, Convert.ToInt32(Dato("SELECT idacceso FROM PLUs WHERE idbas = 1 AND indice = 2")));
-			Assert.Equal("1,10", Dato("SELECT accesodirecto FROM PLUs WHERE idbas = 1 AND indice = 2"));
-			Assert.Equal(11, Convert.ToInt32(Dato("SELECT idacceso FROM Vendedores WHERE idbas = 1 AND indice = 1")));
+			Assert.Equal(10, Convert.ToInt32(MaestrosTests.Dato("SELECT idacceso FROM PLUs WHERE idbas = 1 AND indice = 2")));
+			Assert.Equal("1,10", MaestrosTests.Dato("SELECT accesodirecto FROM PLUs WHERE idbas = 1 AND indice = 2"));
+			Assert.Equal(11, Convert.ToInt32(MaestrosTests.Dato("SELECT idacceso FROM Vendedores WHERE idbas = 1 AND indice = 1")));
 		}
 
 		[Fact]
@@ -358,11 +349,11 @@ namespace SCALENET.Tests
 			t.Start();
 			ContextMenu menu = Ayuda.Campo<ContextMenu>(n, "MenuScale");
 			Ayuda.Llamar(n, "tvwConnectsMenu_Click", menu.MenuItems[0], EventArgs.Empty);
-			Assert.Equal("Carnes", Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+			Assert.Equal("Carnes", MaestrosTests.Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
 
 			// The scale dragged into the group: what the drop does.
 			Ayuda.Llamar(n, "Asignar_Grupo", 1, "127.0.0.1", 1);
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT idgpo FROM Basculas WHERE idbas = 1")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT idgpo FROM Basculas WHERE idbas = 1")));
 			// And back to the root, so that the group can go.
 			Ayuda.Llamar(n, "Asignar_Grupo", 0, "127.0.0.1", 1);
 			n.Close();
@@ -375,7 +366,7 @@ namespace SCALENET.Tests
 			Assert.Equal("Carnes", arbol.SelectedNode.Text);
 			Ayuda.Llamar(n, "tvwConnectsMenu_Click", Ayuda.Campo<ContextMenu>(n, "MenuScale").MenuItems[1], EventArgs.Empty);
 			n.Close();
-			Assert.Null(Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+			Assert.Null(MaestrosTests.Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
 		}
 
 		[Fact]
@@ -415,8 +406,8 @@ namespace SCALENET.Tests
 			t.tara[19].Text = "250";
 			Assert.True((bool)Ayuda.Llamar(t, "Guardar", args));
 			t.Close();
-			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
-			Assert.Equal(250, Convert.ToInt32(Dato("SELECT tara20 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(15, Convert.ToInt32(MaestrosTests.Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(250, Convert.ToInt32(MaestrosTests.Dato("SELECT tara20 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
 			Assert.Equal("250", new WTARAS(null, 0, 0, 2, 500, 400).tara[19].Text);
 		}
 
@@ -443,9 +434,9 @@ namespace SCALENET.Tests
 			t.tara[0].Text = "30";
 			Assert.True((bool)Ayuda.Llamar(t, "Guardar", args));
 			t.Close();
-			Assert.Equal(15, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
-			Assert.Equal(30, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '0.0.0.0'")));
-			Assert.Equal(30, Convert.ToInt32(Dato("SELECT tara1 FROM Taras WHERE idbas = 2 AND ip = '127.0.0.2'")));
+			Assert.Equal(15, Convert.ToInt32(MaestrosTests.Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '127.0.0.1'")));
+			Assert.Equal(30, Convert.ToInt32(MaestrosTests.Dato("SELECT tara1 FROM Taras WHERE idbas = 1 AND ip = '0.0.0.0'")));
+			Assert.Equal(30, Convert.ToInt32(MaestrosTests.Dato("SELECT tara1 FROM Taras WHERE idbas = 2 AND ip = '127.0.0.2'")));
 		}
 
 		[Fact]
@@ -455,7 +446,7 @@ namespace SCALENET.Tests
 			WBASC w = new WBASC(10, 10, 1);
 			Capturar(w, "2", "a100", "127.0.0.2", 0, 0);
 			Assert.Equal(Global.M_Error[91, Global.idioma], Estado(w));
-			Assert.Equal(1, Convert.ToInt32(Dato("SELECT COUNT(*) FROM Basculas")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Basculas")));
 			w.Close();
 		}
 	}
