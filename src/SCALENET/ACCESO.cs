@@ -105,6 +105,13 @@ namespace SCALENET
                 return;
             }
 
+            // A key dropped onto itself already holds this item, so nothing is changed.
+            if (acceso[indice_acceso].Text == L.Text)
+            {
+                e.Effect = DragDropEffects.None;
+                return;
+            }
+
             //Antes de actualizar , chequeo que la posicion no este ocupada
             if (acceso[indice_acceso].Text != "")
             {
@@ -143,6 +150,7 @@ namespace SCALENET
                 }
                 else
                 {
+                    e.Effect = DragDropEffects.None;
                     return;
                 }
             }
@@ -174,9 +182,9 @@ namespace SCALENET
             else
             {
                 
-                // Convert.ToInt16 limits the number after "P" or "V" to 32767, and the format
+                // Convert.ToInt16 limits the number after "V" to 32767, and the format
                 // drops leading zeros, so "P007" is shown as "P7".
-                acceso[indice_acceso].Text = "P" +  string.Format ("{0:#####0}",Convert.ToInt16(L.Text.Substring(1)));
+                acceso[indice_acceso].Text = "P" +  string.Format ("{0:#####0}",Convert.ToInt32(L.Text.Substring(1)));
                  
                 acceso[indice_acceso].Tag = L.Tag;
                 acceso[indice_acceso].FlatStyle = FlatStyle.Popup;
@@ -209,11 +217,14 @@ namespace SCALENET
                 Label3.Tag = acceso[indice_acceso].Tag;
                 // DoDragDrop blocks until the drag ends, so the source key is emptied on screen
                 // only after the drop handler has already saved the new position.
-                Label3.DoDragDrop(Label3, System.Windows.Forms.DragDropEffects.Copy | System.Windows.Forms.DragDropEffects.Move | System.Windows.Forms.DragDropEffects.Scroll);
+                System.Windows.Forms.DragDropEffects efecto = Label3.DoDragDrop(Label3, System.Windows.Forms.DragDropEffects.Copy | System.Windows.Forms.DragDropEffects.Move | System.Windows.Forms.DragDropEffects.Scroll);
                 Image1.Tag = acceso[indice_acceso].Text;
-                B.Text = "";
-                B.Tag="";
-                B.FlatStyle = FlatStyle.Standard;
+                if (efecto != System.Windows.Forms.DragDropEffects.None)
+                {
+                    B.Text = "";
+                    B.Tag="";
+                    B.FlatStyle = FlatStyle.Standard;
+                }
             }
              // Right-click clears both the row in the database and the key. The key is emptied on
              // screen only after the update returns, so a failed update leaves it as shown.
