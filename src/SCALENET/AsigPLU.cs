@@ -895,20 +895,19 @@ namespace SCALENET
 						if(!existe)
 						{
 							//buscar el numero de indice que este vacio
-							for (int j = 1; j <= (int)Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count; j++) 
+							for (int j = 1; j < indice.Length; j++) 
 							{
-								// Uses the first free index between 1 and the row count when there
-								// is one. Example: with indices 1, 2 and 4 and a row count of 3,
-								// index 3 is chosen.
+								// Uses the first free index between 1 and 10000 when there
+								// is one. Example: with indices 1, 2 and 4, index 3 is chosen.
 								if (indice[j]==0) 
 								{
 									indexstring=j;
 									break;
 								}
 							}
-							// Aims the user_plus slot at index minus one for the record New_PLUs
-							// fills.
-							nreg=indexstring-1;
+							// Aims the user_plus slot at the list row that the record New_PLUs
+							// fills will occupy.
+							nreg=lsVplu.Items.Count;
 							pro.UpdateProgress(1,Global.M_Error[22,Global.idioma].ToString()+indexstring);
 							New_PLUs(codigo,plu,ref indexstring,ref num_ing, ref grupo);
 							ListViewItem objItem = new ListViewItem(indexstring.ToString());
@@ -949,7 +948,7 @@ namespace SCALENET
 		private void lsVplu_KeyDown(object sender, KeyEventArgs e)
 		{
 			System.Windows.Forms.ListView LL1 = (ListView)sender;
-			if(e.KeyCode == Keys.Delete)
+			if(e.KeyCode == Keys.Delete && LL1.SelectedItems.Count > 0)
 			{
 				DialogResult de = MessageBox.Show(Global.M_Error[44,Global.idioma].ToString(),"PLUs #: "+LL1.SelectedItems[0].Text,MessageBoxButtons.YesNo,MessageBoxIcon.Warning);
 				if(de==DialogResult.Yes)
@@ -1027,8 +1026,11 @@ namespace SCALENET
 				for(indexstring=0; indexstring<n; indexstring++)
 				{	
 					string numind = lsVplu.Items[indexstring].Text;
-					// The delete matches the remote IP and the index, not the scale number.
+					// The delete matches the remote IP and the index, plus the group in group
+					// mode, not the scale number.
 					Conec.Condicion ="( ip = '"+Comillas(NETWORK.txtRemotoIP2)+"') AND ( indice = "+Convert.ToInt32(numind)+")";
+					if (System.Convert.ToInt16(NETWORK.GrupoRemoto) != 0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
+						Conec.Condicion += " AND ( idgpo = "+System.Convert.ToInt16(NETWORK.GrupoRemoto)+")";
 					Conec.CadenaSelect = "DELETE * FROM " + Conec.NombreTabla + " WHERE " + Conec.Condicion;  
 					if (lsVplu.Items[indexstring].Selected)
 					{	//buscar el registro a eliminar				
@@ -1062,6 +1064,11 @@ namespace SCALENET
 					else
 					{indexstring++;}
 				}
+				// Rebuilds the list and user_plus from the table so row n and slot n match.
+				pro = new proceso(lsVplu.Items.Count);
+				pro.Show();
+				Show_PLUs();
+				pro.Close();
 				Cursor.Current=Cursors.Default;				
 			}
 			catch (Exception Exc) 
@@ -1444,7 +1451,7 @@ namespace SCALENET
 									FileStream DatosRecibe = new FileStream(Global.appPath+"\\recibe.txt",FileMode.Create,FileAccess.Write,FileShare.ReadWrite);
 									StreamWriter fp = new StreamWriter(DatosRecibe);
 									fp.Close();
-									new Avance(NETWORK.Lista_Basc[i].ip,1,nserie.Text);
+									new Avance(NETWORK.Lista_Basc[i].ip,1,NETWORK.Lista_Basc[i].nserie);
 									System.Threading.Thread.Sleep(3000);
 									this.Activate();this.Focus();
 								}								
@@ -1539,9 +1546,11 @@ namespace SCALENET
 					if(di==DialogResult.Yes)
 					{
 						Cursor.Current=Cursors.WaitCursor;
-						// Removes every PLU row stored for the remote IP, then empties the local
-						// table and the list.
+						// Removes every PLU row stored for the remote IP (and the current group in
+						// group mode), then empties the local table and the list.
 						Conec.Condicion ="( ip = '"+Comillas(NETWORK.txtRemotoIP2)+"')";
+						if (System.Convert.ToInt16(NETWORK.GrupoRemoto) != 0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
+							Conec.Condicion += " AND ( idgpo = "+System.Convert.ToInt16(NETWORK.GrupoRemoto)+")";
 						Conec.CadenaSelect = "DELETE * FROM " + Conec.NombreTabla + " WHERE " + Conec.Condicion;  
 						Conec.EliminarReader(Conec.CadenaConexion, Conec.CadenaSelect, Conec.NombreTabla);
 						Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Clear();
@@ -1931,7 +1940,16 @@ namespace SCALENET
 		/// </summary>
 		private void lsVplu_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
+			// Tags each row with its user_plus slot, then reorders user_plus to follow the rows.
+			for (int i = 0; i < lsVplu.Items.Count; i++)
+				lsVplu.Items[i].Tag = i;
 			this.lsVplu.ListViewItemSorter = new ListViewItemComparer(e.Column);
+			int[] orden = new int[lsVplu.Items.Count];
+			for (int i = 0; i < orden.Length; i++)
+				orden[(int)lsVplu.Items[i].Tag] = i;
+			Array.Sort(orden, Global.user_plus, 0, orden.Length);
+			// With no sorter kept, rows added later stay at the end beside their user_plus slot.
+			this.lsVplu.ListViewItemSorter = null;
 		}
 	}
 }
