@@ -491,6 +491,7 @@ namespace SCALENET
             // G_frame must be emptied on every retry. The rewind loops leave the last skipped line
             // in G_frame, and enviar appends to whatever G_frame holds.
             G_frame = "";
+            bool udpListo = false;
             try
             {
                 Socket sock;
@@ -512,6 +513,7 @@ namespace SCALENET
                 //Cerramos el Socket UDP
                 sock.Shutdown(SocketShutdown.Both);
                 sock.Close();
+                udpListo = true;
                 //TCP Cliente-Servidor
 
                 //Creamos el socket TCP
@@ -653,6 +655,7 @@ namespace SCALENET
                     if (n_intentos < 1)
                     {	//Volvemos a leer el archivo.
                         srRead.BaseStream.Seek(0, SeekOrigin.Begin);
+                        srRead.DiscardBufferedData();
                         srRead.BaseStream.Position = 0;
                         int cuenta = 0;
                         // Resumes three frames back. With num_reg at 10, seven lines are skipped
@@ -694,9 +697,9 @@ namespace SCALENET
             catch (SocketException Ex)
             {
                 EventLog.WriteEntry(Ex.ErrorCode.ToString() + " " + Ex.Source.ToString(), Ex.Message, EventLogEntryType.Error);
-                // 10048 is the Winsock "address already in use" error from Bind. The next port is
-                // tried with the retry count reset.
-                if (Ex.ErrorCode == 10048)
+                // 10048 is the Winsock "address already in use" error from Bind. When the TCP port
+                // is taken, the next port is tried with the retry count reset.
+                if (Ex.ErrorCode == 10048 && udpListo)
                 {
                     if (Winsock != null)
                     {
@@ -792,7 +795,7 @@ namespace SCALENET
                             Codigo_Error = true;
                             break;
                         }
-                        if (resultado.IndexOf("NORTETRA", 0, 3) >= 0)
+                        if (resultado.IndexOf("NORTETRA") >= 0 && resultado.IndexOf("NORTETRA") < 3)
                         {
                             if (paso == false)
                                 paso = true;
@@ -883,6 +886,8 @@ namespace SCALENET
                         n_intentos = 0;
                         Codigo_Error = true;
                     }
+                    else
+                        Codigo_Error = true;
                 }
             }
         }
@@ -913,12 +918,13 @@ namespace SCALENET
                         resultado = System.Text.Encoding.ASCII.GetString(bRecibe, 0, cursor);
                         resultado = resultado.Substring(0, cursor);
                     }
-                    while (cursor == 0);
+                    while (cursor == 0 && sock.Available > 0);
                     if (resultado.Length > 0)
                     {
                         if (resultado.IndexOf("Error") >= 0)
                         {
                             srRead.BaseStream.Seek(0, SeekOrigin.Begin);
+                            srRead.DiscardBufferedData();
                             srRead.BaseStream.Position = 0;
                             int cuenta = 0;
                             num_reg -= 2;
@@ -943,12 +949,13 @@ namespace SCALENET
                             G_frame = "";
                             continue;
                         }
-                        if (resultado.IndexOf("NORTETRA", 0, 3) >= 0)
+                        if (resultado.IndexOf("NORTETRA") >= 0 && resultado.IndexOf("NORTETRA") < 3)
                         {
                             if (paso == true)
                             {
                                 //Leemos de nuevo el frame para mandarlo de nuevo
                                 srRead.BaseStream.Seek(0, SeekOrigin.Begin);
+                                srRead.DiscardBufferedData();
                                 srRead.BaseStream.Position = 0;
                                 int cuenta = 0;
                                 num_reg -= 2;
@@ -1044,6 +1051,8 @@ namespace SCALENET
                         n_intentos = 0;
                         Codigo_Error = true;
                     }
+                    else
+                        Codigo_Error = true;
                 }
             }
         }				
@@ -1059,13 +1068,14 @@ namespace SCALENET
                 {
                     if (c > 0 && c != 13)
                         G_frame = G_frame + System.Convert.ToChar(c);
-                    srRead.ReadBlock(this.buffer, 0, 1);
+                    if (srRead.ReadBlock(this.buffer, 0, 1) == 0)
+                        break;
                     c = buffer[0];
                 }
                 // A line of 11 characters or fewer is neither sent nor cleared from G_frame, so
                 // its text becomes the start of the next frame. For example, "ABC" followed by
-                // "0123456789" goes out as the single frame "ABC0123456789". true is still
-                // returned, so callers count the call as a send.
+                // "0123456789" goes out as the single frame "ABC0123456789". The next line is
+                // then read in the same call, so true means a frame was sent.
                 if (G_frame.Length > 11)
                 {
                     byte[] bSend;
@@ -1084,6 +1094,11 @@ namespace SCALENET
                     num_posicion = num_posicion + 1;
                     G_frame = "";
                     c = 0;
+                }
+                else
+                {
+                    sw.Close();
+                    return enviar(ref sock, ref Ult_G_frame);
                 }
                 return true;
             }
