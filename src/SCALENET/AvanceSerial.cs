@@ -11,8 +11,8 @@ namespace SCALENET
     {
            /// <summary>
            /// Sends ejecuta.txt to the scale one line at a time. timer3 polls the port for a reply,
-           /// and only a reply ending in CR restarts timer1, which sends the next line, so lines go
-           /// out strictly one per reply.
+           /// and a reply ending in CR restarts timer1, which sends the next line, so lines go out
+           /// strictly one per reply. A line too short to send restarts timer1 for the next one.
            /// </summary>
            private System.Windows.Forms.ComboBox ComPort;
         private AxMSCommLib.AxMSComm Comm1;
@@ -271,7 +271,7 @@ namespace SCALENET
 
         /// <summary>
         /// Sends one line per tick. The timer is stopped first so nothing else goes out until
-        /// Recibir_COM restarts it after a reply.
+        /// Recibir_COM restarts it after a reply; after a line too short to send it restarts at once.
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
@@ -293,7 +293,8 @@ namespace SCALENET
                         {
                             G_frame += (char)cc;
                         }
-                        srRead.ReadBlock(buffer, 0, 1);
+                        if (srRead.ReadBlock(buffer, 0, 1) == 0)
+                            break;
                         cc = buffer[0];
                     }
                     // Only lines longer than 11 characters are sent: a 12 character line goes out,
@@ -317,6 +318,8 @@ namespace SCALENET
                     {
                         G_frame = "";
                         cc = 0;
+                        timer1.Enabled = true;
+                        timer1.Start();
                     }
                 }
                 else
@@ -524,6 +527,7 @@ namespace SCALENET
                 if (txtMensaje.Text.IndexOf("Error") >= 0)
                 {
                     srRead.BaseStream.Seek(0, SeekOrigin.Begin);
+                    srRead.DiscardBufferedData();
                     srRead.BaseStream.Position = 0;
                     int i = 0;
                     // An "Error" anywhere in the reply moves num_posicion back two lines, never
