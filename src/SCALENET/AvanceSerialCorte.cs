@@ -279,6 +279,11 @@ namespace SCALENET
                         srRead.ReadBlock(buffer, 0, 1);
                         cc = buffer[0];
                     }
+                    if (srRead.Peek() == -1 && cc > 0 && cc != 10 && cc != 13)
+                    {
+                        G_frame += (char)cc;
+                        cc = 0;
+                    }
                     // Lines of 12 or more characters are sent, with CR appended for the scale.
                     if (G_frame.Length > 11)
                     {
@@ -311,6 +316,11 @@ namespace SCALENET
                         timer2.Enabled = false;
                         Comm1.PortOpen = false;
                         Close();
+                    }
+                    else
+                    {
+                        G_frame = "";
+                        cc = 0;
                     }
 
                 }
