@@ -1036,9 +1036,9 @@ namespace SCALENET
 					// leaves Backup.mdb holding the pre-compact data.
 					CompactAccessDB(Global.Conexion, Global.DATABASE);
 				}
-				else
+				else if (System.IO.File.Exists(Global.appPath + "\\Backup.mdb"))
 				{
-					System.IO.File.Copy(Global.appPath + "\\Database.mdb", Global.DATABASE);
+					System.IO.File.Copy(Global.appPath + "\\Backup.mdb", Global.DATABASE);
 				}
 
 
