@@ -461,20 +461,20 @@ namespace SCALENET
 						((Control) this.Label1[num1 - 3]).Text = "";
 						((Control) this.Label1[num1 - 3]).Tag = "";
 					}
-					else if (((((((((int) ((Control) this.Label1[num1 - 3]).Text.IndexOf("E" , 0 , 1)) > 0) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("C" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("I" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("N" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("m" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("!" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("s" , 0 , 1) > 0))
+					else if (((((((((int) ((Control) this.Label1[num1 - 3]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("s" , 0 , 1) >= 0))
 					{
 						((Control) this.Label1[num1 - 3]).Text = "";
 						((Control) this.Label1[num1 - 3]).Tag = "";
 					}
 				}
-				else if ((num1 % 3) == 0)
+				else if ((num1 % 3) == 2)
 				{
 					if (((Control) this.Label1[num1 - 2]).Text == "")
 					{
 						((Control) this.Label1[num1 - 2]).Text = "";
 						((Control) this.Label1[num1 - 2]).Tag = "";
 					}
-					else if (((((((((int) ((Control) this.Label1[num1 - 2]).Text.IndexOf("E" , 0 , 1)) > 0) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("C" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("I" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("N" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("m" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("!" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("s" , 0 , 1) > 0))
+					else if (((((((((int) ((Control) this.Label1[num1 - 2]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("s" , 0 , 1) >= 0))
 					{
 						((Control) this.Label1[num1 - 2]).Text = "";
 						((Control) this.Label1[num1 - 2]).Tag = "";
@@ -485,7 +485,7 @@ namespace SCALENET
 					((Control) this.Label1[num1 - 1]).Text = "";
 					((Control) this.Label1[num1 - 1]).Tag = "";
 				}
-				else if (((((((((int) ((Control) this.Label1[num1 - 1]).Text.IndexOf("E" , 0 , 1)) > 0) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("C" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("I" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("N" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("m" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("!" , 0 , 1) > 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("s" , 0 , 1) > 0))
+				else if (((((((((int) ((Control) this.Label1[num1 - 1]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("s" , 0 , 1) >= 0))
 				{
 					((Control) this.Label1[num1 - 1]).Text = "";
 					((Control) this.Label1[num1 - 1]).Tag = "";
