@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using TextBoxConFormato;
 using System.Drawing.Printing;
 using System.Data.OleDb;
+using System.Globalization;
 
 namespace SCALENET
 {
@@ -224,7 +225,7 @@ namespace SCALENET
             Conec.CadenaSelect = "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes,pendiente)" + "VALUES (" + Convert.ToInt32(codigo.Text) + ",'" + desc1.Text.Replace("'", "''") + "'," + Convert.ToDecimal(x_precio.Text) + "," +
 
                    Convert.ToInt16(iva.Text) + "," + Convert.ToInt16(dias.Text) + "," + Convert.ToInt16(gpo.Text) + "," +
-                   Convert.ToInt16(ndepto.Text) + ",'" + Combo1.SelectedItem.ToString().Substring(0, 1) + "',#" + G.MyDateShort.ToShortDateString() + "#," + Convert.ToInt32(numplu.Text) + "," +
+                   Convert.ToInt16(ndepto.Text) + ",'" + Combo1.SelectedItem.ToString().Substring(0, 1) + "',#" + G.MyDateShort.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#," + Convert.ToInt32(numplu.Text) + "," +
                    Convert.ToInt32(user1.Text) + "," + Convert.ToInt32(user2.Text) + "," + Convert.ToInt32(user3.Text) + "," + Convert.ToInt32(ningre.Text) + "," + false + ")";
 
             DataRow dw = Conec.dbDataSet.Tables[Conec.NombreTabla].NewRow();
@@ -402,7 +403,7 @@ namespace SCALENET
 					catch (System.Data.DBConcurrencyException ex)
 					{
 						string msg=ex.Message.ToString();
-						msg+=ex.Row[0].ToString();
+						msg+=ex.Row[0, DataRowVersion.Original].ToString();
 						txtStatus.Text=msg.ToString();
 					}
 					catch (OleDbException os)
@@ -435,7 +436,7 @@ namespace SCALENET
 				",impuesto = " +  Convert.ToInt16(iva.Text) +
 				",fcad = " + Convert.ToInt16(dias.Text) +
                 ",depto = " + Convert.ToInt16(ndepto.Text) + ",numplu = " + Convert.ToInt32(numplu.Text) +
-				",actualizado = #" +  G.MyDateShort.ToShortDateString()+
+				",actualizado = #" +  G.MyDateShort.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)+
 				"#,grupo = " + Convert.ToInt16(gpo.Text)+
 				",user1 = " + Convert.ToInt32(user1.Text)+
 				",user2= " + Convert.ToInt32(user2.Text)+
