@@ -61,7 +61,8 @@ namespace SCALENET
 				// An empty ingredient list shows a message and leaves the list open.
 				if(listIngre.Items.Count > 0)
 				{
-					ningre.Text  = l.SelectedItems[0].Text;
+					if(l.SelectedItems.Count > 0)
+						ningre.Text  = l.SelectedItems[0].Text;
 					// Enter also selects the department whose list index equals ndepto.
 					ListDepto.Items[Convert.ToInt16(ndepto.Text)].Selected = true;
 					listIngre.Visible = false;
@@ -257,7 +258,7 @@ namespace SCALENET
 					switch(Global.n_decimal)
 					{
 						case 0:
-							if (Convert.ToDecimal(x_precio.Text) > 99999)	//0 decimales
+							if (Convert.ToDecimal(grid[CurrRow, 3].ToString()) > 99999)	//0 decimales
 							{
 								MessageBox.Show(Global.M_Error[113, Global.idioma].ToString());
 								grid.CurrentRowIndex = CurrRow;
@@ -274,7 +275,7 @@ namespace SCALENET
 							actualiza_precio(Convert.ToDecimal(grid[CurrRow, 3].ToString()),Convert.ToInt32(grid[CurrRow, 0].ToString()));
 							break;
 						case 1:
-							if (Convert.ToDecimal(x_precio.Text) > Convert.ToDecimal(9999.9))	// 1 decimales
+							if (Convert.ToDecimal(grid[CurrRow, 3].ToString()) > Convert.ToDecimal(9999.9))	// 1 decimales
 							{
 								MessageBox.Show(Global.M_Error[114, Global.idioma].ToString());
 								grid.CurrentRowIndex = CurrRow;
@@ -289,7 +290,7 @@ namespace SCALENET
 							actualiza_precio(Convert.ToDecimal(grid[CurrRow, 3].ToString()),Convert.ToInt32(grid[CurrRow, 0].ToString()));
 							break;
 						case 2:
-							if (Convert.ToDecimal(x_precio.Text) > Convert.ToDecimal(999.99))	//2 decimales
+							if (Convert.ToDecimal(grid[CurrRow, 3].ToString()) > Convert.ToDecimal(999.99))	//2 decimales
 							{
 								MessageBox.Show(Global.M_Error[115, Global.idioma].ToString());
 								grid.CurrentRowIndex = CurrRow;
@@ -570,7 +571,7 @@ namespace SCALENET
 			switch(buscar)
 			{
 				case 0:
-					if(codigo.Text != "" || numplu.Text != "0")
+					if(codigo.Text != "")
 					{
 						DataRow R;
 						R = Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Find(Convert.ToInt32(codigo.Text));
