@@ -18,7 +18,7 @@ namespace SCALENET
                 {
                     this.texto_prefijo.MaxLength = 1;
                 }
-                if (this.G.user_codigoxprod.CompareTo("p") == 2)
+                if (this.G.user_codigoxprod.Contains("pp"))
                 {
                     this.texto_prefijo.MaxLength = 2;
                 }
@@ -26,7 +26,7 @@ namespace SCALENET
                 {
                     this.texto_depto.MaxLength = 1;
                 }
-                if (this.G.user_codigoxprod.CompareTo("d") == 2)
+                if (this.G.user_codigoxprod.Contains("dd"))
                 {
                     this.texto_depto.MaxLength = 2;
                 }
