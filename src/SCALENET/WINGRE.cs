@@ -293,7 +293,7 @@ namespace SCALENET
 		    // It only rewrites its text and date.
 		    Conec.Condicion = "( ingredientes = " + Convert.ToInt32(Num_ing.Text) +")";
             Conec.CadenaSelect=("UPDATE Ingredientes SET ingredientes = " + Convert.ToInt16(Num_ing.Text)+", desc1 = '"
-            +txtIngrediente.Text.Replace("'", "''")+"',actualizado = #"+G.MyDateShort.Date.ToShortDateString()+"#, pendiente = " + true + " WHERE " + Conec.Condicion);
+            +txtIngrediente.Text.Replace("'", "''")+"',actualizado = #"+G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#, pendiente = " + true + " WHERE " + Conec.Condicion);
 		    DataRow r = Conec.dbDataSet.Tables[Conec.NombreTabla].Rows[cmRegister.Position];
 		    // The date label shows today even when an empty description stops the save.
 		    ult_act.Text=G.MyDateShort.ToShortDateString();
@@ -338,7 +338,7 @@ namespace SCALENET
         private void New_ingre()
 	    {
 		    Conec.CadenaSelect=("INSERT INTO Ingredientes (ingredientes,desc1,actualizado,pendiente)"+
-			    "VALUES (" + Convert.ToInt32(Num_ing.Text) +",'"+ txtIngrediente.Text.Replace("'", "''") +"',#"+ G.MyDateShort.Date.ToShortDateString()+ "#, false )");
+			    "VALUES (" + Convert.ToInt32(Num_ing.Text) +",'"+ txtIngrediente.Text.Replace("'", "''") +"',#"+ G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+ "#, false )");
 		    DataRow Registro = Conec.dbDataSet.Tables[Conec.NombreTabla].NewRow();
             // Ingredient numbers are limited to 1..500. This matches the 500-row limit enforced by
             // the New button.
@@ -405,7 +405,8 @@ namespace SCALENET
 		    if (Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count>0)
 		    {
 			    DataRow[] auxReg=Conec.dbDataSet.Tables[Conec.NombreTabla].Select("ingredientes = " + Convert.ToInt16(Num_ing.Text) );
-			    auxReg[0].Delete();
+			    if (auxReg.Length > 0)
+				    auxReg[0].Delete();
 			    DataSet auxds=Conec.dbDataSet.GetChanges(DataRowState.Deleted);
 			    if (auxds != null) 
 			    {
@@ -420,7 +421,7 @@ namespace SCALENET
 				    {
 					    string txtMsg=dbex.Message.ToString();
 					    // Row[0] appends the first column of the conflicting row to the message.
-					    txtMsg+=dbex.Row[0].ToString();
+					    txtMsg+=dbex.Row[0, DataRowVersion.Original].ToString();
 					    txtStatus.Text=txtMsg.ToString();
 				    } // Catch
 				    catch (Exception myException)
@@ -498,6 +499,8 @@ namespace SCALENET
                         MessageBox.Show(Global.M_Error[73, Global.idioma].ToString());
 				    break;
 			    case 1:  // Grabar
+				    if (Num_ing.Text == "")
+					    break;
 				    // Rows.Find needs a primary key on the table. A miss means the number is new
 				    // and gets inserted, and a hit means the existing row is updated.
 				    DataRow auxr=Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Find(Convert.ToInt32(Num_ing.Text));
