@@ -474,7 +474,7 @@ namespace SCALENET
                 // Numeric fields go in as text, so a non-numeric field throws FormatException. A
                 // value outside the Int16 range for impuesto, depto, grupo or fcad throws
                 // OverflowException. numplu and numplu2 both receive the same number.
-                imporcomando.CommandText = "INSERT INTO Articulos (codigo,nombre,precio,numplu,numplu2,impuesto,depto,grupo,fcad,tipoplu,actualizado,ingredientes) VALUES ( " + Convert.ToInt32(icod) + ",?," + Convert.ToDecimal(ipre) + "," + Convert.ToInt32(iplu) + "," + Convert.ToInt32(iplu) + "," + Convert.ToInt16(iiva) + "," + Convert.ToInt16(idep) + "," + Convert.ToInt16(igpo) + "," + Convert.ToInt16(ifca) + ",?,#" + G.MyDateShort.ToShortDateString() + "#," + Convert.ToInt32(ingre) + ")";
+                imporcomando.CommandText = "INSERT INTO Articulos (codigo,nombre,precio,numplu,numplu2,impuesto,depto,grupo,fcad,tipoplu,actualizado,ingredientes) VALUES ( " + Convert.ToInt32(icod) + ",?," + Convert.ToDecimal(ipre).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToInt32(iplu) + "," + Convert.ToInt32(iplu) + "," + Convert.ToInt16(iiva) + "," + Convert.ToInt16(idep) + "," + Convert.ToInt16(igpo) + "," + Convert.ToInt16(ifca) + ",?,#" + G.MyDateShort.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#," + Convert.ToInt32(ingre) + ")";
                 // OleDb binds '?' by position and ignores the names, so nombre must be added
                 // before tipoplu to match the order of the '?' marks.
                 imporcomando.Parameters.Clear();
@@ -536,7 +536,7 @@ namespace SCALENET
                         return;
                     }
                     n = n + 1;
-                    imporcomando.CommandText = "INSERT INTO Ingredientes (ingredientes,desc1,pendiente,actualizado) VALUES ( " + Convert.ToInt32(icod) + ",?,false,#" + G.MyDateShort.ToShortDateString() + "#)";
+                    imporcomando.CommandText = "INSERT INTO Ingredientes (ingredientes,desc1,pendiente,actualizado) VALUES ( " + Convert.ToInt32(icod) + ",?,false,#" + G.MyDateShort.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
                     imporcomando.Parameters.Clear();
                     imporcomando.Parameters.AddWithValue("@desc1", iddes);
                     imporcomando.Connection = imporconexion;
