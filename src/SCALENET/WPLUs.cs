@@ -986,15 +986,15 @@ namespace SCALENET
 
                 // Every numeric field goes through Convert before being put into the text.
                 // Non-numeric input throws here, before the database is touched, and the catch
-                // shows the message in txtStatus. The date is written as a #...# literal in the
-                // current culture's short format.
+                // shows the message in txtStatus. The date is written as a #...# literal in
+                // month/day/year order, independent of the current culture.
                 Conec.CadenaSelect = "UPDATE " + Conec.NombreTabla + " SET " +
                     "codigo = " + Convert.ToInt32(codig.Text) +
                     ",numplu = " + Convert.ToInt32(numplu.Text) +
                     ",indice = " + Convert.ToInt32(numero.Text) +
                     ",tararef = " + Convert.ToInt16(ntara.Text) +
                     ",ip = '" + TextoSql(NETWORK.txtRemotoIP2) +
-                    "',actualizado = #" + G.MyDateShort.Date.ToShortDateString() + 
+                    "',actualizado = #" + G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + 
                     "#,ingredientes = " + Convert.ToInt16(ningre.Text) +
                     " WHERE " + Conec.Condicion;
 
@@ -1048,7 +1048,8 @@ namespace SCALENET
 
         private bool Find_PLUs(string num)
         {
-            // The position is reset first, so a failed search leaves the view on the first record.
+            // The position is reset first, and a failed search restores the previous position.
+            int anterior = cmRegister.Position;
             cmRegister.Position = 0;
             bool resul = false;
             System.Data.DataRow foundRow;
@@ -1065,6 +1066,10 @@ namespace SCALENET
             {
                 resul = true;
                 cmRegister.Position = Conec.buscar_posicion(System.Convert.ToInt16(num), "numplu");
+            }
+            else
+            {
+                cmRegister.Position = anterior;
             }
 
             return resul;
