@@ -1121,7 +1121,10 @@ namespace SCALENET
 				cmRegister.Position = 0;
 			}
 
-			Mostrar_Datos(cmRegister.Position);
+			if (cmRegister.Count > 0)
+				Mostrar_Datos(cmRegister.Position);
+			else
+				limpiar();
 		}
 
 		private bool Find_User(string n_user)
