@@ -303,11 +303,11 @@ namespace SCALENET
             // in txtStatus. Nothing is rethrown to the caller.
             try{
 
-            // The date is written as a #...# Jet/Access literal, and its text follows the current
-            // culture's short date format. Numeric fields are unquoted and go through
+            // The date is written as a #...# Jet/Access literal in the month-first invariant form
+            // MM/dd/yyyy. Numeric fields are unquoted and go through
             // Convert.ToInt32, so one non-numeric value throws before anything is saved. Setting
             // pendiente = 1 marks the scale as pending.
-            Conec.CadenaSelect = "UPDATE Basculas SET actualizado = #" + G.MyDateShort.Date.ToShortDateString() + "#" +
+            Conec.CadenaSelect = "UPDATE Basculas SET actualizado = #" + G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#" +
                 ",align1 = '" + Texto_Sql(G.user_headers[0].centrado) + "', align10 = '" + Texto_Sql(G.user_headers[9].centrado) + "'" +
                 ",align2 = '" + Texto_Sql(G.user_headers[1].centrado) + "', align3 = '" + Texto_Sql(G.user_headers[2].centrado) + "'" +
                 ",align4 = '" + Texto_Sql(G.user_headers[3].centrado) + "', align5 = '" + Texto_Sql(G.user_headers[4].centrado) + "'" +
