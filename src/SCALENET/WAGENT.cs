@@ -578,7 +578,7 @@ namespace SCALENET
 					catch (DBConcurrencyException ex)
 					{
 						string mensaje=ex.Message.ToString();
-						mensaje=mensaje+ex.Row[0].ToString();
+						mensaje=mensaje+ex.Row[0, DataRowVersion.Original].ToString();
 						this.txtStatus.Text=mensaje.ToString();
 					}
 					catch(OleDbException oex)
