@@ -1168,7 +1168,7 @@ namespace SCALENET
 				{
 					if (index <21)
 					{
-						cadena = "INSERT INTO Vendedores (indice,idbas,ip,numero,accesodirecto,idacceso,actualizado,idgpo) VALUES( " + index + "," + Convert.ToInt32(n_idbas) + ",'" + Comillas(n_ip) + "'," + Convert.ToInt32(codigo) + ",'"+Comillas(acceso)+"',"+idacces+",#"+G.MyDateShort.Date.ToShortDateString()+"#,"+nbas+")";						
+						cadena = "INSERT INTO Vendedores (indice,idbas,ip,numero,accesodirecto,idacceso,actualizado,idgpo) VALUES( " + index + "," + Convert.ToInt32(n_idbas) + ",'" + Comillas(n_ip) + "'," + Convert.ToInt32(codigo) + ",'"+Comillas(acceso)+"',"+idacces+",#"+G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,"+nbas+")";						
 						Conec.InsertarReader(Conec.CadenaConexion, cadena, "Vendedores");				
 					}
 				}
@@ -1176,7 +1176,7 @@ namespace SCALENET
 				{
 					Conec.Condicion = "(ip = '"+ Comillas(txtIPRemoto.Text) +"') AND (indice = " + index + ")";
 					cadena = "UPDATE Vendedores SET numero = " + Convert.ToInt32(codigo) + ",accesodirecto = '"+
-						Comillas(acceso)+"',idbas = "+  Convert.ToInt32(n_idbas)+",idacceso = "+ idacces+",actualizado = #" + G.MyDateShort.Date.ToShortDateString() +
+						Comillas(acceso)+"',idbas = "+  Convert.ToInt32(n_idbas)+",idacceso = "+ idacces+",actualizado = #" + G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) +
 						"#,idgpo = " + nbas + "  WHERE " + Conec.Condicion;
 					Conec.ActualizaReader(Conec.CadenaConexion,cadena, "Vendedores");	
 				}

@@ -327,7 +327,7 @@ namespace SCALENET {
 								Conec.CadenaSelect = "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes,pendiente)"+
 									"VALUES ("+Convert.ToInt32(dtG[cmRegister.Position, 4])+",'"+Convert.ToString(dtG[cmRegister.Position, 1]).Replace("'", "''")+"',"+Convert.ToDecimal(dtG[cmRegister.Position, 2])+","+Convert.ToInt16(dtG[cmRegister.Position, 7])+","+
 									Convert.ToInt16(dtG[cmRegister.Position, 8]) +"," + Convert.ToInt16(dtG[cmRegister.Position, 5])+","+ Convert.ToInt16(dtG[cmRegister.Position, 6])+ ",'"+Convert.ToString(dtG[cmRegister.Position, 3]).Replace("'", "''")+"',#"+ 
-									G.MyDateShort.ToShortDateString()+"#,"+Convert.ToInt32(dtG[cmRegister.Position, 0])+",0,0,0," +  Convert.ToInt32(dtG[cmRegister.Position, 9])+ "," + false + ")";
+									G.MyDateShort.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,"+Convert.ToInt32(dtG[cmRegister.Position, 0])+",0,0,0," +  Convert.ToInt32(dtG[cmRegister.Position, 9])+ "," + false + ")";
 								Conec.ActualizaReader(Global.Conexion, Conec.CadenaSelect, "Articulos" );
 							}
 							//aumentar la tabla si el registro es el ultimo
@@ -732,7 +732,7 @@ namespace SCALENET {
 						Conec.CadenaSelect = "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes,pendiente)"+
 							"VALUES ("+Convert.ToInt32(dtG[cmRegister.Position, 4])+",'"+Convert.ToString(dtG[cmRegister.Position, 1]).Replace("'", "''")+"',"+Convert.ToDecimal(dtG[cmRegister.Position, 2])+","+Convert.ToInt16(dtG[cmRegister.Position, 7])+","+
 							Convert.ToInt16(dtG[cmRegister.Position, 8]) +"," + Convert.ToInt16(dtG[cmRegister.Position, 5])+","+ Convert.ToInt16(dtG[cmRegister.Position, 6])+ ",'"+Convert.ToString(dtG[cmRegister.Position, 3]).Replace("'", "''")+"',#"+ 
-							G.MyDateShort.ToShortDateString()+"#,"+Convert.ToInt32(dtG[cmRegister.Position, 0])+",0,0,0," +  Convert.ToInt32(dtG[cmRegister.Position, 9])+ "," + false + ")";
+							G.MyDateShort.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,"+Convert.ToInt32(dtG[cmRegister.Position, 0])+",0,0,0," +  Convert.ToInt32(dtG[cmRegister.Position, 9])+ "," + false + ")";
 						Conec.ActualizaReader(Global.Conexion, Conec.CadenaSelect, "Articulos" );
 					}
 				}catch(OleDbException ex){
