@@ -96,6 +96,18 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Sin_Database_mdb_el_inicio_la_restaura_del_respaldo()
+		{
+			Con_datos_generales();
+			File.Move(Path.Combine(Global.appPath, "Database.mdb"), Path.Combine(Global.appPath, "Backup.mdb"));
+			Entrar("admin", "admin");
+			SCALENET.Menu menu = Iniciar();
+			Assert.True(SCALENET.Menu.User_exit);
+			Assert.True(File.Exists(Path.Combine(Global.appPath, "Database.mdb")));
+			menu.Close();
+		}
+
+		[Fact]
 		public void Sin_usuario_o_con_otra_contrasena_no_entra_y_cancelar_cierra_el_programa()
 		{
 			Con_datos_generales();

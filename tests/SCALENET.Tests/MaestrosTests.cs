@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using SCALENET;
@@ -18,7 +19,10 @@ namespace SCALENET.Tests
 		{
 			if (mensajes != null)
 				mensajes.Dispose();
+			System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
 		}
+
+		private CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 
 		/// <summary>
 		/// Answers every MessageBox (validation messages also come from the controls' Validating
@@ -109,12 +113,16 @@ namespace SCALENET.Tests
 		{
 			BaseDatos.Copiar();
 			mensajes = new Mensajes();
+			// The culture Menu sets; on a day up to 12 the date must reach the file month-first.
+			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("es-MX");
 			WARTI w = new WARTI(0, 0, 1);
+			(Ayuda.Campo<Global>(w, "G")).MyDateShort = new DateTime(2026, 3, 4);
 			w.Show();
 			Articulo(w, "1", "Jamón", "10.50");
 			Articulo(w, "2", "Queso", "20");
 			Assert.Equal(2, Cuenta("Articulos"));
 			Assert.Equal(20m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
+			Assert.Equal(new DateTime(2026, 3, 4), Dato("SELECT actualizado FROM Articulos WHERE codigo = 2"));
 
 			// Change: the name of article 1, found by code through the search menu.
 			Buscar_("1");
@@ -123,6 +131,7 @@ namespace SCALENET.Tests
 			Texto(w, "desc1", "Jamón serrano");
 			Ayuda.Boton(w, 1);
 			Assert.Equal("Jamón serrano", Dato("SELECT nombre FROM Articulos WHERE codigo = 1"));
+			Assert.Equal(new DateTime(2026, 3, 4), Dato("SELECT actualizado FROM Articulos WHERE codigo = 1"));
 
 			// Find by name, then move back and forth.
 			Buscar_("Que");
@@ -137,6 +146,11 @@ namespace SCALENET.Tests
 			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Articulos"));
 			Assert.Null(Dato("SELECT codigo FROM Articulos WHERE codigo = 2"));
+
+			// Article 1 is deleted behind the window: the delete reports the conflict.
+			WBASC.Ejecutar(Global.Conexion, "DELETE * FROM Articulos WHERE codigo = 1");
+			Ayuda.Boton(w, 2);
+			Assert.EndsWith("1", (Ayuda.Campo<Control>(w, "txtStatus")).Text);
 			w.Close();
 		}
 
@@ -362,6 +376,13 @@ namespace SCALENET.Tests
 			Ayuda.Boton(w, 6);
 			Assert.Equal("2", (Ayuda.Campo<Control>(w, "Num_ing")).Text);
 
+			Ayuda.Boton(w, 2);
+			Assert.Equal(1, Cuenta("Ingredientes"));
+
+			// No number: nothing is saved; a number that is not there: nothing is deleted.
+			Texto(w, "Num_ing", "");
+			Ayuda.Boton(w, 1);
+			Texto(w, "Num_ing", "9");
 			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Ingredientes"));
 			w.Close();
