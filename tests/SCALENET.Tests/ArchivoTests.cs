@@ -81,6 +81,22 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Exportar_e_importar_articulos_con_coma_decimal()
+		{
+			// setup.txt may name any culture; es-ES writes the price as 12,5.
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+			try
+			{
+				Exportar_e_importar_devuelve_las_mismas_filas(1, "menuarch2vendor_Click", "menuarch1vendor_Click");
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			}
+		}
+
+		[Fact]
 		public void Exportar_ventas_escribe_el_historial()
 		{
 			string dir = Carpeta();

@@ -152,6 +152,26 @@ namespace SCALENET.Tests
 			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT t_impresion FROM Basculas WHERE idbas = 1")));
 		}
 
+		[Fact]
+		public void Un_campo_junto_al_encabezado_lo_quita_de_la_fila()
+		{
+			// The first user format, empty; the header takes a whole row.
+			Global.user_formato1_posdef = new string('.', 60);
+			Global.user_formato1_possize = new string('.', 60);
+			Preview p = new Preview("2");
+			p.Show();
+			Label[] celdas = Ayuda.Campo<Label[]>(p, "Label1");
+			ListBox campos = Ayuda.Campo<ListBox>(p, "List2");
+			Ayuda.Llamar(p, "Label1_MouseDown", celdas[3], new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+			campos.SelectedIndex = 0;
+			// The price in the middle cell of that row.
+			Ayuda.Llamar(p, "Label1_MouseDown", celdas[4], new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+			campos.SelectedIndex = 5;
+			Assert.Equal("", celdas[3].Text);
+			Assert.Equal(Global.M_Error[235, Global.idioma], celdas[4].Text);
+			p.Close();
+		}
+
 		private static void Articulos()
 		{
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes) " +

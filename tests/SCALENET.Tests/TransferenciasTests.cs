@@ -209,9 +209,14 @@ namespace SCALENET.Tests
 				{
 					Ayuda.Campo<TextBox>(e, "texto_scroll").Text = "OFERTA DEL DIA";
 					Ayuda.Campo<TextBox>(e, "texto_encabezado1").Text = "TIENDA";
+					Ayuda.Campo<TextBox>(e, "texto_codigoxprod").Text = "ppddcccccv";
 				});
 				Assert.Equal("OFERTA DEL DIA", Ayuda.Campo<TextBox>(w, "texto_scroll").Text);
 				Assert.Equal("TIENDA", Ayuda.Campo<TextBox>(w, "texto_encabezado1").Text);
+				// Personalizado with two prefix and two department digits in the code.
+				Ayuda.Llamar(Ayuda.Campo<RadioButton[]>(w, "cb_xprod")[4], "OnClick", EventArgs.Empty);
+				Assert.Equal(2, Ayuda.Campo<TextBox>(w, "texto_prefijo").MaxLength);
+				Assert.Equal(2, Ayuda.Campo<TextBox>(w, "texto_depto").MaxLength);
 			});
 		}
 
