@@ -898,8 +898,11 @@ namespace SCALENET
 					{
 						codigo = lsV1.Items[nn].Text;
 						// The DELETE text is built for every item but only runs for selected items
-						// whose row exists. It matches by remote IP and index.
+						// whose row exists. It matches by remote IP and index, plus the group in
+						// group mode.
 						Conec.Condicion = "( ip = '"+ Comillas(NETWORK.txtRemotoIP2) +"') AND ( indice = " + Convert.ToInt16(codigo)+")";
+						if (Convert.ToInt16(NETWORK.GrupoRemoto)!=0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
+							Conec.Condicion += " AND ( idgpo = " + Convert.ToInt16(NETWORK.GrupoRemoto) + ")";
 						Conec.CadenaSelect="DELETE * FROM "+ Conec.NombreTabla + " WHERE " + Conec.Condicion;
 						if(lsV1.Items[nn].Selected == true)
 						{
