@@ -226,6 +226,69 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Articulos_copiados_llenan_el_hueco_de_indices_sin_repetir_ni_mezclar_PLUs()
+		{
+			Una_Bascula();
+			Articulos();
+			// PLUs 1 and 3 on the scale (articles 601 and 603); index 2 is free.
+			for (int i = 1; i <= 3; i += 2)
+			{
+				WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes) " +
+					"VALUES (?,'Lomo',50,0,3,2,7,'1','2026-01-02',?,0,0,0,0)", 600 + i, 20 + i);
+				WBASC.Ejecutar(Global.Conexion, "INSERT INTO PLUs (indice,idbas,ip,idgpo,codigo,numplu,tararef,accesodirecto,idacceso,ingredientes) VALUES (?,1,'127.0.0.1',0,?,?,0,'0,00',0,0)", i, 600 + i, 20 + i);
+			}
+			AsigPLU a = new AsigPLU(0, 0, 700, 520);
+			Ayuda.Boton(a, 1);
+			ListView art = Ayuda.Campo<ListView>(a, "lsVart");
+			art.Items[0].Selected = true;
+			art.Items[1].Selected = true;
+			Ayuda.Llamar(a, "CopiarTodo", 0);
+			// List row 1 is still PLU 3 in what is sent.
+			Assert.StartsWith("000003\t23\t", (string)Ayuda.Llamar(a, "GravarPLU_Archivo", 1));
+			a.Close();
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT indice FROM PLUs WHERE codigo = 501")));
+			Assert.Equal(4, Convert.ToInt32(MaestrosTests.Dato("SELECT indice FROM PLUs WHERE codigo = 502")));
+		}
+
+		[Fact]
+		public void Ordenar_los_PLUs_por_una_columna_no_mezcla_lo_enviado()
+		{
+			Una_Bascula();
+			Articulos();
+			AsigPLU a = new AsigPLU(0, 0, 700, 520);
+			a.Show();
+			Ayuda.Boton(a, 1);
+			foreach (ListViewItem i in Ayuda.Campo<ListView>(a, "lsVart").Items) i.Selected = true;
+			Ayuda.Llamar(a, "CopiarTodo", 0);
+			// By price (column 3) Chuleta, PLU 2, comes first, and row 0 sends it.
+			Ayuda.Llamar(a, "lsVplu_ColumnClick", a.lsVplu, new ColumnClickEventArgs(3));
+			Assert.Equal("2", a.lsVplu.Items[0].Text);
+			Assert.StartsWith("000002\t12\t", (string)Ayuda.Llamar(a, "GravarPLU_Archivo", 0));
+			a.Close();
+		}
+
+		[Fact]
+		public void Borrar_un_PLU_de_un_grupo_deja_los_de_otros_grupos_y_la_lista_con_lo_enviado()
+		{
+			Una_Bascula();
+			Articulos();
+			// Group 1 holds PLUs 1 and 2, group 2 PLU 1, all with ip 0.0.0.0 as CopiarTodo stores them.
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Grupo_PLUs (indice,idbas,ip,idgpo,codigo,numplu,tararef,accesodirecto,idacceso,ingredientes) " +
+				"VALUES (1,1,'0.0.0.0',1,501,11,0,'0,00',0,0), (2,1,'0.0.0.0',1,502,12,0,'0,00',0,0), (1,2,'0.0.0.0',2,501,11,0,'0,00',0,0)");
+			NETWORK.txtRemotoIP2 = "0.0.0.0";
+			NETWORK.GrupoRemoto = "1";
+			AsigPLU a = new AsigPLU(0, 0, 700, 520);
+			// Delete with nothing selected does nothing.
+			Ayuda.Llamar(a, "lsVplu_KeyDown", a.lsVplu, new KeyEventArgs(Keys.Delete));
+			a.lsVplu.Items[0].Selected = true;
+			Ayuda.Llamar(a, "Borrar_Elemento", a.lsVplu);
+			Assert.StartsWith("000002\t12\t", (string)Ayuda.Llamar(a, "GravarPLU_Archivo", 0));
+			a.Close();
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Grupo_PLUs WHERE idgpo = 1")));
+			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Grupo_PLUs WHERE idgpo = 2")));
+		}
+
+		[Fact]
 		public void PLUs_asignados_en_espanol_se_abren_en_ingles()
 		{
 			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -312,13 +375,14 @@ namespace SCALENET.Tests
 			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
-		private static void Soltar(Acceso teclado, int tecla, string texto)
+		private static DragEventArgs Soltar(Acceso teclado, int tecla, string texto)
 		{
 			Label etiqueta = new Label();
 			etiqueta.Text = texto;
 			DataObject datos = new DataObject("System.Windows.Forms.Label", etiqueta);
-			Ayuda.Llamar(teclado, "acceso_DragDrop", teclado.acceso[tecla - 1],
-				new DragEventArgs(datos, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+			DragEventArgs e = new DragEventArgs(datos, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+			Ayuda.Llamar(teclado, "acceso_DragDrop", teclado.acceso[tecla - 1], e);
+			return e;
 		}
 
 		[Fact]
@@ -339,6 +403,12 @@ namespace SCALENET.Tests
 			Ayuda.Boton(a, 3);
 			Acceso teclado = Ayuda.Campo<Acceso>(a, "acceso1");
 			Assert.Equal("P1", teclado.acceso[0].Text);
+			// Key 1 dropped on itself: nothing is asked, and no effect tells the drag to empty it.
+			using (Mensajes avisos = new Mensajes())
+			{
+				Assert.Equal(DragDropEffects.None, Soltar(teclado, 1, "P1").Effect);
+				Assert.Empty(avisos.textos);
+			}
 			Soltar(teclado, 10, "P2");
 			Soltar(teclado, 11, "V1");
 			a.Close();
