@@ -1692,7 +1692,7 @@ namespace SCALENET
 					if (indexstring < 10000) 
 					{
 						// Access date literals go between # signs.
-						Conec.CadenaSelect = "INSERT INTO PLUs (indice,idbas,ip,codigo,numplu,tararef,accesodirecto,idacceso,actualizado,ingredientes,pendiente) VALUES("+indexstring+","+Convert.ToInt16(n_idbas)+",'"+Comillas(n_ip)+"',"+Convert.ToInt32(codigo)+","+Convert.ToInt32(numplu)+",0,'"+Comillas(acceso)+"',"+iacceso+",#"+G.MyDateShort.Date.ToShortDateString()+"#,"+ingre+","+false+")";
+						Conec.CadenaSelect = "INSERT INTO PLUs (indice,idbas,ip,codigo,numplu,tararef,accesodirecto,idacceso,actualizado,ingredientes,pendiente) VALUES("+indexstring+","+Convert.ToInt16(n_idbas)+",'"+Comillas(n_ip)+"',"+Convert.ToInt32(codigo)+","+Convert.ToInt32(numplu)+",0,'"+Comillas(acceso)+"',"+iacceso+",#"+G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,"+ingre+","+false+")";
 						Conec.InsertarReader(Conec.CadenaConexion, Conec.CadenaSelect, "PLUs"); 
 					}
 				}
@@ -1704,7 +1704,7 @@ namespace SCALENET
 						"PLUs " +
 						"SET " +
 						"codigo = "+Convert.ToInt32(codigo)+",numplu = "+Convert.ToInt32(numplu)+",tararef = 0 "+
-						",accesodirecto = '"+Comillas(acceso)+"',idacceso = "+iacceso+",actualizado = #"+G.MyDateShort.Date.ToShortDateString()+"#,ingredientes = "+ingre+",pendiente = "+false+
+						",accesodirecto = '"+Comillas(acceso)+"',idacceso = "+iacceso+",actualizado = #"+G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,ingredientes = "+ingre+",pendiente = "+false+
 						" WHERE " + Conec.Condicion;  
 					Conec.ActualizaReader(Conec.CadenaConexion, Conec.CadenaSelect, "PLUs");
 				}
