@@ -356,6 +356,34 @@ namespace SCALENET.Tests
 		}
 
 		[Fact]
+		public void Linea_en_blanco_y_ultima_linea_sin_salto_se_envian_a_una_bascula_de_red()
+		{
+			string dir = BaseDatos.Carpeta();
+			File.WriteAllText(dir + "/ejecuta.txt", "000000LVXXXX\n\n000000LAXXXX");
+			Escala.Correr("127.0.0.1=0000001", delegate
+			{
+				new Avance("127.0.0.1", 1, "0000001");
+			});
+			Assert.Contains("000000LAXEND", File.ReadAllText(dir + "/recibe.txt"));
+		}
+
+		[Fact]
+		public void Linea_en_blanco_y_ultima_linea_sin_salto_se_envian_por_el_puerto_serie()
+		{
+			EnLaSerie("0000003", delegate
+			{
+				Global.P_COMM = "1";
+				Global.Buad = "2";
+				File.WriteAllText(Global.appPath + "/ejecuta.txt", "000000LVXXXX\n\n000000LAXXXX");
+				new AvanceSerial("", 1, 1000, "0000003").ShowDialog();
+				Assert.Contains("000000LAXEND", File.ReadAllText(Global.appPath + "/recibe.txt"));
+				File.WriteAllText(Global.appPath + "/ejecuta.txt", "000000EvXXXX\n\n000000EPXXXX");
+				new AvanceSerialCorte("", 2, 1000, "0000003").ShowDialog();
+				Assert.Contains("000000EPXXXX", File.ReadAllText(Global.appPath + "/enviar.txt"));
+			});
+		}
+
+		[Fact]
 		public void Taras_enviadas_por_el_puerto_serie_se_leen_de_vuelta()
 		{
 			EnLaSerie("0000003", delegate
