@@ -898,8 +898,11 @@ namespace SCALENET
 					{
 						codigo = lsV1.Items[nn].Text;
 						// The DELETE text is built for every item but only runs for selected items
-						// whose row exists. It matches by remote IP and index.
+						// whose row exists. It matches by remote IP and index, plus the group in
+						// group mode.
 						Conec.Condicion = "( ip = '"+ Comillas(NETWORK.txtRemotoIP2) +"') AND ( indice = " + Convert.ToInt16(codigo)+")";
+						if (Convert.ToInt16(NETWORK.GrupoRemoto)!=0 && NETWORK.txtRemotoIP2 == "0.0.0.0")
+							Conec.Condicion += " AND ( idgpo = " + Convert.ToInt16(NETWORK.GrupoRemoto) + ")";
 						Conec.CadenaSelect="DELETE * FROM "+ Conec.NombreTabla + " WHERE " + Conec.Condicion;
 						if(lsV1.Items[nn].Selected == true)
 						{
@@ -1168,7 +1171,7 @@ namespace SCALENET
 				{
 					if (index <21)
 					{
-						cadena = "INSERT INTO Vendedores (indice,idbas,ip,numero,accesodirecto,idacceso,actualizado,idgpo) VALUES( " + index + "," + Convert.ToInt32(n_idbas) + ",'" + Comillas(n_ip) + "'," + Convert.ToInt32(codigo) + ",'"+Comillas(acceso)+"',"+idacces+",#"+G.MyDateShort.Date.ToShortDateString()+"#,"+nbas+")";						
+						cadena = "INSERT INTO Vendedores (indice,idbas,ip,numero,accesodirecto,idacceso,actualizado,idgpo) VALUES( " + index + "," + Convert.ToInt32(n_idbas) + ",'" + Comillas(n_ip) + "'," + Convert.ToInt32(codigo) + ",'"+Comillas(acceso)+"',"+idacces+",#"+G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)+"#,"+nbas+")";						
 						Conec.InsertarReader(Conec.CadenaConexion, cadena, "Vendedores");				
 					}
 				}
@@ -1176,7 +1179,7 @@ namespace SCALENET
 				{
 					Conec.Condicion = "(ip = '"+ Comillas(txtIPRemoto.Text) +"') AND (indice = " + index + ")";
 					cadena = "UPDATE Vendedores SET numero = " + Convert.ToInt32(codigo) + ",accesodirecto = '"+
-						Comillas(acceso)+"',idbas = "+  Convert.ToInt32(n_idbas)+",idacceso = "+ idacces+",actualizado = #" + G.MyDateShort.Date.ToShortDateString() +
+						Comillas(acceso)+"',idbas = "+  Convert.ToInt32(n_idbas)+",idacceso = "+ idacces+",actualizado = #" + G.MyDateShort.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) +
 						"#,idgpo = " + nbas + "  WHERE " + Conec.Condicion;
 					Conec.ActualizaReader(Conec.CadenaConexion,cadena, "Vendedores");	
 				}

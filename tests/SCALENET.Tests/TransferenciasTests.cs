@@ -209,9 +209,14 @@ namespace SCALENET.Tests
 				{
 					Ayuda.Campo<TextBox>(e, "texto_scroll").Text = "OFERTA DEL DIA";
 					Ayuda.Campo<TextBox>(e, "texto_encabezado1").Text = "TIENDA";
+					Ayuda.Campo<TextBox>(e, "texto_codigoxprod").Text = "ppddcccccv";
 				});
 				Assert.Equal("OFERTA DEL DIA", Ayuda.Campo<TextBox>(w, "texto_scroll").Text);
 				Assert.Equal("TIENDA", Ayuda.Campo<TextBox>(w, "texto_encabezado1").Text);
+				// Personalizado with two prefix and two department digits in the code.
+				Ayuda.Llamar(Ayuda.Campo<RadioButton[]>(w, "cb_xprod")[4], "OnClick", EventArgs.Empty);
+				Assert.Equal(2, Ayuda.Campo<TextBox>(w, "texto_prefijo").MaxLength);
+				Assert.Equal(2, Ayuda.Campo<TextBox>(w, "texto_depto").MaxLength);
 			});
 		}
 
@@ -347,6 +352,34 @@ namespace SCALENET.Tests
 				Ayuda.Boton(nw, 1);
 				Assert.Equal("10", Valor("SELECT Total FROM VentaReal WHERE nserie = '0000003'"));
 				Assert.Equal("1", Valor("SELECT COUNT(*) FROM Ventas WHERE nserie = '0000003'"));
+			});
+		}
+
+		[Fact]
+		public void Linea_en_blanco_y_ultima_linea_sin_salto_se_envian_a_una_bascula_de_red()
+		{
+			string dir = BaseDatos.Carpeta();
+			File.WriteAllText(dir + "/ejecuta.txt", "000000LVXXXX\n\n000000LAXXXX");
+			Escala.Correr("127.0.0.1=0000001", delegate
+			{
+				new Avance("127.0.0.1", 1, "0000001");
+			});
+			Assert.Contains("000000LAXEND", File.ReadAllText(dir + "/recibe.txt"));
+		}
+
+		[Fact]
+		public void Linea_en_blanco_y_ultima_linea_sin_salto_se_envian_por_el_puerto_serie()
+		{
+			EnLaSerie("0000003", delegate
+			{
+				Global.P_COMM = "1";
+				Global.Buad = "2";
+				File.WriteAllText(Global.appPath + "/ejecuta.txt", "000000LVXXXX\n\n000000LAXXXX");
+				new AvanceSerial("", 1, 1000, "0000003").ShowDialog();
+				Assert.Contains("000000LAXEND", File.ReadAllText(Global.appPath + "/recibe.txt"));
+				File.WriteAllText(Global.appPath + "/ejecuta.txt", "000000EvXXXX\n\n000000EPXXXX");
+				new AvanceSerialCorte("", 2, 1000, "0000003").ShowDialog();
+				Assert.Contains("000000EPXXXX", File.ReadAllText(Global.appPath + "/enviar.txt"));
 			});
 		}
 
