@@ -92,7 +92,7 @@ CREATE TABLE Ingredientes (
     desc1         VARCHAR(255) COLLATE NOCASE,
     actualizado   DATETIME,
     pendiente     BIT NOT NULL DEFAULT 0
-    -- designer/dead-code-only columns (WARTI.cs:1114-1125, WARTI.2.cs:197): codigo INT, desc2 VARCHAR(255)
+    -- designer/dead-code-only columns (WARTI.cs:1114-1125, WARTI.Registros.cs:198): codigo INT, desc2 VARCHAR(255)
 );
 
 CREATE TABLE Depto (

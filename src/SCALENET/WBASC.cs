@@ -20,7 +20,7 @@ namespace SCALENET
 		private System.Windows.Forms.CurrencyManager cmBasculas;
 
 		/// <summary>
-		/// Configuration columns that WCONFIG reads with Convert.ToInt16 (wconfig.7.cs): a new
+		/// Configuration columns that WCONFIG reads with Convert.ToInt16 (WCONFIG.Datos.cs): a new
 		/// scale gets 0 in each, which is a valid value or index for every one of them.
 		/// </summary>
 		private static readonly string[] columnas_config = {
