@@ -739,7 +739,7 @@ namespace SCALENET
 					Global.user_plus[nreg].indice = myRow["indice"].ToString();
 					Global.user_plus[nreg].codigo = codigo;
 					Global.user_plus[nreg].numplu = myRow["numplu"].ToString();
-					Global.user_plus[nreg].accesodirecto = (String)myRow["accesodirecto"].ToString();
+					Global.user_plus[nreg].accesodirecto = myRow["accesodirecto"].ToString();
 					Global.user_plus[nreg].idacceso = myRow["idacceso"].ToString();
 					Global.user_plus[nreg].ingre=myRow["ingredientes"].ToString();
 					Global.user_plus[nreg].tararef=myRow["tararef"].ToString();
@@ -872,13 +872,13 @@ namespace SCALENET
 						string fazor = lsVart.Items[i].SubItems[5].Text;
 						// Default index: 1 for an empty table, otherwise the last row's index plus
 						// one.
-						if((int)Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count==0)
+						if(Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count==0)
 						{
 							indexstring=1;
 						}
 						else
 						{
-							indexstring=Convert.ToInt32(Conec.dbDataSet.Tables[Conec.NombreTabla].Rows[((int)Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count)-1]["indice"].ToString())+1;
+							indexstring=Convert.ToInt32(Conec.dbDataSet.Tables[Conec.NombreTabla].Rows[Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count-1]["indice"].ToString())+1;
 						}
 						DataRow myRow;
 						// Find searches numplu here, because the primary key was just set to that

@@ -25,70 +25,70 @@ namespace SCALENET
 			switch (letra)
 			{
 				case "!":
-					text1 = Global.M_Error[251 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[251 , Global.idioma].ToString();
 					break;
 				case "C":
-					text1 = Global.M_Error[240 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[240 , Global.idioma].ToString();
 					break;
 				case "F":
-					text1 = Global.M_Error[242 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[242 , Global.idioma].ToString();
 					break;
 				case "E":
-					text1 = Global.M_Error[230 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[230 , Global.idioma].ToString();
 					break;
 				case "G":
-					text1 = Global.M_Error[244 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[244 , Global.idioma].ToString();
 					break;
 				case "H":
-					text1 = Global.M_Error[246 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[246 , Global.idioma].ToString();
 					break;
 				case "I":
-					text1 = Global.M_Error[239 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[239 , Global.idioma].ToString();
 					break;
 				case "N":
-					text1 = Global.M_Error[231 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[231 , Global.idioma].ToString();
 					break;
 				case "P":
-					text1 = Global.M_Error[235 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[235 , Global.idioma].ToString();
 					break;
 				case "T":
-					text1 = Global.M_Error[237 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[237 , Global.idioma].ToString();
 					break;
 				case "s":
-					text1 = Global.M_Error[238 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[238 , Global.idioma].ToString();
 					break;
 				case "v":
-					text1 = Global.M_Error[247 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[247 , Global.idioma].ToString();
 					break;
 				case "V":
-					text1 = Global.M_Error[248 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[248 , Global.idioma].ToString();
 					break;
 				case "W":
-					text1 = Global.M_Error[233 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[233 , Global.idioma].ToString();
 					break;
 				case "c":
-					text1 = Global.M_Error[250 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[250 , Global.idioma].ToString();
 					break;
 				case "m":
-					text1 = Global.M_Error[245 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[245 , Global.idioma].ToString();
 					break;
 				case "w":
-					text1 = Global.M_Error[232 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[232 , Global.idioma].ToString();
 					break;
 				case "p":
-					text1 = Global.M_Error[234 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[234 , Global.idioma].ToString();
 					break;
 				case "r":
-					text1 = Global.M_Error[249 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[249 , Global.idioma].ToString();
 					break;
 				case "t":
-					text1 = Global.M_Error[236 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[236 , Global.idioma].ToString();
 					break;
 				case "f":
-					text1 = Global.M_Error[241 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[241 , Global.idioma].ToString();
 					break;
 				case "g":
-					text1 = Global.M_Error[243 , (int) Global.idioma].ToString();
+					text1 = Global.M_Error[243 , Global.idioma].ToString();
 					break;
 			}
 
@@ -120,11 +120,11 @@ namespace SCALENET
 					{ 
 						// Tags that are empty, "." or " " mean no size and are skipped. Any other
 						// tag must parse as a short.
-						if ((((((Control)this.Label1[num1]).Tag.ToString() != ".") && (((Control)this.Label1[num1]).Tag.ToString() != "")) && (((Control)this.Label1[num1]).Tag.ToString() != " ")) && (System.Convert.ToInt16(((Control)this.Label1[num1]).Tag.ToString()) > num4))
+						if ((((this.Label1[num1].Tag.ToString() != ".") && (this.Label1[num1].Tag.ToString() != "")) && (this.Label1[num1].Tag.ToString() != " ")) && (System.Convert.ToInt16(this.Label1[num1].Tag.ToString()) > num4))
 						{
-							num4 = System.Convert.ToInt16(((Control)this.Label1[num1]).Tag);
+							num4 = System.Convert.ToInt16(this.Label1[num1].Tag);
 						}
-						if ((((Control)this.Label1[num1]).Text != "") && (((Control)this.Label1[num1]).Text.IndexOf("C" , 0 , 1) >= 0))
+						if ((this.Label1[num1].Text != "") && (this.Label1[num1].Text.IndexOf("C" , 0 , 1) >= 0))
 						{
 							num5 += 12;
 						}
@@ -172,13 +172,13 @@ namespace SCALENET
 				// mm or more.
 				if (this.G_frame != "8")
 				{
-					object[] objArray1 = new object[] { Global.M_Error[79, (int) Global.idioma].ToString(), num5, "mm", '\x000d', Global.M_Error[80, (int) Global.idioma].ToString(), this.Text2.Text, "mm" };
+					object[] objArray1 = new object[] { Global.M_Error[79, Global.idioma].ToString(), num5, "mm", '\x000d', Global.M_Error[80, Global.idioma].ToString(), this.Text2.Text, "mm" };
 					MessageBox.Show(string.Concat(objArray1));
 					return;
 				}
 				if (System.Convert.ToInt16(this.Text1.Text) < 0x12)
 				{
-					object[] objArray2 = new object[] { Global.M_Error[81, (int) Global.idioma].ToString(), this.Text1.Text, "mm", '\x000d', Global.M_Error[82, (int) Global.idioma].ToString() };
+					object[] objArray2 = new object[] { Global.M_Error[81, Global.idioma].ToString(), this.Text1.Text, "mm", '\x000d', Global.M_Error[82, Global.idioma].ToString() };
 					MessageBox.Show(string.Concat(objArray2));
 					return;
 				}
@@ -190,15 +190,15 @@ namespace SCALENET
 				num2 = 0;
 				while (num2 < 3)
 				{
-					if (((Control)this.Label1[num1]).Text.Length > 0)
+					if (this.Label1[num1].Text.Length > 0)
 					{
 						// Each cell adds one character, so text1 is always 60 characters long.
 						// Position row * 3 + column names the field in that cell, and empty cells
 						// become ".".
-						text1 = text1 + ((Control)this.Label1[num1]).Text.Substring(0, 1);
+						text1 = text1 + this.Label1[num1].Text.Substring(0, 1);
 						// text2 only stays aligned with text1 while every tag is a single
 						// character.
-						text2 = text2 + ((Control)this.Label1[num1]).Tag;
+						text2 = text2 + this.Label1[num1].Tag;
 					}
 					else
 					{
@@ -245,25 +245,25 @@ namespace SCALENET
 		/// </summary>
 		private void Frame1_DragDrop(System.Windows.Forms.Control Source, int X, int Y)
 		{
-			((Control)this.List1).Visible = false;
-			((Control)this.List2).Visible = false;
-			((Control)this.List3).Visible = false;
+			this.List1.Visible = false;
+			this.List2.Visible = false;
+			this.List3.Visible = false;
 		}
 
 		private void List4_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			ListBox list1 = (ListBox) sender;
-			int num1 = ((ListControl) list1).SelectedIndex;
+			int num1 = list1.SelectedIndex;
  
             // Tag "L" tells Label1_DragDrop that the drag started in the field list, not on a
             // cell. No drag starts while the format is locked.
             if (((e.Button == MouseButtons.Left) && !this.formato_locked))
 			{
-				((Control)this.pasar).Left = e.X + ((Control) list1).Left;
-				((Control)this.pasar).Top = e.Y + ((Control) list1).Top;
-				((Control)this.pasar).Text = list1.Items[num1].ToString();
-				((Control)this.pasar).Tag = "L";
-				((Control)this.pasar).DoDragDrop(this.pasar , DragDropEffects.Copy);
+				this.pasar.Left = e.X + list1.Left;
+				this.pasar.Top = e.Y + list1.Top;
+				this.pasar.Text = list1.Items[num1].ToString();
+				this.pasar.Tag = "L";
+				this.pasar.DoDragDrop(this.pasar , DragDropEffects.Copy);
 			}
 		}
 
@@ -275,37 +275,37 @@ namespace SCALENET
 			for (int num2 = 0; num2 <= (this.Label1.Length - 1); num2++)  
 			{
                
-				if (((Control) this.Label1[num2]).Name == ((Control) label1).Name)
+				if (this.Label1[num2].Name == label1.Name)
 				{
 					num1 = num2;
 					break;
 				}
 			}
-			((Control) this.List1).Visible = false;
-			((Control) this.List2).Visible = false;
-			((Control) this.List3).Visible = false;
+			this.List1.Visible = false;
+			this.List2.Visible = false;
+			this.List3.Visible = false;
             // A right click opens the menu at the cell and remembers the cell index in Frame1.Tag
             // for the list handlers.
             if ((e.Button == MouseButtons.Right) && !this.formato_locked)
 			{
-				((Control) this.Frame1).Tag = num1;
-                ((Control)this.List1).Top = ((Control)this.Label1[num1]).Top;
-                ((Control)this.List1).Left = ((Control)this.Label1[num1]).Left;
+				this.Frame1.Tag = num1;
+                this.List1.Top = this.Label1[num1].Top;
+                this.List1.Left = this.Label1[num1].Left;
 
-				((Control) this.List1).Visible = true;
-				((Control) this.List1).Focus();
+				this.List1.Visible = true;
+				this.List1.Focus();
 			}
-			else if (!(((Control) label1).Text == ""))
+			else if (!(label1.Text == ""))
 			{  
 				// The tag carries the source cell index, so the drop moves the field instead of
 				// copying it.
 				if (((e.Button == MouseButtons.Left) && !this.formato_locked))
 				{
-					((Control) this.pasar).Left = e.X + ((Control) label1).Left;
-					((Control) this.pasar).Top = e.Y + ((Control) label1).Top;
-					((Control) this.pasar).Text = ((Control) label1).Text;
-					((Control) this.pasar).Tag = num1;
-					((Control) this.pasar).DoDragDrop(this.pasar, DragDropEffects.Copy);
+					this.pasar.Left = e.X + label1.Left;
+					this.pasar.Top = e.Y + label1.Top;
+					this.pasar.Text = label1.Text;
+					this.pasar.Tag = num1;
+					this.pasar.DoDragDrop(this.pasar, DragDropEffects.Copy);
 				}
 			}
 		}
@@ -314,39 +314,39 @@ namespace SCALENET
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
-				((Control) this.List1).Visible = false;
+				this.List1.Visible = false;
 			}
 		}
 
 		private void List1_LostFocus(object sender, System.EventArgs e)
 		{
-			((Control) this.List1).Visible = false;
+			this.List1.Visible = false;
 		}
 
 		private void List2_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
-				((Control) this.List2).Visible = false;
+				this.List2.Visible = false;
 			}
 		}
 
 		private void List2_LostFocus(object sender, System.EventArgs e)
 		{
-			((Control) this.List2).Visible = false;
+			this.List2.Visible = false;
 		}
 
 		private void List3_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
-				((Control) this.List3).Visible = false;
+				this.List3.Visible = false;
 			}
 		}
 
 		private void List3_LostFocus(object sender, System.EventArgs e)
 		{
-			((Control) this.List3).Visible = false;
+			this.List3.Visible = false;
 		}
 
 		private void Text1_LostFocus(object sender, System.EventArgs e)
@@ -355,7 +355,7 @@ namespace SCALENET
 			// must be numeric.
 			if (Convert.ToInt32(this.Text1.Text) > 0x38)
 			{
-				((Control) this.Text1).Text = "56";
+				this.Text1.Text = "56";
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace SCALENET
 		{
 			if (Convert.ToInt32(this.Text2.Text) > 250)
 			{
-				((Control) this.Text2).Text = "250";
+				this.Text2.Text = "250";
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace SCALENET
 		{
 			if (System.Convert.ToInt32(Text3.Text) > 10)
 			{
-				((Control) this.Text3).Text = "10";
+				this.Text3.Text = "10";
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace SCALENET
 				{
 					// Unknown letters and "!" never count as present, so they can appear more than
 					// once.
-					if ((((this.campo(aa) != "") && (aa != "!")) && ((((Control) this.Label1[num1]).Text != "") && (((Control) this.Label1[num1]).Text.Substring(0, 1) == aa))))
+					if ((((this.campo(aa) != "") && (aa != "!")) && ((this.Label1[num1].Text != "") && (this.Label1[num1].Text.Substring(0, 1) == aa))))
 					{
 						flag1 = true;
 						break;
@@ -412,9 +412,9 @@ namespace SCALENET
 		private void List2_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			string text1 = "";
-			int num1 = Convert.ToInt16(((Control) this.Frame1).Tag) + 1;
+			int num1 = Convert.ToInt16(this.Frame1.Tag) + 1;
 
-            text1 = ((Control) this.List2).Text.Substring(0, 1);
+            text1 = this.List2.Text.Substring(0, 1);
 			int num2 = 0;
 			// A letter already on the grid is rejected with message 101.
 			if (!this.buscar_campo(text1))
@@ -440,13 +440,13 @@ namespace SCALENET
 					{
 						num1--;
 					}
-					((Control) this.Label1[num1]).Text = "";
-					((Control) this.Label1[num1]).Tag = "";
-					((Control) this.Label1[num1 + 1]).Text = "";
-					((Control) this.Label1[num1 + 1]).Tag = "";
-					((Control) this.Label1[num1 + 2]).Text = "";
-					((Control) this.Label1[num1 + 2]).Tag = "";
-					num1 = Convert.ToInt16(((Control) this.Frame1).Tag) + 1;
+					this.Label1[num1].Text = "";
+					this.Label1[num1].Tag = "";
+					this.Label1[num1 + 1].Text = "";
+					this.Label1[num1 + 1].Tag = "";
+					this.Label1[num1 + 2].Text = "";
+					this.Label1[num1 + 2].Tag = "";
+					num1 = Convert.ToInt16(this.Frame1.Tag) + 1;
 					// E, I, N, ! and s are moved back to column 0 of the row. C and m stay in the
 					// column that was picked.
 					if ((((text1 == "E") || (text1 == "I")) || ((text1 == "N") || (text1 == "!"))) || (text1 == "s"))
@@ -456,48 +456,48 @@ namespace SCALENET
 				}
 				else if ((num1 % 3) == 0)
 				{
-					if (((Control) this.Label1[num1 - 3]).Text == "")
+					if (this.Label1[num1 - 3].Text == "")
 					{
-						((Control) this.Label1[num1 - 3]).Text = "";
-						((Control) this.Label1[num1 - 3]).Tag = "";
+						this.Label1[num1 - 3].Text = "";
+						this.Label1[num1 - 3].Tag = "";
 					}
-					else if (((((((((int) ((Control) this.Label1[num1 - 3]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 3]).Text.IndexOf("s" , 0 , 1) >= 0))
+					else if (((((((this.Label1[num1 - 3].Text.IndexOf("E" , 0 , 1) >= 0) || (this.Label1[num1 - 3].Text.IndexOf("C" , 0 , 1) >= 0)) || (this.Label1[num1 - 3].Text.IndexOf("I" , 0 , 1) >= 0)) || (this.Label1[num1 - 3].Text.IndexOf("N" , 0 , 1) >= 0)) || (this.Label1[num1 - 3].Text.IndexOf("m" , 0 , 1) >= 0)) || (this.Label1[num1 - 3].Text.IndexOf("!" , 0 , 1) >= 0)) || (this.Label1[num1 - 3].Text.IndexOf("s" , 0 , 1) >= 0))
 					{
-						((Control) this.Label1[num1 - 3]).Text = "";
-						((Control) this.Label1[num1 - 3]).Tag = "";
+						this.Label1[num1 - 3].Text = "";
+						this.Label1[num1 - 3].Tag = "";
 					}
 				}
 				else if ((num1 % 3) == 2)
 				{
-					if (((Control) this.Label1[num1 - 2]).Text == "")
+					if (this.Label1[num1 - 2].Text == "")
 					{
-						((Control) this.Label1[num1 - 2]).Text = "";
-						((Control) this.Label1[num1 - 2]).Tag = "";
+						this.Label1[num1 - 2].Text = "";
+						this.Label1[num1 - 2].Tag = "";
 					}
-					else if (((((((((int) ((Control) this.Label1[num1 - 2]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 2]).Text.IndexOf("s" , 0 , 1) >= 0))
+					else if (((((((this.Label1[num1 - 2].Text.IndexOf("E" , 0 , 1) >= 0) || (this.Label1[num1 - 2].Text.IndexOf("C" , 0 , 1) >= 0)) || (this.Label1[num1 - 2].Text.IndexOf("I" , 0 , 1) >= 0)) || (this.Label1[num1 - 2].Text.IndexOf("N" , 0 , 1) >= 0)) || (this.Label1[num1 - 2].Text.IndexOf("m" , 0 , 1) >= 0)) || (this.Label1[num1 - 2].Text.IndexOf("!" , 0 , 1) >= 0)) || (this.Label1[num1 - 2].Text.IndexOf("s" , 0 , 1) >= 0))
 					{
-						((Control) this.Label1[num1 - 2]).Text = "";
-						((Control) this.Label1[num1 - 2]).Tag = "";
+						this.Label1[num1 - 2].Text = "";
+						this.Label1[num1 - 2].Tag = "";
 					}
 				}
-				else if (((Control) this.Label1[num1 - 1]).Text == "")
+				else if (this.Label1[num1 - 1].Text == "")
 				{
-					((Control) this.Label1[num1 - 1]).Text = "";
-					((Control) this.Label1[num1 - 1]).Tag = "";
+					this.Label1[num1 - 1].Text = "";
+					this.Label1[num1 - 1].Tag = "";
 				}
-				else if (((((((((int) ((Control) this.Label1[num1 - 1]).Text.IndexOf("E" , 0 , 1)) >= 0) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("C" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("I" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("N" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("m" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("!" , 0 , 1) >= 0)) || (((Control) this.Label1[num1 - 1]).Text.IndexOf("s" , 0 , 1) >= 0))
+				else if (((((((this.Label1[num1 - 1].Text.IndexOf("E" , 0 , 1) >= 0) || (this.Label1[num1 - 1].Text.IndexOf("C" , 0 , 1) >= 0)) || (this.Label1[num1 - 1].Text.IndexOf("I" , 0 , 1) >= 0)) || (this.Label1[num1 - 1].Text.IndexOf("N" , 0 , 1) >= 0)) || (this.Label1[num1 - 1].Text.IndexOf("m" , 0 , 1) >= 0)) || (this.Label1[num1 - 1].Text.IndexOf("!" , 0 , 1) >= 0)) || (this.Label1[num1 - 1].Text.IndexOf("s" , 0 , 1) >= 0))
 				{
-					((Control) this.Label1[num1 - 1]).Text = "";
-					((Control) this.Label1[num1 - 1]).Tag = "";
+					this.Label1[num1 - 1].Text = "";
+					this.Label1[num1 - 1].Tag = "";
 				}
-				((Control) this.Label1[num1 - 1]).Text = ((Control) this.List2).Text;
-				((Control) this.Label1[num1 - 1]).Tag = "1";
-				((Control) this.List2).Visible = false;
+				this.Label1[num1 - 1].Text = this.List2.Text;
+				this.Label1[num1 - 1].Tag = "1";
+				this.List2.Visible = false;
 			}
 			else
 			{
-				((Control) this.List2).Visible = false;
-				MessageBox.Show(Global.M_Error[101 , (int) Global.idioma].ToString());
+				this.List2.Visible = false;
+				MessageBox.Show(Global.M_Error[101 , Global.idioma].ToString());
 			}
 		}
 
@@ -506,47 +506,47 @@ namespace SCALENET
 		/// </summary>
 		private void List3_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Tag = ((ListControl) this.List3).SelectedIndex + 1;
-			((Control) this.List3).Visible = false;
+			this.Label1[Convert.ToInt16(this.Frame1.Tag)].Tag = this.List3.SelectedIndex + 1;
+			this.List3.Visible = false;
 		}
 
 		private void List1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			((Control) this.List1).Visible = false;
+			this.List1.Visible = false;
 			// Menu entry 0 picks a field, 1 edits its size and 2 clears the cell.
-			if (((ListControl) this.List1).SelectedIndex == 0)
+			if (this.List1.SelectedIndex == 0)
 			{
-				((Control) this.List2).Top = ((Control) this.List1).Top;
-				((Control) this.List2).Left = ((Control) this.List1).Left;
-				((Control) this.List2).Visible = true;
-				((Control) this.List2).Focus();
+				this.List2.Top = this.List1.Top;
+				this.List2.Left = this.List1.Left;
+				this.List2.Visible = true;
+				this.List2.Focus();
 			}
 			// Size editing needs a filled cell. E and C fields have no size to edit.
-			if (((ListControl) this.List1).SelectedIndex == 1)
+			if (this.List1.SelectedIndex == 1)
 			{
-				if (((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Text == "")
+				if (this.Label1[Convert.ToInt16(this.Frame1.Tag)].Text == "")
 				{
-					MessageBox.Show(Global.M_Error[84 , (int) Global.idioma].ToString());
+					MessageBox.Show(Global.M_Error[84 , Global.idioma].ToString());
 				}
-				else if ((((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Text.Substring(0, 1) == "E") || (((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Text.Substring(0, 1) == "C"))
+				else if ((this.Label1[Convert.ToInt16(this.Frame1.Tag)].Text.Substring(0, 1) == "E") || (this.Label1[Convert.ToInt16(this.Frame1.Tag)].Text.Substring(0, 1) == "C"))
 				{
-					((Control) this.List3).Visible = false;
+					this.List3.Visible = false;
 				}
 				else
 				{
-					((ListControl) this.List3).SelectedIndex = Convert.ToInt16(((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Tag) - 1;
+					this.List3.SelectedIndex = Convert.ToInt16(this.Label1[Convert.ToInt16(this.Frame1.Tag)].Tag) - 1;
 
-                    ((Control)this.List3).Top = ((Control)this.List1).Top;
-                    ((Control)this.List3).Left = ((Control)this.List1).Left;
+                    this.List3.Top = this.List1.Top;
+                    this.List3.Left = this.List1.Left;
 
-					((Control) this.List3).Visible = true;
-					((Control) this.List3).Focus();
+					this.List3.Visible = true;
+					this.List3.Focus();
 				}
 			}
-			if (((ListControl) this.List1).SelectedIndex == 2)
+			if (this.List1.SelectedIndex == 2)
 			{
-				((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Text = "";
-				((Control) this.Label1[Convert.ToInt16(((Control) this.Frame1).Tag)]).Tag = "";
+				this.Label1[Convert.ToInt16(this.Frame1.Tag)].Text = "";
+				this.Label1[Convert.ToInt16(this.Frame1.Tag)].Tag = "";
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace SCALENET
 
 			for (int num1 = 0; num1 < this.Label1.Length; num1++)
 			{
-				if (label1.Name != ((Control) this.Label1[num1]).Name)
+				if (label1.Name != this.Label1[num1].Name)
 				{
 					// Only the hovered cell keeps a border while dragging.
 					this.Label1[num1].BorderStyle = BorderStyle.None;
@@ -702,7 +702,7 @@ namespace SCALENET
 				else
 				{
 					label1.BorderStyle = BorderStyle.None;
-					MessageBox.Show(Global.M_Error[101 , (int) Global.idioma].ToString());
+					MessageBox.Show(Global.M_Error[101 , Global.idioma].ToString());
 				}
 			}
 			else

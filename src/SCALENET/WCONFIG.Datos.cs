@@ -24,8 +24,8 @@ namespace SCALENET
              texto_numenca.Text = rowTarget["Nencabezados"].ToString();
              // Contrast values must lie within each control's Minimum..Maximum. An empty or
              // non-numeric column throws a FormatException in Convert.ToInt16.
-             contraste_etiqueta.Value = (int)Convert.ToInt16( rowTarget["c_etiqueta"].ToString());
-             contraste_papel.Value = (int)Convert.ToInt16(rowTarget["c_papel"].ToString());
+             contraste_etiqueta.Value = Convert.ToInt16( rowTarget["c_etiqueta"].ToString());
+             contraste_papel.Value = Convert.ToInt16(rowTarget["c_papel"].ToString());
              // ver_contraste1 shows the paper contrast and ver_contraste2 the label contrast, the
              // same pairing inicio uses.
              ver_contraste1.Text  = rowTarget["c_papel"].ToString();
@@ -77,7 +77,7 @@ namespace SCALENET
                 string encabezado_print = "letra" + j2.ToString();
                 // The stored size is used directly as the combo index and must be below that
                 // combo's item count, or the assignment throws.
-                this.tamano_encabezado[j].SelectedIndex = (int)Convert.ToInt16(rowTarget[encabezado_print].ToString());
+                this.tamano_encabezado[j].SelectedIndex = Convert.ToInt16(rowTarget[encabezado_print].ToString());
             }
 
  
@@ -100,14 +100,14 @@ namespace SCALENET
 
             // Each stored number is an array index here and must be between 0 and that array's
             // Length - 1.
-            tipo_papel[(int)Convert.ToInt16(rowTarget["t_impresion"].ToString())].Checked = true;
-            Tipoimpresion_papel[(int)Convert.ToInt16(rowTarget["t_impresion_papel"].ToString())].Checked = true;
-            tipoimpresion_continua[(int)Convert.ToInt16(rowTarget["t_impresion_etiq"].ToString())].Checked = true;
+            tipo_papel[Convert.ToInt16(rowTarget["t_impresion"].ToString())].Checked = true;
+            Tipoimpresion_papel[Convert.ToInt16(rowTarget["t_impresion_papel"].ToString())].Checked = true;
+            tipoimpresion_continua[Convert.ToInt16(rowTarget["t_impresion_etiq"].ToString())].Checked = true;
 
-            formato_papel[(int)Convert.ToInt16(rowTarget["formato_papel"].ToString())].Checked = true;
-            formato_continua[(int)Convert.ToInt16(rowTarget["formato_etiq_conti"].ToString())].Checked = true;
-            formato_ssep[(int)Convert.ToInt16(rowTarget["formato_etiq_ssepa"].ToString())].Checked = true;
-            formato_csep[(int)Convert.ToInt16(rowTarget["formato_etiq_csepa"].ToString())].Checked = true;
+            formato_papel[Convert.ToInt16(rowTarget["formato_papel"].ToString())].Checked = true;
+            formato_continua[Convert.ToInt16(rowTarget["formato_etiq_conti"].ToString())].Checked = true;
+            formato_ssep[Convert.ToInt16(rowTarget["formato_etiq_ssepa"].ToString())].Checked = true;
+            formato_csep[Convert.ToInt16(rowTarget["formato_etiq_csepa"].ToString())].Checked = true;
 
             texto_tpeso.Text = rowTarget["tpeso"].ToString();
             texto_tprecio.Text = rowTarget["tprecio"].ToString();
@@ -117,8 +117,8 @@ namespace SCALENET
             texto_tvendedor.Text = rowTarget["tvendedor"].ToString();
             texto_tadicional.Text = rowTarget["tmensaje"].ToString();
 
-            cb_xprod[(int)Convert.ToInt16(rowTarget["barcode_prod"].ToString())].Checked = true;
-            cb_xticket[(int)Convert.ToInt16(rowTarget["barcode_ticket"].ToString())].Checked = true;
+            cb_xprod[Convert.ToInt16(rowTarget["barcode_prod"].ToString())].Checked = true;
+            cb_xticket[Convert.ToInt16(rowTarget["barcode_ticket"].ToString())].Checked = true;
             texto_codigoxprod.Text = rowTarget["barcode_personal_prod"].ToString();
             texto_codigoxticket.Text = rowTarget["barcode_personal_ticket"].ToString();
             texto_password.Text = rowTarget["pss_operario"].ToString();
@@ -174,8 +174,8 @@ namespace SCALENET
                 texto_numenca.Text  = G.user_formato.numenca;
                 
                 //inicio de valores de los controladores
-                contraste_etiqueta.Value = (int)Convert.ToInt16(G.user_contrasteetiqueta);
-                contraste_papel.Value = (int)Convert.ToInt16(G.user_contrastepapel);
+                contraste_etiqueta.Value = Convert.ToInt16(G.user_contrasteetiqueta);
+                contraste_papel.Value = Convert.ToInt16(G.user_contrastepapel);
                 ver_contraste1.Text  = Convert.ToString(contraste_papel.Value);
                 ver_contraste2.Text = Convert.ToString(contraste_etiqueta.Value);
 
@@ -224,7 +224,7 @@ namespace SCALENET
                     if (G.user_headers[j].texto != null && G.user_headers[j].texto.Length > 0)                 
                     {
                         this.texto_encabezado[j].Text = G.user_headers[j].texto;             
-                        this.tamano_encabezado[j].SelectedIndex = (int)Convert.ToInt16(G.user_headers[j].tam);            
+                        this.tamano_encabezado[j].SelectedIndex = Convert.ToInt16(G.user_headers[j].tam);            
                         switch (G.user_headers[j].centrado)
                         {
                         case "C":
@@ -251,16 +251,16 @@ namespace SCALENET
 
 
                //MEDIOS DE IMPRESION y TIPOS
-                tipo_papel[(int) Convert.ToInt16(G.user_formato.medio_imp)].Checked =true;
+                tipo_papel[Convert.ToInt16(G.user_formato.medio_imp)].Checked =true;
                 // As in Mostrar_Datos, each stored value is an index and must lie within its
                 // array.
-                Tipoimpresion_papel[(int) Convert.ToInt16(G.user_formato.for_papel_tipoimpre)].Checked =true;
-                tipoimpresion_continua[(int)Convert.ToInt16(G.user_formato.for_econt_tipoimpre)].Checked =true;
+                Tipoimpresion_papel[Convert.ToInt16(G.user_formato.for_papel_tipoimpre)].Checked =true;
+                tipoimpresion_continua[Convert.ToInt16(G.user_formato.for_econt_tipoimpre)].Checked =true;
                 //formatos 
-                formato_papel[(int)Convert.ToInt16(G.user_formato.for_papel)].Checked= true;
-                formato_continua[(int)Convert.ToInt16(G.user_formato.for_econt)].Checked= true;
-                formato_ssep[(int)Convert.ToInt16(G.user_formato.for_ess)].Checked= true;
-                formato_csep[(int)Convert.ToInt16(G.user_formato.for_ecs)].Checked= true;
+                formato_papel[Convert.ToInt16(G.user_formato.for_papel)].Checked= true;
+                formato_continua[Convert.ToInt16(G.user_formato.for_econt)].Checked= true;
+                formato_ssep[Convert.ToInt16(G.user_formato.for_ess)].Checked= true;
+                formato_csep[Convert.ToInt16(G.user_formato.for_ecs)].Checked= true;
 
                 texto_tpeso.Text = G.user_tpeso;
                 texto_tprecio.Text = G.user_tprecio;
@@ -271,8 +271,8 @@ namespace SCALENET
                 texto_tadicional.Text = G.user_tadicional;
 
 
-                cb_xprod[(int)Convert.ToInt16(G.user_formato.codigo_xprod)].Checked=true;
-                cb_xticket[(int)Convert.ToInt16(G.user_formato.codigo_ticket)].Checked=true;
+                cb_xprod[Convert.ToInt16(G.user_formato.codigo_xprod)].Checked=true;
+                cb_xticket[Convert.ToInt16(G.user_formato.codigo_ticket)].Checked=true;
                 texto_codigoxprod.Text = G.user_codigoxprod;
                 texto_codigoxticket.Text = G.user_codigoxticket;
 
