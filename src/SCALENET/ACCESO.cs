@@ -205,7 +205,6 @@ namespace SCALENET
         private void acceso_MouseDown(System.Object Sender, System.Windows.Forms.MouseEventArgs e)
         {
             Button B = (Button)Sender;
-            System.Drawing.Point p = new Point(e.X,e.Y);
             int indice_acceso = indice(B.Name);
              // Empty keys never start a drag.
              if (e.Button == MouseButtons.Left && acceso[indice_acceso].Text.Trim().Length!=0)

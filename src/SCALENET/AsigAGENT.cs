@@ -1216,7 +1216,7 @@ namespace SCALENET
 									FileStream fs1 = new FileStream(@Global.appPath + @"\recibe.txt",FileMode.Create,FileAccess.Write,FileShare.ReadWrite);
 									StreamWriter m1 = new StreamWriter(fs1);
 									m1.Close();
-									Avance AddManualForm = new Avance(NETWORK.Lista_Basc[i].ip, 1, NETWORK.Lista_Basc[i].nserie);
+									new Avance(NETWORK.Lista_Basc[i].ip, 1, NETWORK.Lista_Basc[i].nserie);
 									System.Threading.Thread.Sleep(3000);
 									this.Activate();
 									this.Focus();
@@ -1240,7 +1240,7 @@ namespace SCALENET
 						}
 						else
 						{
-							Avance AddManualForm = new Avance(NETWORK.txtRemotoIP2,1,this.nserie.Text);
+							new Avance(NETWORK.txtRemotoIP2,1,this.nserie.Text);
 						}
 						this.Activate();
 						this.Focus();
@@ -1259,7 +1259,7 @@ namespace SCALENET
 									FileStream fs1 = new FileStream(@Global.appPath + @"\recibe.txt",FileMode.Create,FileAccess.Write,FileShare.ReadWrite);
 									StreamWriter m1 = new StreamWriter(fs1);
 									m1.Close();
-									Avance AddManualForm = new Avance(NETWORK.Lista_Basc[i].ip, 1, NETWORK.Lista_Basc[i].nserie);
+									new Avance(NETWORK.Lista_Basc[i].ip, 1, NETWORK.Lista_Basc[i].nserie);
 									System.Threading.Thread.Sleep(3000);
 									this.Activate();
 									this.Focus();
@@ -1280,7 +1280,7 @@ namespace SCALENET
 						}
 						else
 						{
-							Avance AddManualForm = new Avance(NETWORK.txtRemotoIP2,1,this.nserie.Text);
+							new Avance(NETWORK.txtRemotoIP2,1,this.nserie.Text);
 						}
 						this.Activate();
 						this.Focus();

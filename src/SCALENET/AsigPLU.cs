@@ -1531,7 +1531,6 @@ namespace SCALENET
 		#region Procedimientos para Leer, Borrar, Actualizar, Eliminar from toolbars
 		private void toolBar1_ButtonMenu2Click(object sender,System.EventArgs e)
 		{			
-			int n = lsVplu.Items.Count;
 			MenuItem dr=(MenuItem)sender;
 			switch(dr.Index)
 			{	
@@ -1909,7 +1908,6 @@ namespace SCALENET
 		{
 			ListView myListView = (ListView) sender;
 			myListView.Select();
-			System.Drawing.Point myPoint = new System.Drawing.Point(e.X, e.Y);
 			if (myListView.SelectedItems.Count > 0 && e.Button == MouseButtons.Left) 
 			{
 				label5.Left = e.X + myListView.Left;
@@ -1925,7 +1923,6 @@ namespace SCALENET
 		{
 			ListView myListView = (ListView) sender;
 			myListView.Select();
-			System.Drawing.Point myPoint = new System.Drawing.Point(e.X, e.Y);
 			if (myListView.SelectedItems.Count > 0 && e.Button == MouseButtons.Left) 
 			{
 				label5.Left = e.X + myListView.Left;

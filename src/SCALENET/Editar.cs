@@ -349,7 +349,6 @@ namespace SCALENET {
 			System.Windows.Forms.DataGridTextBox tb =  (System.Windows.Forms.DataGridTextBox) sender;
 			System.Windows.Forms.DataGrid dg = (System.Windows.Forms.DataGrid) tb.Parent;
 			cmRegister.Position =dg.CurrentCell.RowNumber;
-			int colIndex = dg.CurrentCell.ColumnNumber;
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape)
 			{
 				// Escape makes this cell editor read-only, which stops further typing into it.

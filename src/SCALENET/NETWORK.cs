@@ -895,9 +895,8 @@ namespace SCALENET
 		{
 			// Runs for every key. Delete removes the selected scale or group; any other key only
 			// makes it current.
-			int index = 0,i=0,j=0;
+			int i=0,j=0;
 			TreeView tree1 = (TreeView) sender;
-			index = tree1.Nodes.IndexOf(tree1.SelectedNode);
 			tree1.Focus();
 			// Nodes are found by their label: the serial for a scale, the name for a group. A
 			// group named like a serial matches both blocks below.
@@ -2522,7 +2521,7 @@ namespace SCALENET
 					}
 					else
 					{
-						Avance visual= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+						new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 						this.Activate();
 						this.Focus();
 						Cargar_taras(3);
@@ -2608,7 +2607,7 @@ namespace SCALENET
 							}
 							else
 							{
-								Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+								new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 							}
 							this.Activate();
 							this.Focus();
@@ -2686,7 +2685,7 @@ namespace SCALENET
 					}
 					else
 					{
-						Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+						new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 					}
 					this.Activate();
 					this.Focus();
@@ -2772,7 +2771,7 @@ namespace SCALENET
 					}
 					else
 					{
-						Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+						new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 						this.Activate();
 						this.Focus();
 						Cargar_configuracion(3);
@@ -2789,7 +2788,6 @@ namespace SCALENET
 		/// </summary>
 		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
 		{
-			ToolBarButton button = e.Button;
 
 			// A group selection passes this check too, since txtRemotoIP and Global.Nserie then
 			// both hold the group name.
@@ -2835,7 +2833,7 @@ namespace SCALENET
 								if(SCALENET.NETWORK.Lista_Basc[i].tipo==0)
 								{
 									// Only network scales are polled in this loop.
-									Avance visual= new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,1,SCALENET.NETWORK.Lista_Basc[i].nserie);
+									new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,1,SCALENET.NETWORK.Lista_Basc[i].nserie);
 									this.Activate();
 									this.Focus();
 								}
@@ -2876,7 +2874,7 @@ namespace SCALENET
 						}
 						else
 						{
-							Avance visual= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+							new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 						}
 						this.Activate();
 						this.Focus();
@@ -2957,7 +2955,7 @@ namespace SCALENET
 								StreamWriter Sw = new StreamWriter(Recibe);
 								Sw.Close();
 								Recibe.Close();
-								Avance visual1= new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,2,SCALENET.NETWORK.Lista_Basc[i].nserie);
+								new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,2,SCALENET.NETWORK.Lista_Basc[i].nserie);
 								// Waits 3 seconds after each scale's transfer before its reply is
 								// parsed.
 								System.Threading.Thread.Sleep(3000);
@@ -3002,7 +3000,7 @@ namespace SCALENET
 						}
 						else
 						{
-							Avance visual1= new Avance(txtRemotoIP2,2,SCALENET.Global.Nserie);
+							new Avance(txtRemotoIP2,2,SCALENET.Global.Nserie);
 						}
 						this.Activate();
 						this.Focus();
@@ -3069,7 +3067,7 @@ namespace SCALENET
 						}
 						else
 						{
-							Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+							new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 						}
 
 
@@ -3122,7 +3120,7 @@ namespace SCALENET
 					}
 					else
 					{
-						Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+						new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 					}
 
 
@@ -3159,7 +3157,7 @@ namespace SCALENET
 								StreamWriter Sw = new StreamWriter(Recibe);
 								Sw.Close();
 								Recibe.Close();
-								Avance visual= new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,1,SCALENET.NETWORK.Lista_Basc[i].nserie);
+								new Avance(SCALENET.NETWORK.Lista_Basc[i].ip,1,SCALENET.NETWORK.Lista_Basc[i].nserie);
 								this.Activate();
 								this.Focus();
 								if(SCALENET.Global.envio_dato)
@@ -3204,7 +3202,7 @@ namespace SCALENET
 						else
 						{
 							this.enviar_fecha_hora();
-							Avance visual1= new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
+							new Avance(txtRemotoIP2,1,SCALENET.Global.Nserie);
 						}
 						this.Activate();
 						this.Focus();
@@ -3229,9 +3227,8 @@ namespace SCALENET
 		/// </summary>
 		private void tvwConnects_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
-			int index = 0,i=0,j=0;
+			int i=0,j=0;
 			TreeView tree1 = (TreeView) sender;
-			index = tree1.Nodes.IndexOf(tree1.SelectedNode);
 			tree1.Focus();
 			i=this.buscar_nodo(tree1.SelectedNode.Text);
 			j=this.buscar_nodo_grupo(tree1.SelectedNode.Text);

@@ -105,7 +105,7 @@ namespace SCALENET
 					{
 						if(Convert.ToInt16(MyDr["tipo_conect"])==0)
 						{
-							Avance avan = new Avance( MyDr["ip"].ToString(), 1, MyDr["nserie"].ToString());
+							new Avance( MyDr["ip"].ToString(), 1, MyDr["nserie"].ToString());
 						}
 						else
 						{
