@@ -13,7 +13,7 @@ using System.Diagnostics;
 namespace SCALENET
 {
     /// <summary>
-    /// Descripci贸n breve de Avance.
+    /// Descripción breve de Avance.
     /// </summary>
     public class Avance : System.Windows.Forms.Form
     {
@@ -79,7 +79,7 @@ namespace SCALENET
         public Avance()
         {
             //
-            // Necesario para admitir el Dise帽ador de Windows Forms
+            // Necesario para admitir el Diseñador de Windows Forms
             //
             InitializeComponent();
         }
@@ -91,7 +91,7 @@ namespace SCALENET
         public Avance(string ip, int tipo, string serie)
         {
             //
-            // Necesario para admitir el Dise帽ador de Windows Forms
+            // Necesario para admitir el Diseñador de Windows Forms
             //
             InitializeComponent();
             ipremota = ip;
@@ -108,7 +108,7 @@ namespace SCALENET
         }
 
         /// <summary>
-        /// Limpiar los recursos que se est茅n utilizando.
+        /// Limpiar los recursos que se estén utilizando.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -122,10 +122,10 @@ namespace SCALENET
             base.Dispose(disposing);
         }
 
-        #region C贸digo generado por el Dise帽ador de Windows Forms
+        #region Código generado por el Diseñador de Windows Forms
         /// <summary>
-        /// M茅todo necesario para admitir el Dise帽ador. No se puede modificar
-        /// el contenido del m茅todo con el editor de c贸digo.
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido del método con el editor de código.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1116,7 +1116,7 @@ namespace SCALENET
         }
         private void desconectar()
         {
-            // envia comando de desconexi贸n
+            // envia comando de desconexión
             try
             {
                 if (Winsock.Connected)
@@ -1143,11 +1143,11 @@ namespace SCALENET
             this.Cursor = System.Windows.Forms.Cursors.Default;
         }
         private void button2_Click(object sender, System.EventArgs e)
-        {	//envia la instrucci贸n de desconectar
+        {	//envia la instrucción de desconectar
             desconectar();
         }
         private void button4_Click(object sender, System.EventArgs e)
-        { //elimina el socket y cierra la aplicaci贸n
+        { //elimina el socket y cierra la aplicación
             // Winsock is still null when the form was built with the parameterless constructor.
             if (Winsock != null)
             {
