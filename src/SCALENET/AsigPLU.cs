@@ -1055,17 +1055,8 @@ namespace SCALENET
 				pro.Close();
 				Conec.dbDataSet.Tables[Conec.NombreTabla].AcceptChanges();
 				Conec.dbDataSet.Tables[Conec.NombreTabla].PrimaryKey = null;
-				// The index advances only when nothing was removed, because Remove shifts the
-				// following items down.
-				for (indexstring=0; indexstring<lsVplu.Items.Count;) 
-				{
-					if(lsVplu.Items[indexstring].Selected)
-					{lsVplu.Items[indexstring].Remove();}
-					else
-					{indexstring++;}
-				}
 				// Rebuilds the list and user_plus from the table so row n and slot n match.
-				pro = new proceso(lsVplu.Items.Count);
+				pro = new proceso(Conec.dbDataSet.Tables[Conec.NombreTabla].Rows.Count);
 				pro.Show();
 				Show_PLUs();
 				pro.Close();
