@@ -982,14 +982,16 @@ namespace SCALENET
 						for (int n = 1; n <= 20; n++)
 						{
 							pro.UpdateProgress(1,Global.M_Error[126,Global.idioma].ToString() + n);
-							// The first i slots take the list item's own index and name in list
-							// order. The remaining slots up to 20 use the slot number with an
-							// empty name. With i = 1 and an item at index 3, the frame is
-							// "000000GVXXXX03\t<name>\t02\t\t03\t\t…". Items past the 20th are not
-							// written.
-							if (n <= i)
+							// Slot n takes the name of the first of the i list items whose index is
+							// n, and an empty name when none has it. With i = 1 and an item at index
+							// 3, the frame is "000000GVXXXX01\t\t02\t\t03\t<name>\t04\t\t…".
+							// Indices past 20 are not written.
+							int k = 0;
+							while (k < i && Convert.ToInt32(lsV1.Items[k].Text) != n)
+								k++;
+							if (k < i)
 							{
-								G.frame = G.frame  + lsV1.Items[n-1].Text.PadLeft(2,'0') + '\t' + G.validar_salida(lsV1.Items[n-1].SubItems[2].Text,2) + '\t';
+								G.frame = G.frame  + lsV1.Items[k].Text.PadLeft(2,'0') + '\t' + G.validar_salida(lsV1.Items[k].SubItems[2].Text,2) + '\t';
 							}
 							else
 							{
@@ -1333,8 +1335,11 @@ namespace SCALENET
 					}
 					break;
 				case 3:
-					// Each press adds another set of drag handlers and each press of button 4
-					// removes one set. They stay balanced only while the presses alternate.
+					// The drag handlers are taken off before they are added, so however often this
+					// button is pressed one set is on, and button 4 takes it off.
+					lsV1.MouseMove -= new MouseEventHandler(this.lsV1_MouseMove);
+					lsV1.DragDrop -= new DragEventHandler(this.lsV1_DragDrop);
+					lsV1.DragEnter -= new DragEventHandler(this.lsV1_DragEnter);
 					lsV1.MouseMove += new MouseEventHandler(this.lsV1_MouseMove);
 					lsV1.DragDrop += new DragEventHandler(this.lsV1_DragDrop);
 					lsV1.DragEnter += new DragEventHandler(this.lsV1_DragEnter);
@@ -1405,7 +1410,7 @@ namespace SCALENET
 				myadapter1.Fill(myds1,"Articulos");
 				myds1.Relations.Add("Art_PLUs", 
 					myds1.Tables[ctabla].Columns["codigo"], 
-					myds1.Tables["Articulos"].Columns["codigo"]);
+					myds1.Tables["Articulos"].Columns["codigo"], false);
 			}
 			catch(Exception s)
 			{

@@ -220,7 +220,7 @@ namespace SCALENET
 					// Parent is the PLU table and child is Articulos, joined on codigo. If Add
 					// throws, for example because the name already exists, the error is only
 					// logged.
-					Conec.dbDataSet.Relations.Add("Art_PLUs",Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["codigo"],Conec.dbDataSet.Tables["Articulos"].Columns["codigo"]);
+					Conec.dbDataSet.Relations.Add("Art_PLUs",Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["codigo"],Conec.dbDataSet.Tables["Articulos"].Columns["codigo"], false);
 				}
 				catch(Exception ex)
 				{
@@ -1611,6 +1611,7 @@ namespace SCALENET
 					}					
 				break;
 				case 3://Muestra los vendedores para asignarles un numero de acceso directo.
+					this.lsVplu.MouseMove -=new MouseEventHandler(this.lsVplu_MouseMove);
 					this.lsVplu.MouseMove +=new MouseEventHandler(this.lsVplu_MouseMove);
 					this.lsVart.Visible = false;
 					this.label4.Visible = false;
@@ -1770,7 +1771,7 @@ namespace SCALENET
 				aoleDbDataAdapter1.Fill(Conec.dbDataSet,"Articulos");
 				// When Art_PLUs already exists, Add throws and only the log is written, so the
 				// existing relation stays in place.
-				Conec.dbDataSet.Relations.Add("Art_PLUs",Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["codigo"],Conec.dbDataSet.Tables["Articulos"].Columns["codigo"]);
+				Conec.dbDataSet.Relations.Add("Art_PLUs",Conec.dbDataSet.Tables[Conec.NombreTabla].Columns["codigo"],Conec.dbDataSet.Tables["Articulos"].Columns["codigo"], false);
 			}
 			catch(Exception ex)
 			{

@@ -487,6 +487,9 @@ namespace SCALENET {
 			}catch (ConstraintException le) {
 				MessageBox.Show(le.Message +" " + le.Source);
 			}catch (Exception le) {
+				// A wrap to column 0 left the last column, as in case -1.
+				if (colIndex == 0)
+					colIndex = dg.TableStyles["Producto"].GridColumnStyles.Count;
 				MessageBox.Show(dg.TableStyles["Producto"].GridColumnStyles[colIndex -1].HeaderText + Global.M_Error[67, Global.idioma].ToString());
 				//se localiza donde genero error
 				if (cmRegister.Position > 0)
@@ -735,7 +738,7 @@ namespace SCALENET {
 						Conec.ActualizaReader(Global.Conexion, Conec.CadenaSelect, "Articulos" );
 					}
 				}catch(OleDbException ex){
-					if (ex.ErrorCode == 3022){
+					if (ex.Errors[0].SQLState == "3022"){
 						MessageBox.Show(Global.M_Error[61, Global.idioma].ToString());
 					}
 				}

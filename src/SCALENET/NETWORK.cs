@@ -915,8 +915,9 @@ namespace SCALENET
 					{
 					Nodosdel.Borrar_Scale(idbas,ip);
 					// The slot stays in Lista_Basc; a blank serial never matches a node label
-					// again.
+					// again, and group 0 keeps it out of its old group.
 					Lista_Basc[i].nserie="";
+					Lista_Basc[i].gpo=0;
 					tree1.SelectedNode.Remove();
 					}
 					catch(Exception ex)
@@ -1012,11 +1013,12 @@ namespace SCALENET
 			targetNode = tvwConnects.GetNodeAt(this.Position);  
 			draggedNode = (TreeNode) (e.Data.GetData(typeof(TreeNode)));
 			string s=draggedNode.Text;
-			// Only network scales (tipo 0) can be moved; any other type gets message 119.
+			// Only network scales (tipo 0) can be moved; any other type, or a group node, gets
+			// message 119.
 			j=this.buscar_nodo(draggedNode.Text);
 
 			// validar tipo de bascula
-			if(Lista_Basc[j].tipo==0)
+			if(j!=-1 && Lista_Basc[j].tipo==0)
 			{
 				// Caso si nodo no es tomado como referencia, es colocado en la raiz general
 				if (targetNode == null)
@@ -1232,9 +1234,12 @@ namespace SCALENET
 			{
 				case 0:
 					SCALENET.datos Addgpo=new datos();
-					Addgpo.ShowDialog(this);
-					// Lista_grupo never grows here. A new group gets a slot and a tree node only
-					// when an entry with a blank or null name exists.
+					if (Addgpo.ShowDialog(this) != DialogResult.OK)
+						break;
+					// A new group takes the first entry with a blank or null name, and Lista_grupo
+					// grows by one entry when none is free.
+					if (Array.TrueForAll(Lista_grupo, g => g.nombre != "" && g.nombre != null))
+						Array.Resize(ref Lista_grupo, Lista_grupo.Length + 1);
 					for(int i=0;i<Lista_grupo.Length;i++)
 					{
 						if(SCALENET.NETWORK.Lista_grupo[i].nombre=="" || SCALENET.NETWORK.Lista_grupo[i].nombre==null)
@@ -3586,8 +3591,8 @@ namespace SCALENET
 			}
 			catch(Exception  ev)
 			{
-				// Failures are only written to the console. Updates that already ran stay applied.
-				Console.WriteLine(ev.ToString());
+				// Failures are shown. Updates that already ran stay applied.
+				MessageBox.Show(ev.Message);
 			}
 		}
 

@@ -351,9 +351,10 @@ namespace SCALENET
 
 		private void Text1_LostFocus(object sender, System.EventArgs e)
 		{
-			// Only the upper bound is enforced: width 56, length 250 and spacing 10 mm. The text
-			// must be numeric.
-			if (Convert.ToInt32(this.Text1.Text) > 0x38)
+			// Only the upper bound is enforced: width 56, length 250 and spacing 10 mm. A text that
+			// is not a number also takes the bound.
+			int valor;
+			if (!int.TryParse(this.Text1.Text, out valor) || valor > 0x38)
 			{
 				this.Text1.Text = "56";
 			}
@@ -361,7 +362,8 @@ namespace SCALENET
 
 		private void Text2_LostFocus(object sender, System.EventArgs e)
 		{
-			if (Convert.ToInt32(this.Text2.Text) > 250)
+			int valor;
+			if (!int.TryParse(this.Text2.Text, out valor) || valor > 250)
 			{
 				this.Text2.Text = "250";
 			}
@@ -369,7 +371,8 @@ namespace SCALENET
 
 		private void Text3_LostFocus(object sender, System.EventArgs e)
 		{
-			if (System.Convert.ToInt32(Text3.Text) > 10)
+			int valor;
+			if (!int.TryParse(Text3.Text, out valor) || valor > 10)
 			{
 				this.Text3.Text = "10";
 			}

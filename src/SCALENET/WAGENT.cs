@@ -505,6 +505,8 @@ namespace SCALENET
 					{
 						this.txtStatus.ForeColor=Color.Red; 
 						this.txtStatus.Text= akse.Message.ToString() ;
+						// The row the file refused leaves memory too.
+						Conec.dbDataSet.RejectChanges();
 					}
 					// CurrencyManager clamps a position past the end to the last row, which is
 					// where Rows.Add put the new agent.
@@ -561,7 +563,8 @@ namespace SCALENET
 				DataRow[]rows=Conec.dbDataSet.Tables[Conec.NombreTabla].Select("numero = "+ System.Convert.ToInt16(numAge.Text));
 				// Delete only marks the row. It stays in Rows as Deleted until AcceptChanges
 				// removes it.
-				rows[0].Delete();
+				if (rows.Length > 0)
+					rows[0].Delete();
         
 				DataSet dsTable =Conec.dbDataSet.GetChanges(DataRowState.Deleted);
 				if (dsTable != null)
@@ -726,6 +729,10 @@ namespace SCALENET
 					System.Windows.Forms.MessageBox.Show(Global.M_Error[90,Global.idioma].ToString());
 					nomAge.Focus();
 				}
+				else if ((numAge.Text == "")||(numAge.Text == "0")){
+					System.Windows.Forms.MessageBox.Show(Global.M_Error[89,Global.idioma].ToString());
+					numAge.Focus();
+				}
 				else{
 					string  lSql = "SELECT * FROM vendedor  WHERE (numero = " + System.Convert.ToInt16(numAge.Text) + ")";
 					OleDbDataReader lReader = Conec.Obtiene_Dato(lSql,Conec.CadenaConexion);
@@ -864,7 +871,7 @@ namespace SCALENET
 						case 2:{//Del
 							DialogResult result=MessageBox.Show(Global.M_Error[100,Global.idioma].ToString(),"",MessageBoxButtons.YesNo,
 								MessageBoxIcon.Warning);
-							if(result==DialogResult.Yes)
+							if(result==DialogResult.Yes && numAge.Text != "")
 							{
 								Del_Agent();
 							}                

@@ -1040,8 +1040,7 @@ namespace SCALENET
 			// 
 			// oleDbSelectCommand1
 			// 
-			this.oleDbSelectCommand1.CommandText = "SELECT Articulos.*, PLUs.*, Depto.*, Ingredientes.* FROM Articulos, Ingrediente" +
-				"s, PLUs, Depto ORDER BY Articulos.codigo";
+			this.oleDbSelectCommand1.CommandText = "SELECT Articulos.* FROM Articulos ORDER BY Articulos.codigo";
 			this.oleDbSelectCommand1.Connection = this.dbConnection;
 			// 
 			// oleDbCommand1

@@ -1,7 +1,7 @@
 // Stand-in for System.Data.OleDb.OleDbException, OleDbErrorCollection and OleDbError: the error a
-// Jet statement raised, with its message and an ErrorCode. A duplicate key gives Jet's number
-// 3022 (Editar.cs tests it), a missing file 3024; other errors give E_FAIL, as the OleDb
-// provider did. Errors holds the one error, with the same message and number.
+// Jet statement raised, with its message and the provider's ErrorCode E_FAIL. Errors holds the one
+// error, with the same message and Jet's number as its SQLState: 3022 for a duplicate key (Editar.cs
+// tests it), 3024 for a missing file; other errors give E_FAIL there too.
 using System;
 using System.Collections;
 using System.Data.Common;
@@ -15,10 +15,10 @@ namespace System.Data.OleDb
 		internal const int E_FAIL = unchecked((int)0x80004005);
 		private readonly OleDbErrorCollection errores;
 
-		internal OleDbException(string message, int errorCode, Exception inner) : base(message, inner)
+		internal OleDbException(string message, int numero, Exception inner) : base(message, inner)
 		{
-			HResult = errorCode;
-			errores = new OleDbErrorCollection(new OleDbError(message, errorCode));
+			HResult = E_FAIL;
+			errores = new OleDbErrorCollection(new OleDbError(message, numero));
 		}
 
 		public OleDbErrorCollection Errors
@@ -99,6 +99,11 @@ namespace System.Data.OleDb
 		public int NativeError
 		{
 			get { return numero; }
+		}
+
+		public string SQLState
+		{
+			get { return numero.ToString(); }
 		}
 
 		public override string ToString()

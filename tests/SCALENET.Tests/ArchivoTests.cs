@@ -231,6 +231,22 @@ namespace SCALENET.Tests
 			Assert.Equal("2\tPera roja\t8.00\t1\t900\t1\t2\t0\t7\t0\t", lineas[1]);
 			e.Dispose();
 		}
+
+		[Fact]
+		public void Editar_avisa_de_un_codigo_repetido_al_guardar()
+		{
+			Carpeta();
+			Editar e = new Editar();
+			e.Show();
+			Clipboard.SetText("1\tA\t1.00\t1\t700\t1\t2\t0\t7\t0\r\n2\tB\t1.00\t1\t700\t1\t2\t0\t7\t0\r\n");
+			Menu(e, "menuItem3");
+			Mensajes avisos = new Mensajes();
+			Menu(e, "menuItem2");
+			avisos.Dispose();
+			Assert.Equal(Global.M_Error[61, Global.idioma], avisos.textos[avisos.textos.Count - 1]);
+			e.Dispose();
+		}
+
 			[Fact]
 		public void Editar_rechaza_un_precio_mayor_al_maximo()
 		{

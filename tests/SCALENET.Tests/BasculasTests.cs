@@ -172,6 +172,30 @@ namespace SCALENET.Tests
 			p.Close();
 		}
 
+		[Fact]
+		public void Medidas_que_no_son_numero_toman_el_limite_al_dejarlas()
+		{
+			Global.user_formato1_posdef = new string('.', 60);
+			Global.user_formato1_possize = new string('.', 60);
+			string[] medidas = { Global.user_formato2.ancho_medio[0], Global.user_formato2.largo_medio[0], Global.user_formato2.separacion_medio[0] };
+			Preview p = new Preview("2");
+			p.Show();
+			string[] cajas = { "Text1", "Text2", "Text3" };
+			foreach (string caja in cajas)
+			{
+				Ayuda.Campo<TextBox>(p, caja).Text = caja == "Text2" ? "x" : "";
+				Ayuda.Llamar(p, caja + "_LostFocus", null, EventArgs.Empty);
+			}
+			// Accepted: the width, length and spacing of the first format are the limits.
+			Ayuda.Llamar(p, "button1_Click", null, EventArgs.Empty);
+			Assert.Equal("56", Global.user_formato2.ancho_medio[0]);
+			Assert.Equal("250", Global.user_formato2.largo_medio[0]);
+			Assert.Equal("10", Global.user_formato2.separacion_medio[0]);
+			Global.user_formato2.ancho_medio[0] = medidas[0];
+			Global.user_formato2.largo_medio[0] = medidas[1];
+			Global.user_formato2.separacion_medio[0] = medidas[2];
+		}
+
 		private static void Articulos()
 		{
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo,nombre,precio,impuesto,fcad,grupo,depto,tipoplu,actualizado,numplu,user1,user2,user3,ingredientes) " +
@@ -375,6 +399,35 @@ namespace SCALENET.Tests
 			Assert.Equal(1, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
 		}
 
+		[Fact]
+		public void Vendedores_con_un_hueco_de_indices_y_teclas_abiertas_dos_veces()
+		{
+			Una_Bascula();
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (3,'Ana')");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (4,'Luis')");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (5,'Eva')");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 3, '0,00', 0, 0)");
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (3, 1, '127.0.0.1', 4, '0,00', 0, 0)");
+			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
+			a.Show();
+			// The frame that sending the sellers writes: each index once, with its own name.
+			Ayuda.Llamar(a, "GravarAGE_Archivo", a.lsV1.Items.Count, 1);
+			string trama = System.IO.File.ReadAllLines(Global.appPath + "\\ejecuta.txt")[0];
+			Assert.StartsWith("000000GVXXXX01\tAna\t02\t\t03\tLuis\t04\t\t", trama);
+			// The key panel opened twice: one drop copies once.
+			Ayuda.Boton(a, 3);
+			Ayuda.Boton(a, 3);
+			foreach (ListViewItem i in Ayuda.Campo<ListView>(a, "lsV2").Items) i.Selected = i.Text == "5";
+			using (Mensajes avisos = new Mensajes())
+			{
+				DragEventArgs e = new DragEventArgs(new DataObject(DataFormats.Text, "Copiar Vendedores"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+				typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a.lsV1, new object[] { e });
+				Assert.Empty(avisos.textos);
+			}
+			a.Close();
+			Assert.Equal(3, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+		}
+
 		private static DragEventArgs Soltar(Acceso teclado, int tecla, string texto)
 		{
 			Label etiqueta = new Label();
@@ -440,6 +493,9 @@ namespace SCALENET.Tests
 			ContextMenu menu = Ayuda.Campo<ContextMenu>(n, "MenuScale");
 			Ayuda.Llamar(n, "tvwConnectsMenu_Click", menu.MenuItems[0], EventArgs.Empty);
 			Assert.Equal("Carnes", MaestrosTests.Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+			// The tree shows it at once, though no group was loaded.
+			TreeView arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
+			Assert.Equal("Carnes", arbol.Nodes[arbol.Nodes.Count - 1].Text);
 
 			// The scale dragged into the group: what the drop does.
 			Ayuda.Llamar(n, "Asignar_Grupo", 1, "127.0.0.1", 1);
@@ -450,7 +506,7 @@ namespace SCALENET.Tests
 
 			// Reopened, the tree shows the group; its menu item 1 deletes it.
 			n = new NETWORK();
-			TreeView arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
+			arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
 			foreach (TreeNode nodo in arbol.Nodes)
 				if (nodo.Text == "Carnes") arbol.SelectedNode = nodo;
 			Assert.Equal("Carnes", arbol.SelectedNode.Text);
@@ -472,9 +528,36 @@ namespace SCALENET.Tests
 			// The tree: Carnes holding B200, then A100.
 			TreeView arbol = Ayuda.Campo<TreeView>(n, "tvwConnects");
 			arbol.SelectedNode = arbol.Nodes[0].Nodes[0];
-			Ayuda.Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
-			Assert.Equal(2, arbol.Nodes.Count);
-			Assert.Empty(arbol.Nodes[0].Nodes);
+			using (Mensajes avisos = new Mensajes())
+			{
+				Ayuda.Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
+				Assert.Equal(2, arbol.Nodes.Count);
+				Assert.Empty(arbol.Nodes[0].Nodes);
+				// The group node dragged is not moved: only scales are.
+				DragEventArgs e = new DragEventArgs(new DataObject(arbol.Nodes[0]), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+				Ayuda.Llamar(n, "tvwConnects_DragDrop", arbol, e);
+				Assert.Equal(new string[] { Global.M_Error[119, Global.idioma] }, avisos.textos);
+				// The emptied group can go.
+				arbol.SelectedNode = arbol.Nodes[0];
+				Ayuda.Llamar(n, "tvwConnects_KeyDown", arbol, new KeyEventArgs(Keys.Delete));
+				Assert.Single(arbol.Nodes);
+			}
+			n.Close();
+			Assert.Null(MaestrosTests.Dato("SELECT nombre FROM Grupo WHERE idgpo = 1"));
+		}
+
+		[Fact]
+		public void Un_error_al_guardar_las_teclas_leidas_se_muestra()
+		{
+			Una_Bascula();
+			NETWORK n = new NETWORK();
+			Ayuda.Campo<Acceso>(n, "acceso2").acceso[0].Text = "P1";
+			System.IO.File.Delete(System.IO.Path.Combine(Global.appPath, "Database.mdb"));
+			using (Mensajes avisos = new Mensajes())
+			{
+				Ayuda.Llamar(n, "Actualizar_acceso");
+				Assert.Single(avisos.textos);
+			}
 			n.Close();
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using SCALENET;
@@ -37,6 +38,39 @@ namespace SCALENET.Tests
 			Assert.Equal("Ana Perez", Nombre(3));
 			Assert.Equal(Global.M_Error[4, Global.idioma], ventana.Controls["txtStatus"].Text);
 			ventana.Close();
+		}
+
+		[Fact]
+		public void WAGENT_sin_numero_o_con_uno_que_no_esta_no_falla()
+		{
+			BaseDatos.Copiar();
+			InformesTests.Ejecutar("INSERT INTO vendedor (numero, nombre) VALUES (1, 'Ana')");
+			WAGENT ventana = new WAGENT(0, 0, 1);
+			ventana.Show();
+			Control numero = ventana.Controls.Find("numAge", true)[0];
+			using (Mensajes avisos = new Mensajes())
+			{
+				// Borrar un numero que no esta, y borrar despues de cancelar: nada se borra.
+				numero.Text = "9";
+				Ayuda.Boton(ventana, 2);
+				Ayuda.Boton(ventana, 4);
+				Ayuda.Boton(ventana, 2);
+				// Enter en el nombre sin numero: el aviso del numero, como al guardar.
+				ventana.nomAge.Text = "Luis";
+				Ayuda.Llamar(ventana, "nomAge_KeyDown", ventana.nomAge, new KeyEventArgs(Keys.Enter));
+				Assert.Contains(Global.M_Error[89, Global.idioma], avisos.textos);
+				Assert.Equal("Ana", Nombre(1));
+
+				// Un alta que el archivo rechaza (el numero se dio de alta por detras) no queda en
+				// la rejilla.
+				InformesTests.Ejecutar("INSERT INTO vendedor (numero, nombre) VALUES (5, 'Eva')");
+				numero.Text = "5";
+				ventana.nomAge.Text = "Luis";
+				Ayuda.Boton(ventana, 1);
+				Assert.Equal(Color.Red, ventana.Controls["txtStatus"].ForeColor);
+				Assert.Empty(Ayuda.Campo<ADOutil>(ventana, "Conec").dbDataSet.Tables["vendedor"].Select("nombre = 'Luis'"));
+				ventana.Close();
+			}
 		}
 
 		[Fact]
