@@ -144,6 +144,8 @@ namespace SCALENET
 					if (reader.Read())
 					{
 						nbas = reader.GetInt16(1);
+						// The key panel saves the keys of this scale's sellers under AsigPLU.nbas2.
+						AsigPLU.nbas2 = nbas;
 						n_scale.Text = reader.GetInt16(1).ToString();
 					}
 					reader.Close();

@@ -506,7 +506,7 @@ namespace SCALENET
 						this.txtStatus.ForeColor=Color.Red; 
 						this.txtStatus.Text= akse.Message.ToString() ;
 						// The row the file refused leaves memory too.
-						Conec.dbDataSet.RejectChanges();
+						dbRow.RejectChanges();
 					}
 					// CurrencyManager clamps a position past the end to the last row, which is
 					// where Rows.Add put the new agent.

@@ -189,7 +189,7 @@ namespace SCALENET
 				case 2: //Del
 					tipo=0;
 					DialogResult resultado2 = MessageBox.Show(Global.M_Error[100,Global.idioma].ToString(),"",MessageBoxButtons.YesNo,MessageBoxIcon.Exclamation);
-					if(resultado2==DialogResult.Yes)
+					if(resultado2==DialogResult.Yes && codigo.Text != "")
 					{
 						Del_Codigo();
 					}

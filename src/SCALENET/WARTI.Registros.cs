@@ -263,14 +263,15 @@ namespace SCALENET
                             txtStatus.ForeColor = System.Drawing.Color.Blue;
                             txtStatus.Text = Global.M_Error[5, Global.idioma].ToString();
                             dtG.SetDataBinding(Conec.dbDataSet, Conec.NombreTabla);
-                            // AcceptChanges runs only after the database insert succeeds, so the
-                            // local row stays in the Added state when the insert throws.
+                            // AcceptChanges runs only after the database insert succeeds; when the
+                            // insert throws, the local row is taken back out.
                             Conec.dbDataSet.AcceptChanges();
                         }
                         catch (Exception ex)
                         {
                             txtStatus.ForeColor = System.Drawing.Color.Red;
                             txtStatus.Text = ex.Message.ToString();
+                            dw.RejectChanges();
                         }
                     }
                     // CurrencyManager clamps an out-of-range Position to Count - 1, so Count + 1

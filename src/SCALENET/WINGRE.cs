@@ -369,6 +369,8 @@ namespace SCALENET
 					{
 						txtStatus.ForeColor=Color.Red;
 						txtStatus.Text=myException.Message.ToString();
+						// The row the file refused leaves memory too.
+						Registro.RejectChanges();
 					} // Catch
 				} // if (auxds != null)
                 // CurrencyManager clamps a position past the end to the last row, which is the row
@@ -511,7 +513,7 @@ namespace SCALENET
 				    break;
 			    case 2: // Borrar
 				    DialogResult resul = MessageBox.Show(Global.M_Error[100,Global.idioma].ToString(), "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-				    if (resul==DialogResult.Yes)
+				    if (resul==DialogResult.Yes && Num_ing.Text != "")
 					    this.Del_ingre();
                     break;
 			    case 3: // Buscar

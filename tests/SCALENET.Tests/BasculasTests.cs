@@ -408,6 +408,8 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO vendedor (numero,nombre) VALUES (5,'Eva')");
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (1, 1, '127.0.0.1', 3, '0,00', 0, 0)");
 			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Vendedores (indice, idbas, ip, numero, accesodirecto, idacceso, idgpo) VALUES (3, 1, '127.0.0.1', 4, '0,00', 0, 0)");
+			// As at a start: no PLU window was opened before.
+			AsigPLU.nbas2 = 0;
 			AsigAGENT a = new AsigAGENT(0, 0, 700, 520);
 			a.Show();
 			// The frame that sending the sellers writes: each index once, with its own name.
@@ -424,8 +426,11 @@ namespace SCALENET.Tests
 				typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a.lsV1, new object[] { e });
 				Assert.Empty(avisos.textos);
 			}
+			// A seller dropped on key 2 keeps it.
+			Soltar(Ayuda.Campo<Acceso>(a, "acceso1"), 2, "V3");
 			a.Close();
 			Assert.Equal(3, Convert.ToInt32(MaestrosTests.Dato("SELECT COUNT(*) FROM Vendedores WHERE idbas = 1")));
+			Assert.Equal(2, Convert.ToInt32(MaestrosTests.Dato("SELECT idacceso FROM Vendedores WHERE idbas = 1 AND indice = 3")));
 		}
 
 		private static DragEventArgs Soltar(Acceso teclado, int tecla, string texto)

@@ -123,6 +123,12 @@ namespace SCALENET.Tests
 			Assert.Equal(2, Cuenta("Articulos"));
 			Assert.Equal(20m, Convert.ToDecimal(Dato("SELECT precio FROM Articulos WHERE codigo = 2")));
 			Assert.Equal(new DateTime(2026, 3, 4), Dato("SELECT actualizado FROM Articulos WHERE codigo = 2"));
+			// A new code the file already holds (added behind the window) is refused and does
+			// not stay in the window's table.
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Articulos (codigo, nombre, numplu) VALUES (3, 'Pan', 3)");
+			Articulo(w, "3", "Leche", "9");
+			Assert.Empty(Ayuda.Campo<ADOutil>(w, "Conec").dbDataSet.Tables["Articulos"].Select("nombre = 'Leche'"));
+			WBASC.Ejecutar(Global.Conexion, "DELETE * FROM Articulos WHERE codigo = 3");
 
 			// Change: the name of article 1, found by code through the search menu.
 			Buscar_("1");
@@ -151,6 +157,9 @@ namespace SCALENET.Tests
 			WBASC.Ejecutar(Global.Conexion, "DELETE * FROM Articulos WHERE codigo = 1");
 			Ayuda.Boton(w, 2);
 			Assert.EndsWith("1", (Ayuda.Campo<Control>(w, "txtStatus")).Text);
+			// Delete after Cancel emptied the code: nothing to delete.
+			Ayuda.Boton(w, 5);
+			Ayuda.Boton(w, 2);
 			w.Close();
 		}
 
@@ -379,12 +388,20 @@ namespace SCALENET.Tests
 			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Ingredientes"));
 
-			// No number: nothing is saved; a number that is not there: nothing is deleted.
+			// No number: nothing is saved or deleted; a number that is not there: nothing is deleted.
 			Texto(w, "Num_ing", "");
 			Ayuda.Boton(w, 1);
+			Ayuda.Boton(w, 2);
 			Texto(w, "Num_ing", "9");
 			Ayuda.Boton(w, 2);
 			Assert.Equal(1, Cuenta("Ingredientes"));
+			// A number the file already holds (added behind the window) is refused and does not
+			// stay in the window's table.
+			WBASC.Ejecutar(Global.Conexion, "INSERT INTO Ingredientes (ingredientes, desc1) VALUES (8, 'Azucar')");
+			Texto(w, "Num_ing", "8");
+			Texto(w, "txtIngrediente", "Miel");
+			Ayuda.Boton(w, 1);
+			Assert.Empty(Ayuda.Campo<ADOutil>(w, "Conec").dbDataSet.Tables["Ingredientes"].Select("desc1 = 'Miel'"));
 			w.Close();
 		}
 
