@@ -185,8 +185,8 @@ namespace SCALENET
 			Conec_id_gpo.Fill(Conec.dbDataSet, "Grupo");
 		
 
-			// Both arrays are sized once from the loaded row counts, and nothing in this form
-			// grows them later.
+			// Both arrays are sized from the loaded row counts; only a group added from the tree's
+			// menu grows Lista_grupo later.
 			Lista_Basc =new Global.lbasc[Conec.dbDataSet.Tables["Basculas"].Rows.Count];
 			Lista_grupo =new Global.lgrupo[Conec.dbDataSet.Tables["Grupo"].Rows.Count];
 			
