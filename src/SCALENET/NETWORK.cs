@@ -1236,12 +1236,13 @@ namespace SCALENET
 					SCALENET.datos Addgpo=new datos();
 					if (Addgpo.ShowDialog(this) != DialogResult.OK)
 						break;
-					// A new group takes the first entry with a blank or null name, and Lista_grupo
-					// grows by one entry when none is free.
-					if (Array.TrueForAll(Lista_grupo, g => g.nombre != "" && g.nombre != null))
-						Array.Resize(ref Lista_grupo, Lista_grupo.Length + 1);
-					for(int i=0;i<Lista_grupo.Length;i++)
+					// A new group takes the first entry with a blank or null name. When none is
+					// free, the loop reaches the end and Lista_grupo grows by one entry, whose name
+					// is null.
+					for(int i=0;i<=Lista_grupo.Length;i++)
 					{
+						if(i==Lista_grupo.Length)
+							Array.Resize(ref Lista_grupo, i + 1);
 						if(SCALENET.NETWORK.Lista_grupo[i].nombre=="" || SCALENET.NETWORK.Lista_grupo[i].nombre==null)
 						{
 							SCALENET.NETWORK.Lista_grupo[i].ngpo=SCALENET.datos.numgpo.ToString();
